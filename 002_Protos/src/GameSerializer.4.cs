@@ -1,0 +1,619 @@
+using ProtoBuf;
+
+    public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
+    private static void Write(global::Protos.GearDef obj, global::ProtoBuf.ProtoWriter writer) {
+      // Only the exact type is accepted. An instance of a derived class throws here, because this
+      // method knows only the fields of GearDef and would silently drop a subclass's own fields.
+      if(((object)obj).GetType() != typeof(global::Protos.GearDef)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GearDef), ((object)obj).GetType()); }
+      string s__Id = obj.Id;
+      // Id is checked only for null, so an empty string is still written as field 1. Title and the
+      // later strings skip both null and "". An empty Id is therefore present on the wire while an
+      // empty Title is absent.
+      if(s__Id != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s__Id, writer);
+        
+      }
+      string s__Title = obj.Title;
+      // An empty or null Title is omitted. On read, an absent field leaves the property at
+      // whatever the target object already holds.
+      if(s__Title != null && s__Title != "") {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s__Title, writer);
+        
+      }
+      string s__Description = obj.Description;
+      if(s__Description != null && s__Description != "") {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s__Description, writer);
+        
+      }
+      var l__RuneLocKeys = obj.RuneLocKeys;
+      if (l__RuneLocKeys != null) {
+        // The list is walked with its struct enumerator, and Dispose runs in finally. Changing
+        // RuneLocKeys while it is being written makes MoveNext throw InvalidOperationException.
+        global::System.Collections.Generic.List<string>.Enumerator en = l__RuneLocKeys.GetEnumerator();
+        try {
+          while(en.MoveNext()) { string item = en.Current;
+            // Each string gets its own field-4 header. Length-delimited values cannot be packed,
+            // so three keys cost three headers.
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+          ProtoWriter.WriteString(item, writer);
+          }
+        } finally {
+          en.Dispose();
+        }
+      }
+      string s__RuneLocOverride = obj.RuneLocOverride;
+      if(s__RuneLocOverride != null && s__RuneLocOverride != "") {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s__RuneLocOverride, writer);
+        
+      }
+      bool b__CatgeoriesSemanticAnd = obj.CatgeoriesSemanticAnd;
+      // False is the default and is not written. A reader that gets no field 6 keeps its existing
+      // value, which for a new object is false.
+      if(b__CatgeoriesSemanticAnd) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(b__CatgeoriesSemanticAnd, writer);
+        
+      }
+      var l__Categories = obj.Categories;
+      if (l__Categories != null) {
+        global::System.Collections.Generic.List<global::Protos.CategoryFilter>.Enumerator en5 = l__Categories.GetEnumerator();
+        try {
+          while(en5.MoveNext()) { global::Protos.CategoryFilter item = en5.Current;
+            // Each CategoryFilter is a length-delimited sub-message under field 7. StartSubItem
+            // and EndSubItem must stay paired around the nested Write so the length prefix covers
+            // exactly that element.
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            var t = ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoWriter.EndSubItem(t, writer);
+          }
+        } finally {
+          en5.Dispose();
+        }
+      }
+      string s__CategoryLocOverride = obj.CategoryLocOverride;
+      if(s__CategoryLocOverride != null && s__CategoryLocOverride != "") {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s__CategoryLocOverride, writer);
+        
+      }
+      int i__Rarity = obj.Rarity;
+      // Zero is omitted. A negative Rarity is written as a sign-extended varint and takes 10
+      // bytes: -1 costs 10 bytes, while 5 costs 1.
+      if(i__Rarity != default(int)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(i__Rarity, writer);
+        
+      }
+      string s__GearIcon = obj.GearIcon;
+      if(s__GearIcon != null && s__GearIcon != "") {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s__GearIcon, writer);
+        
+      }
+      // Unknown fields captured during Read are appended after all known fields. The output order
+      // is therefore fields 1 to 10, then the preserved extras.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Merges into obj when one is passed, or creates a GearDef on the first field when obj is
+    /// null. A scalar field read later overwrites the earlier value. Repeated fields append to an
+    /// existing list rather than replacing it.
+    /// </summary>
+    private static global::Protos.GearDef Read(global::Protos.GearDef obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        bool handled = true;
+        System.Collections.Generic.List<string> field;
+        int tag_;
+        switch(num) {
+          default:
+            handled = false;
+            break;
+          case 1:
+              // The instance is created lazily inside each case and registered with the reader
+              // through NoteObject before any property is set. Every case repeats this, so
+              // whichever field arrives first creates the object.
+              if(obj == null) {
+                global::Protos.GearDef tmp_ = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_, reader);
+                obj = (global::Protos.GearDef)tmp_;
+              }
+              global::Protos.GearDef obj2 = obj;
+              string s__Id = reader.ReadString();
+              if(s__Id != null) {
+                obj2.Id = s__Id;
+              }
+              break;
+          case 2:
+              if(obj == null) {
+                global::Protos.GearDef tmp_2 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_2, reader);
+                obj = (global::Protos.GearDef)tmp_2;
+              }
+              global::Protos.GearDef obj3 = obj;
+              string s__Title = reader.ReadString();
+              if(s__Title != null) {
+                obj3.Title = s__Title;
+              }
+              break;
+          case 3:
+              if(obj == null) {
+                global::Protos.GearDef tmp_3 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_3, reader);
+                obj = (global::Protos.GearDef)tmp_3;
+              }
+              global::Protos.GearDef obj4 = obj;
+              string s__Description = reader.ReadString();
+              if(s__Description != null) {
+                obj4.Description = s__Description;
+              }
+              break;
+          case 4:
+              if(obj == null) {
+                global::Protos.GearDef tmp_4 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_4, reader);
+                obj = (global::Protos.GearDef)tmp_4;
+              }
+              field = obj.RuneLocKeys;
+              if (field == null) field = new System.Collections.Generic.List<string>();
+              // The field number is captured so TryReadFieldHeader keeps consuming back-to-back
+              // entries of field 4 in one pass. If the entries are interleaved with other fields,
+              // this case is entered again and keeps appending.
+              tag_ = reader.FieldNumber;
+              do { field.Add(reader.ReadString()); } while(reader.TryReadFieldHeader(tag_));
+              break;
+          case 5:
+              if(obj == null) {
+                global::Protos.GearDef tmp_5 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_5, reader);
+                obj = (global::Protos.GearDef)tmp_5;
+              }
+              global::Protos.GearDef obj5 = obj;
+              string s__RuneLocOverride = reader.ReadString();
+              if(s__RuneLocOverride != null) {
+                obj5.RuneLocOverride = s__RuneLocOverride;
+              }
+              break;
+          case 6:
+              if(obj == null) {
+                global::Protos.GearDef tmp_6 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_6, reader);
+                obj = (global::Protos.GearDef)tmp_6;
+              }
+              // Reading a bool overwrites the property, so if field 6 appears twice the last value
+              // wins.
+              obj.CatgeoriesSemanticAnd = reader.ReadBoolean();
+              break;
+          case 7:
+              if(obj == null) {
+                global::Protos.GearDef tmp_7 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_7, reader);
+                obj = (global::Protos.GearDef)tmp_7;
+              }
+              System.Collections.Generic.List<global::Protos.CategoryFilter> field2 = obj.Categories;
+              if (field2 == null) field2 = new System.Collections.Generic.List<global::Protos.CategoryFilter>();
+              int tag_2 = reader.FieldNumber;
+              do {
+                var t = ProtoReader.StartSubItem(reader);
+                // Passing null makes the nested Read build a fresh CategoryFilter for every
+                // element. The token from StartSubItem must go back to EndSubItem so the reader
+                // resumes at the end of that element's length-delimited bytes.
+                global::Protos.CategoryFilter item = Read((global::Protos.CategoryFilter)null, reader);
+                ProtoReader.EndSubItem(t, reader);
+                field2.Add(item);
+              } while(reader.TryReadFieldHeader(tag_2));
+              break;
+          case 8:
+              if(obj == null) {
+                global::Protos.GearDef tmp_8 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_8, reader);
+                obj = (global::Protos.GearDef)tmp_8;
+              }
+              global::Protos.GearDef obj6 = obj;
+              string s__CategoryLocOverride = reader.ReadString();
+              if(s__CategoryLocOverride != null) {
+                obj6.CategoryLocOverride = s__CategoryLocOverride;
+              }
+              break;
+          case 9:
+              if(obj == null) {
+                global::Protos.GearDef tmp_9 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_9, reader);
+                obj = (global::Protos.GearDef)tmp_9;
+              }
+              obj.Rarity = reader.ReadInt32();
+              break;
+          case 10:
+              if(obj == null) {
+                global::Protos.GearDef tmp_10 = new global::Protos.GearDef();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_10, reader);
+                obj = (global::Protos.GearDef)tmp_10;
+              }
+              global::Protos.GearDef obj7 = obj;
+              string s__GearIcon = reader.ReadString();
+              if(s__GearIcon != null) {
+                obj7.GearIcon = s__GearIcon;
+              }
+              break;
+        }
+        // Field numbers with no case here are stored as extension data rather than dropped. Write
+        // re-emits them through AppendExtensionData, so fields this model does not know survive a
+        // read-then-write round trip.
+        if(!handled) { if(obj == null) {
+            global::Protos.GearDef tmp_11 = new global::Protos.GearDef();
+            global::ProtoBuf.ProtoReader.NoteObject(tmp_11, reader);
+            obj = (global::Protos.GearDef)tmp_11;
+          }
+          reader.AppendExtensionData(obj); }
+      }
+      // Input with no fields still yields a new, empty GearDef, so callers never get null back
+      // from this method.
+      if(obj == null) {
+        global::Protos.GearDef tmp_12 = new global::Protos.GearDef();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp_12, reader);
+        obj = (global::Protos.GearDef)tmp_12;
+      }
+      return obj;
+    }
+
+    private static void Write(global::Protos.GearResponseCode value, global::ProtoBuf.ProtoWriter writer) {
+      // Each member is mapped to an explicit number from 0 to 8. A value outside the listed
+      // members throws instead of writing its raw integer. Field 1 is always written, including
+      // None (0).
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); if(value == global::Protos.GearResponseCode.None) { global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); } else if(value == global::Protos.GearResponseCode.NotFound) { global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); } else if(value == global::Protos.GearResponseCode.GearSuccess) { global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); } else if(value == global::Protos.GearResponseCode.GearPartial) { global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); } else if(value == global::Protos.GearResponseCode.GearFail) { global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); } else if(value == global::Protos.GearResponseCode.GearDoesntExist) { global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); } else if(value == global::Protos.GearResponseCode.GearDisabled) { global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); } else if(value == global::Protos.GearResponseCode.RuneAlreadyUnlocked) { global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); } else if(value == global::Protos.GearResponseCode.RuneLocked) { global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); } else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); }
+
+    /// <summary>
+    /// A wire number outside 0 to 8 throws through ThrowEnumException, so an unlisted code is never
+    /// stored as an undefined enum value.
+    /// </summary>
+    private static global::Protos.GearResponseCode Read(global::Protos.GearResponseCode value, global::ProtoBuf.ProtoReader reader) { global::Protos.GearResponseCode result = default(global::Protos.GearResponseCode); int raw = (int)reader.ReadInt32(); if(raw == (int)0) { result = global::Protos.GearResponseCode.None; } else if(raw == (int)1) { result = global::Protos.GearResponseCode.NotFound; } else if(raw == (int)2) { result = global::Protos.GearResponseCode.GearSuccess; } else if(raw == (int)3) { result = global::Protos.GearResponseCode.GearPartial; } else if(raw == (int)4) { result = global::Protos.GearResponseCode.GearFail; } else if(raw == (int)5) { result = global::Protos.GearResponseCode.GearDoesntExist; } else if(raw == (int)6) { result = global::Protos.GearResponseCode.GearDisabled; } else if(raw == (int)7) { result = global::Protos.GearResponseCode.RuneAlreadyUnlocked; } else if(raw == (int)8) { result = global::Protos.GearResponseCode.RuneLocked; } else reader.ThrowEnumException(typeof(global::Protos.GearResponseCode), raw); return result; }
+
+    private static void Write(global::Protos.GetGuildByNameRequest obj, global::ProtoBuf.ProtoWriter writer) {
+      // Same exact-type rule as GearDef: a subclass instance throws rather than being written with
+      // missing fields.
+      if(((object)obj).GetType() != typeof(global::Protos.GetGuildByNameRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetGuildByNameRequest), ((object)obj).GetType()); }
+      string s__GuildName = obj.GuildName;
+      // Only null is skipped. An empty GuildName is still sent as field 1 with length 0.
+      if(s__GuildName != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s__GuildName, writer);
+        
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::Protos.GetGuildByNameRequest Read(global::Protos.GetGuildByNameRequest obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        bool handled = true;
+        switch(num) {
+          default:
+            handled = false;
+            break;
+          case 1:
+              if(obj == null) {
+                global::Protos.GetGuildByNameRequest tmp_ = new global::Protos.GetGuildByNameRequest();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_, reader);
+                obj = (global::Protos.GetGuildByNameRequest)tmp_;
+              }
+              global::Protos.GetGuildByNameRequest obj2 = obj;
+              string s__GuildName = reader.ReadString();
+              if(s__GuildName != null) {
+                obj2.GuildName = s__GuildName;
+              }
+              break;
+        }
+        if(!handled) { if(obj == null) {
+            global::Protos.GetGuildByNameRequest tmp_2 = new global::Protos.GetGuildByNameRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(tmp_2, reader);
+            obj = (global::Protos.GetGuildByNameRequest)tmp_2;
+          }
+          reader.AppendExtensionData(obj); }
+      }
+      if(obj == null) {
+        global::Protos.GetGuildByNameRequest tmp_3 = new global::Protos.GetGuildByNameRequest();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp_3, reader);
+        obj = (global::Protos.GetGuildByNameRequest)tmp_3;
+      }
+      return obj;
+    }
+
+    private static void Write(global::Protos.GetGuildSearchResponse obj, global::ProtoBuf.ProtoWriter writer) {
+      if(((object)obj).GetType() != typeof(global::Protos.GetGuildSearchResponse)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetGuildSearchResponse), ((object)obj).GetType()); }
+      var l__ResponseCode = obj.ResponseCode;
+      // ResponseCode is written unconditionally, even when it is None (0), unlike the int and
+      // string fields that omit defaults. Values map to 0 to 20, and any other member throws.
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); if(l__ResponseCode == global::Protos.GuildResponseCode.None) { global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.OK) { global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.Banned) { global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.BannedEditing) { global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.Renamed) { global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.AlreadyClaimed) { global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.SystemNotAvailable) { global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.AdventureNotEnoughEnergy) { global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.AdventureIsResting) { global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.NotFound) { global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.InvalidToken) { global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.DailyEncounterMaxed) { global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.DailyEncounterUnreachable) { global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.IsLoggedIn) { global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.NotLoggedIn) { global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.TooManyCommands) { global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.AlreadyTriggersWinner) { global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.SystemOfflineTheDay) { global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.NotManager) { global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.Maintenance) { global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.InvalidArguments) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); } else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, l__ResponseCode);
+      var l__GuildData = obj.GuildData;
+      if (l__GuildData != null) {
+        // Each GuildData becomes its own field-2 sub-message. An empty list writes nothing, the
+        // same as a null list.
+        global::System.Collections.Generic.List<global::Protos.GuildData>.Enumerator en = l__GuildData.GetEnumerator();
+        try {
+          while(en.MoveNext()) { global::Protos.GuildData item = en.Current;
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            var t = ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoWriter.EndSubItem(t, writer);
+          }
+        } finally {
+          en.Dispose();
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Merges into obj when given. GuildData items are appended after any existing entries, and
+    /// ResponseCode is overwritten.
+    /// </summary>
+    private static global::Protos.GetGuildSearchResponse Read(global::Protos.GetGuildSearchResponse obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        bool handled = true;
+        System.Collections.Generic.List<global::Protos.GuildData> field;
+        int tag_;
+        switch(num) {
+          default:
+            handled = false;
+            break;
+          case 1:
+              if(obj == null) {
+                global::Protos.GetGuildSearchResponse tmp_ = new global::Protos.GetGuildSearchResponse();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_, reader);
+                obj = (global::Protos.GetGuildSearchResponse)tmp_;
+              }
+              global::Protos.GetGuildSearchResponse obj2 = obj;
+              int num_ = (int)reader.ReadInt32();
+              // A number outside 0 to 20 throws, so a message carrying a response code not listed
+              // here fails to deserialize instead of defaulting to None.
+              if(num_ == (int)0) { obj2.ResponseCode = global::Protos.GuildResponseCode.None; } else if(num_ == (int)1) { obj2.ResponseCode = global::Protos.GuildResponseCode.OK; } else if(num_ == (int)2) { obj2.ResponseCode = global::Protos.GuildResponseCode.Banned; } else if(num_ == (int)3) { obj2.ResponseCode = global::Protos.GuildResponseCode.BannedEditing; } else if(num_ == (int)4) { obj2.ResponseCode = global::Protos.GuildResponseCode.Renamed; } else if(num_ == (int)5) { obj2.ResponseCode = global::Protos.GuildResponseCode.AlreadyClaimed; } else if(num_ == (int)6) { obj2.ResponseCode = global::Protos.GuildResponseCode.SystemNotAvailable; } else if(num_ == (int)7) { obj2.ResponseCode = global::Protos.GuildResponseCode.AdventureNotEnoughEnergy; } else if(num_ == (int)8) { obj2.ResponseCode = global::Protos.GuildResponseCode.AdventureIsResting; } else if(num_ == (int)9) { obj2.ResponseCode = global::Protos.GuildResponseCode.NotFound; } else if(num_ == (int)10) { obj2.ResponseCode = global::Protos.GuildResponseCode.InvalidToken; } else if(num_ == (int)11) { obj2.ResponseCode = global::Protos.GuildResponseCode.DailyEncounterMaxed; } else if(num_ == (int)12) { obj2.ResponseCode = global::Protos.GuildResponseCode.DailyEncounterUnreachable; } else if(num_ == (int)13) { obj2.ResponseCode = global::Protos.GuildResponseCode.IsLoggedIn; } else if(num_ == (int)14) { obj2.ResponseCode = global::Protos.GuildResponseCode.NotLoggedIn; } else if(num_ == (int)15) { obj2.ResponseCode = global::Protos.GuildResponseCode.TooManyCommands; } else if(num_ == (int)16) { obj2.ResponseCode = global::Protos.GuildResponseCode.AlreadyTriggersWinner; } else if(num_ == (int)17) { obj2.ResponseCode = global::Protos.GuildResponseCode.SystemOfflineTheDay; } else if(num_ == (int)18) { obj2.ResponseCode = global::Protos.GuildResponseCode.NotManager; } else if(num_ == (int)19) { obj2.ResponseCode = global::Protos.GuildResponseCode.Maintenance; } else if(num_ == (int)20) { obj2.ResponseCode = global::Protos.GuildResponseCode.InvalidArguments; } else reader.ThrowEnumException(typeof(global::Protos.GuildResponseCode), num_);
+              break;
+          case 2:
+              if(obj == null) {
+                global::Protos.GetGuildSearchResponse tmp_2 = new global::Protos.GetGuildSearchResponse();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_2, reader);
+                obj = (global::Protos.GetGuildSearchResponse)tmp_2;
+              }
+              field = obj.GuildData;
+              if (field == null) field = new System.Collections.Generic.List<global::Protos.GuildData>();
+              tag_ = reader.FieldNumber;
+              do {
+                var t = ProtoReader.StartSubItem(reader);
+                // A new GuildData is built per element, and the sub-item token pairing bounds its
+                // read to that element's length.
+                global::Protos.GuildData item = Read((global::Protos.GuildData)null, reader);
+                ProtoReader.EndSubItem(t, reader);
+                field.Add(item);
+              } while(reader.TryReadFieldHeader(tag_));
+              break;
+        }
+        if(!handled) { if(obj == null) {
+            global::Protos.GetGuildSearchResponse tmp_3 = new global::Protos.GetGuildSearchResponse();
+            global::ProtoBuf.ProtoReader.NoteObject(tmp_3, reader);
+            obj = (global::Protos.GetGuildSearchResponse)tmp_3;
+          }
+          reader.AppendExtensionData(obj); }
+      }
+      if(obj == null) {
+        global::Protos.GetGuildSearchResponse tmp_4 = new global::Protos.GetGuildSearchResponse();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp_4, reader);
+        obj = (global::Protos.GetGuildSearchResponse)tmp_4;
+      }
+      return obj;
+    }
+
+    private static void Write(global::Protos.GetKeysCheatRequest obj, global::ProtoBuf.ProtoWriter writer) {
+      if(((object)obj).GetType() != typeof(global::Protos.GetKeysCheatRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetKeysCheatRequest), ((object)obj).GetType()); }
+      int i__KeyId = obj.KeyId;
+      // Zero is omitted for both fields. For example, KeyId 0 with NumKeys 3 encodes as the two
+      // bytes 0x10 0x03, which is the field 2 varint tag followed by 3.
+      if(i__KeyId != default(int)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(i__KeyId, writer);
+        
+      }
+      int i__NumKeys = obj.NumKeys;
+      if(i__NumKeys != default(int)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(i__NumKeys, writer);
+        
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Absent fields leave the target's values unchanged. A new instance therefore reads KeyId and
+    /// NumKeys as 0 when they are missing.
+    /// </summary>
+    private static global::Protos.GetKeysCheatRequest Read(global::Protos.GetKeysCheatRequest obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        bool handled = true;
+        switch(num) {
+          default:
+            handled = false;
+            break;
+          case 1:
+              if(obj == null) {
+                global::Protos.GetKeysCheatRequest tmp_ = new global::Protos.GetKeysCheatRequest();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_, reader);
+                obj = (global::Protos.GetKeysCheatRequest)tmp_;
+              }
+              obj.KeyId = reader.ReadInt32();
+              break;
+          case 2:
+              if(obj == null) {
+                global::Protos.GetKeysCheatRequest tmp_2 = new global::Protos.GetKeysCheatRequest();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_2, reader);
+                obj = (global::Protos.GetKeysCheatRequest)tmp_2;
+              }
+              obj.NumKeys = reader.ReadInt32();
+              break;
+        }
+        if(!handled) { if(obj == null) {
+            global::Protos.GetKeysCheatRequest tmp_3 = new global::Protos.GetKeysCheatRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(tmp_3, reader);
+            obj = (global::Protos.GetKeysCheatRequest)tmp_3;
+          }
+          reader.AppendExtensionData(obj); }
+      }
+      if(obj == null) {
+        global::Protos.GetKeysCheatRequest tmp_4 = new global::Protos.GetKeysCheatRequest();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp_4, reader);
+        obj = (global::Protos.GetKeysCheatRequest)tmp_4;
+      }
+      return obj;
+    }
+
+    private static void Write(global::Protos.GetKeysCheatResponse obj, global::ProtoBuf.ProtoWriter writer) {
+      // Same layout and default-skipping as the request: field 1 KeyId and field 2 NumKeys, each
+      // omitted when 0.
+      if(((object)obj).GetType() != typeof(global::Protos.GetKeysCheatResponse)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetKeysCheatResponse), ((object)obj).GetType()); }
+      int i__KeyId = obj.KeyId;
+      if(i__KeyId != default(int)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(i__KeyId, writer);
+        
+      }
+      int i__NumKeys = obj.NumKeys;
+      if(i__NumKeys != default(int)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(i__NumKeys, writer);
+        
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::Protos.GetKeysCheatResponse Read(global::Protos.GetKeysCheatResponse obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        bool handled = true;
+        switch(num) {
+          default:
+            handled = false;
+            break;
+          case 1:
+              if(obj == null) {
+                global::Protos.GetKeysCheatResponse tmp_ = new global::Protos.GetKeysCheatResponse();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_, reader);
+                obj = (global::Protos.GetKeysCheatResponse)tmp_;
+              }
+              obj.KeyId = reader.ReadInt32();
+              break;
+          case 2:
+              if(obj == null) {
+                global::Protos.GetKeysCheatResponse tmp_2 = new global::Protos.GetKeysCheatResponse();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_2, reader);
+                obj = (global::Protos.GetKeysCheatResponse)tmp_2;
+              }
+              obj.NumKeys = reader.ReadInt32();
+              break;
+        }
+        if(!handled) { if(obj == null) {
+            global::Protos.GetKeysCheatResponse tmp_3 = new global::Protos.GetKeysCheatResponse();
+            global::ProtoBuf.ProtoReader.NoteObject(tmp_3, reader);
+            obj = (global::Protos.GetKeysCheatResponse)tmp_3;
+          }
+          reader.AppendExtensionData(obj); }
+      }
+      if(obj == null) {
+        global::Protos.GetKeysCheatResponse tmp_4 = new global::Protos.GetKeysCheatResponse();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp_4, reader);
+        obj = (global::Protos.GetKeysCheatResponse)tmp_4;
+      }
+      return obj;
+    }
+
+    private static void Write(global::Protos.GetRecommendedGuildsRequest obj, global::ProtoBuf.ProtoWriter writer) {
+      if(((object)obj).GetType() != typeof(global::Protos.GetRecommendedGuildsRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRecommendedGuildsRequest), ((object)obj).GetType()); }
+      // This message has no known fields, so only preserved extension data is written. A new
+      // instance serializes to zero bytes.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static global::Protos.GetRecommendedGuildsRequest Read(global::Protos.GetRecommendedGuildsRequest obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        bool handled = true;
+        {
+          // Every incoming field counts as unknown and goes to extension data, so any content
+          // survives a round trip untouched.
+          handled = false;
+        }
+        if(!handled) { if(obj == null) {
+            global::Protos.GetRecommendedGuildsRequest tmp_ = new global::Protos.GetRecommendedGuildsRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(tmp_, reader);
+            obj = (global::Protos.GetRecommendedGuildsRequest)tmp_;
+          }
+          reader.AppendExtensionData(obj); }
+      }
+      // Empty input returns a new instance, never null.
+      if(obj == null) {
+        global::Protos.GetRecommendedGuildsRequest tmp_2 = new global::Protos.GetRecommendedGuildsRequest();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp_2, reader);
+        obj = (global::Protos.GetRecommendedGuildsRequest)tmp_2;
+      }
+      return obj;
+    }
+
+    private static void Write(global::Protos.GetRosterRequest obj, global::ProtoBuf.ProtoWriter writer) {
+      if(((object)obj).GetType() != typeof(global::Protos.GetRosterRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRosterRequest), ((object)obj).GetType()); }
+      string s__UnitDefList = obj.UnitDefList;
+      // Unlike GuildName, UnitDefList skips the empty string as well as null.
+      if(s__UnitDefList != null && s__UnitDefList != "") {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(s__UnitDefList, writer);
+        
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Merges field 1 into obj when one is passed. Any other field number is kept as extension
+    /// data.
+    /// </summary>
+    private static global::Protos.GetRosterRequest Read(global::Protos.GetRosterRequest obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+        bool handled = true;
+        switch(num) {
+          default:
+            handled = false;
+            break;
+          case 1:
+              if(obj == null) {
+                global::Protos.GetRosterRequest tmp_ = new global::Protos.GetRosterRequest();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp_, reader);
+                obj = (global::Protos.GetRosterRequest)tmp_;
+              }
+              global::Protos.GetRosterRequest obj2 = obj;
+              string s__UnitDefList = reader.ReadString();
+              if(s__UnitDefList != null) {
+                obj2.UnitDefList = s__UnitDefList;
+              }
+              break;
+        }
+        if(!handled) { if(obj == null) {
+            global::Protos.GetRosterRequest tmp_2 = new global::Protos.GetRosterRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(tmp_2, reader);
+            obj = (global::Protos.GetRosterRequest)tmp_2;
+          }
+          reader.AppendExtensionData(obj); }
+      }
+      if(obj == null) {
+        global::Protos.GetRosterRequest tmp_3 = new global::Protos.GetRosterRequest();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp_3, reader);
+        obj = (global::Protos.GetRosterRequest)tmp_3;
+      }
+      return obj;
+    }
+  
+  }
+#pragma warning restore CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006

@@ -1,0 +1,664 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+
+public sealed partial class GameSerializer : TypeModel
+{
+  /// <summary>
+  /// Reads one InterstitialMessage until no field header remains. If instance is non-null, fields
+  /// merge into it: scalar and string fields overwrite, and repeated fields append. The result is
+  /// never null, so empty input yields a new object with no fields set.
+  /// </summary>
+  private static Protos.InterstitialMessage Read(Protos.InterstitialMessage instance, ProtoBuf.ProtoReader source)
+  {
+    // Declared outside the loop and assigned only by the field 4 mapping. Wire values 0 to 3 map
+    // to DLC_PACK, INTERSTITIAL_LIST, MY_STORE and URL in that order.
+    Protos.InterstitialLinkTyped ilt = default(Protos.InterstitialLinkTyped);
+    int field;
+    // A header of 0 marks the end of this message or sub-message and ends the loop.
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      field = source.FieldNumber;
+      switch (field)
+      {
+        case 1:
+          // The instance is created on the first field seen and registered with NoteObject before
+          // any nested read, so the reader's object tracking already knows it.
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          // Only a non-null result replaces TitleKey, so an earlier value stays otherwise. Every
+          // string field below follows the same rule.
+          string titleKey = source.ReadString();
+          if (titleKey != null)
+            (instance).TitleKey = titleKey;
+          break;
+        case 2:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string messageKey = source.ReadString();
+          if (messageKey != null)
+            (instance).MessageKey = messageKey;
+          break;
+        case 3:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          List<string> collection1;
+          // Values are added to the list already on the instance, so reading into a populated
+          // message adds to its entries instead of replacing them.
+          if ((collection1 = (instance).TextureKey) == null)
+            collection1 = new List<string>();
+          // The do/while consumes the current entry and then every directly following entry with
+          // the same field number. A later, separate run of this field re-enters the case and
+          // keeps appending.
+          int fieldNumber = source.FieldNumber;
+          do
+          {
+            collection1.Add(source.ReadString());
+          }
+          while (source.TryReadFieldHeader(fieldNumber));
+          break;
+        case 4:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          int num1 = source.ReadInt32();
+          // Any number outside 0 to 3 throws instead of being stored as an unnamed enum value.
+          switch (num1)
+          {
+            case 0:
+              ilt = Protos.InterstitialLinkTyped.DLC_PACK;
+              break;
+            case 1:
+              ilt = Protos.InterstitialLinkTyped.INTERSTITIAL_LIST;
+              break;
+            case 2:
+              ilt = Protos.InterstitialLinkTyped.MY_STORE;
+              break;
+            case 3:
+              ilt = Protos.InterstitialLinkTyped.URL;
+              break;
+            default:
+              source.ThrowEnumException(typeof (Protos.InterstitialLinkTyped), num1);
+              break;
+          }
+          (instance).LinkTyped = ilt;
+          break;
+        case 5:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          List<Protos.InterstitialParam> collection2;
+          if ((collection2 = (instance).Param) == null)
+            collection2 = new List<Protos.InterstitialParam>();
+          int fieldNumber1 = source.FieldNumber;
+          do
+          {
+            List<Protos.InterstitialParam> interstitialParamList = collection2;
+            // Each element is a length-delimited sub-message. StartSubItem bounds the nested Read
+            // to that length, and EndSubItem must pair with it before the next header is read.
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            // Passing null makes every element a fresh object.
+            Protos.InterstitialParam param = GameSerializer.Read((Protos.InterstitialParam) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            interstitialParamList.Add(param);
+          }
+          while (source.TryReadFieldHeader(fieldNumber1));
+          break;
+        case 6:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          (instance).ExpireTime = source.ReadInt64();
+          break;
+        case 7:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          List<string> collection3;
+          if ((collection3 = (instance).Data) == null)
+            collection3 = new List<string>();
+          int fieldNumber2 = source.FieldNumber;
+          do
+          {
+            collection3.Add(source.ReadString());
+          }
+          while (source.TryReadFieldHeader(fieldNumber2));
+          break;
+        case 10:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string id = source.ReadString();
+          if (id != null)
+            (instance).Id = id;
+          break;
+        case 11:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          (instance).MaxViewCount = source.ReadInt32();
+          break;
+        case 12:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string link = source.ReadString();
+          if (link != null)
+            (instance).Link = link;
+          break;
+        case 13:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string summaryKey = source.ReadString();
+          if (summaryKey != null)
+            (instance).SummaryKey = summaryKey;
+          break;
+        case 14:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string summaryThumb = source.ReadString();
+          if (summaryThumb != null)
+            (instance).SummaryThumb = summaryThumb;
+          break;
+        case 15:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string packId = source.ReadString();
+          if (packId != null)
+            (instance).PackId = packId;
+          break;
+        case 16:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          (instance).LoadingScreenWeight = source.ReadInt32();
+          break;
+        case 17:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          (instance).StartTime = source.ReadInt64();
+          break;
+        case 18:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string loadingScreenTextKey = source.ReadString();
+          if (loadingScreenTextKey != null)
+            (instance).LoadingScreenTextKey = loadingScreenTextKey;
+          break;
+        case 19:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string loadingScreenSubtextKey = source.ReadString();
+          if (loadingScreenSubtextKey != null)
+            (instance).LoadingScreenSubtextKey = loadingScreenSubtextKey;
+          break;
+        case 20:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string messageType = source.ReadString();
+          if (messageType != null)
+            (instance).MessageType = messageType;
+          break;
+        case 21:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string subtitleKey = source.ReadString();
+          if (subtitleKey != null)
+            (instance).SubtitleKey = subtitleKey;
+          break;
+        case 22:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          List<Protos.GuaranteeMessage> collection4;
+          if ((collection4 = (instance).GuaranteeMessage) == null)
+            collection4 = new List<Protos.GuaranteeMessage>();
+          int fieldNumber3 = source.FieldNumber;
+          do
+          {
+            List<Protos.GuaranteeMessage> guaranteeMessageList = collection4;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.GuaranteeMessage guaranteeMessage = GameSerializer.Read((Protos.GuaranteeMessage) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            guaranteeMessageList.Add(guaranteeMessage);
+          }
+          while (source.TryReadFieldHeader(fieldNumber3));
+          break;
+        case 23:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string bulkPackId = source.ReadString();
+          if (bulkPackId != null)
+            (instance).BulkPackId = bulkPackId;
+          break;
+        case 24:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          // Unlike the repeated message fields, the existing Award is passed in. A second field 24
+          // therefore merges into the first instead of replacing it.
+          Protos.InventoryDelta field1 = (instance).Award;
+          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+          Protos.InventoryDelta award = GameSerializer.Read(field1, source);
+          ProtoBuf.ProtoReader.EndSubItem(token1, source);
+          if (award != null)
+            (instance).Award = award;
+          break;
+        case 25:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          List<int> collection5;
+          if ((collection5 = (instance).InterstitialType) == null)
+            collection5 = new List<int>();
+          // Field 25 accepts both encodings, and both append to the same list. Unpacked, each
+          // integer has its own field-25 header. Packed (wire type String), one length-delimited
+          // block holds them all: [1, 2] arrives as one entry of length 2 containing varints 1 and
+          // 2.
+          if (source.WireType != ProtoBuf.WireType.String)
+          {
+            int fieldNumber4 = source.FieldNumber;
+            do
+            {
+              collection5.Add(source.ReadInt32());
+            }
+            while (source.TryReadFieldHeader(fieldNumber4));
+          }
+          else
+          {
+            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+            // Reads varints until the packed block's length is used up.
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+              collection5.Add(source.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token2, source);
+          }
+          break;
+        case 26:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string urlLink = source.ReadString();
+          if (urlLink != null)
+            (instance).UrlLink = urlLink;
+          break;
+        case 27:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          (instance).Featured = source.ReadBoolean();
+          break;
+        case 28:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          List<Protos.InterstitialAnnouncementContent> collection6;
+          if ((collection6 = (instance).AnnouncementContent) == null)
+            collection6 = new List<Protos.InterstitialAnnouncementContent>();
+          int fieldNumber5 = source.FieldNumber;
+          do
+          {
+            List<Protos.InterstitialAnnouncementContent> announcementContentList = collection6;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.InterstitialAnnouncementContent announcementContent = GameSerializer.Read((Protos.InterstitialAnnouncementContent) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            announcementContentList.Add(announcementContent);
+          }
+          while (source.TryReadFieldHeader(fieldNumber5));
+          break;
+        case 29:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string announcementButtonText = source.ReadString();
+          if (announcementButtonText != null)
+            (instance).AnnouncementButtonText = announcementButtonText;
+          break;
+        case 30:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          string announcementFooterText = source.ReadString();
+          if (announcementFooterText != null)
+            (instance).AnnouncementFooterText = announcementFooterText;
+          break;
+        case 31:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          (instance).HiddenUntil = source.ReadInt64();
+          break;
+        case 32:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          (instance).HiddenAfter = source.ReadInt64();
+          break;
+        case 33:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          List<Protos.Claim> collection7;
+          if ((collection7 = (instance).Claim) == null)
+            collection7 = new List<Protos.Claim>();
+          int fieldNumber6 = source.FieldNumber;
+          do
+          {
+            List<Protos.Claim> claimList = collection7;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.Claim claim = GameSerializer.Read((Protos.Claim) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            claimList.Add(claim);
+          }
+          while (source.TryReadFieldHeader(fieldNumber6));
+          break;
+        // Field numbers without a case, including gaps such as 8 and 9, are kept as extension data
+        // so a later write can emit them again.
+        default:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          break;
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    // Instance is still null here only when the message had no fields at all.
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+    return instance;
+  }
+
+  /// <summary>
+  /// The request has no declared fields, so only extension data captured on read is written back.
+  /// </summary>
+  private static void Write(Protos.InterstitialMessageRequest instance, ProtoBuf.ProtoWriter dest)
+  {
+    // Only the exact type is accepted. A derived type throws instead of being written as its base.
+    if (instance.GetType() != typeof (Protos.InterstitialMessageRequest))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.InterstitialMessageRequest), instance.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  /// <summary>
+  /// Every field, whatever its number, goes to extension data and none is interpreted.
+  /// </summary>
+  private static Protos.InterstitialMessageRequest Read(Protos.InterstitialMessageRequest instance, ProtoBuf.ProtoReader source)
+  {
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      if ((object) instance == null)
+        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageRequest()), source);
+      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageRequest()), source);
+    return instance;
+  }
+
+  /// <summary>
+  /// Writes each message as its own field 1 entry, not packed. A null list and an empty list both
+  /// write no entries.
+  /// </summary>
+  private static void Write(Protos.InterstitialMessageResponse instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.InterstitialMessageResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.InterstitialMessageResponse), instance.GetType());
+    List<Protos.InterstitialMessage> messageList = instance.Messages;
+    if (messageList != null)
+    {
+      foreach (Protos.InterstitialMessage interstitialMessage in messageList)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+        // StartSubItem and EndSubItem bracket the nested Write so the length prefix covers exactly
+        // that message's bytes.
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) interstitialMessage, dest);
+        GameSerializer.Write(interstitialMessage, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    // Extension data goes after the known fields, so unknown fields read earlier reach the output.
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.InterstitialMessageResponse Read(Protos.InterstitialMessageResponse instance, ProtoBuf.ProtoReader source)
+  {
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      // Field 1 is the only known field. Anything else is kept as extension data.
+      if (source.FieldNumber == 1)
+      {
+        if ((object) instance == null)
+          ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageResponse()), source);
+        List<Protos.InterstitialMessage> collection;
+        if ((collection = instance.Messages) == null)
+          collection = new List<Protos.InterstitialMessage>();
+        int fieldNumber = source.FieldNumber;
+        do
+        {
+          List<Protos.InterstitialMessage> interstitialMessageList = collection;
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+          Protos.InterstitialMessage message = GameSerializer.Read((Protos.InterstitialMessage) null, source);
+          ProtoBuf.ProtoReader.EndSubItem(token, source);
+          interstitialMessageList.Add(message);
+        }
+        while (source.TryReadFieldHeader(fieldNumber));
+      }
+      else
+      {
+        if ((object) instance == null)
+          ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageResponse()), source);
+        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageResponse()), source);
+    return instance;
+  }
+
+  /// <summary>
+  /// Writes fields in number order 1, 2, 3 and omits defaults. A param with NUMBER and null or
+  /// empty strings writes only its extension data.
+  /// </summary>
+  private static void Write(Protos.InterstitialParam instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.InterstitialParam))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.InterstitialParam), instance.GetType());
+    Protos.InterstitialParamKeyTyped paramKeyTyped = instance.KeyTyped;
+    // NUMBER is wire value 0 and is never written here. Read leaves KeyTyped untouched when field
+    // 1 is absent, so NUMBER must stay the property's default for a round trip to hold. Only LABEL
+    // (1) reaches the header.
+    if (paramKeyTyped != Protos.InterstitialParamKeyTyped.NUMBER)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+      switch (paramKeyTyped)
+      {
+        case Protos.InterstitialParamKeyTyped.NUMBER:
+          ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+          break;
+        case Protos.InterstitialParamKeyTyped.LABEL:
+          ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+          break;
+        default:
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) paramKeyTyped);
+          break;
+      }
+    }
+    string str1 = instance.Value;
+    // Null and empty strings are both skipped, so after a round trip an empty Value cannot be told
+    // from a missing one. Key behaves the same.
+    if (str1 != null && !(str1 == ""))
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(str1, dest);
+    }
+    string str2 = instance.Key;
+    if (str2 != null && !(str2 == ""))
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(str2, dest);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  /// <summary>
+  /// Field 2 is Value and field 3 is Key, matching the writer. Changing either number breaks data
+  /// already written.
+  /// </summary>
+  private static Protos.InterstitialParam Read(Protos.InterstitialParam instance, ProtoBuf.ProtoReader source)
+  {
+    Protos.InterstitialParamKeyTyped ipt = default(Protos.InterstitialParamKeyTyped);
+    int field;
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      field = source.FieldNumber;
+      switch (field)
+      {
+        case 1:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+          int num = source.ReadInt32();
+          // Only 0 (NUMBER) and 1 (LABEL) are accepted, and any other number throws.
+          switch (num)
+          {
+            case 0:
+              ipt = Protos.InterstitialParamKeyTyped.NUMBER;
+              break;
+            case 1:
+              ipt = Protos.InterstitialParamKeyTyped.LABEL;
+              break;
+            default:
+              source.ThrowEnumException(typeof (Protos.InterstitialParamKeyTyped), num);
+              break;
+          }
+          (instance).KeyTyped = ipt;
+          break;
+        case 2:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+          string value = source.ReadString();
+          if (value != null)
+            (instance).Value = value;
+          break;
+        case 3:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+          string key = source.ReadString();
+          if (key != null)
+            (instance).Key = key;
+          break;
+        default:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          break;
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+    return instance;
+  }
+
+  /// <summary>
+  /// Standalone enum writer that always emits field 1, including NUMBER as 0. The InterstitialParam
+  /// writer, by contrast, omits NUMBER.
+  /// </summary>
+  private static void Write(Protos.InterstitialParamKeyTyped value, ProtoBuf.ProtoWriter dest)
+  {
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    switch (value)
+    {
+      case Protos.InterstitialParamKeyTyped.NUMBER:
+        ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+        break;
+      case Protos.InterstitialParamKeyTyped.LABEL:
+        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        break;
+      default:
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+        break;
+    }
+  }
+
+  /// <summary>
+  /// The incoming value is not used, and the result comes only from the next varint. Anything other
+  /// than 0 or 1 throws.
+  /// </summary>
+  private static Protos.InterstitialParamKeyTyped Read(Protos.InterstitialParamKeyTyped value, ProtoBuf.ProtoReader source)
+  {
+    Protos.InterstitialParamKeyTyped paramKeyTyped = default(Protos.InterstitialParamKeyTyped);
+    int num = source.ReadInt32();
+    switch (num)
+    {
+      case 0:
+        paramKeyTyped = Protos.InterstitialParamKeyTyped.NUMBER;
+        break;
+      case 1:
+        paramKeyTyped = Protos.InterstitialParamKeyTyped.LABEL;
+        break;
+      default:
+        source.ThrowEnumException(typeof (Protos.InterstitialParamKeyTyped), num);
+        break;
+    }
+    return paramKeyTyped;
+  }
+
+  /// <summary>
+  /// Writes items as field 1 and purchases as field 2, one entry per element. The VIP tiers follow
+  /// as fields 3 to 8, in pairs of end time (int64) and days to claim (int32) for bronze, silver
+  /// and gold.
+  /// </summary>
+  private static void Write(Protos.Inventory instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.Inventory))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.Inventory), instance.GetType());
+    List<Protos.InventoryItem> itemList1 = instance.Item;
+    if (itemList1 != null)
+    {
+      foreach (Protos.InventoryItem inventoryItem in itemList1)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) inventoryItem, dest);
+        GameSerializer.Write(inventoryItem, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    List<Protos.PurchasedItem> purchasedItemList1 = instance.Purchased;
+    if (purchasedItemList1 != null)
+    {
+      foreach (Protos.PurchasedItem purchasedItem in purchasedItemList1)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) purchasedItem, dest);
+        GameSerializer.Write(purchasedItem, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    long num1 = instance.VipBronzeEnd;
+    // Zero is skipped, so a zero end time and an absent one look the same on the wire. Every VIP
+    // field below follows the same rule.
+    if (num1 != 0L)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
+    }
+    int num2 = instance.VipBronzeDaysToClaim;
+    if (num2 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+    }
+    long num3 = instance.VipSilverEnd;
+    if (num3 != 0L)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+    }
+    int num4 = instance.VipSilverDaysToClaim;
+    if (num4 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+    }
+    long num5 = instance.VipGoldEnd;
+    if (num5 != 0L)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(num5, dest);
+    }
+    int num6 = instance.VipGoldDaysToClaim;
+    if (num6 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+    }
+    // Unknown fields from an earlier read are appended after all known fields.
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+}

@@ -1,0 +1,813 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class GameSerializer : TypeModel
+{
+    /// <summary>
+    /// Fields are written in ascending number order, with each list element as its own
+    /// length-delimited entry rather than a packed block. Unknown fields captured on read are
+    /// appended last. A null list, an empty list or a null FortifyData writes nothing.
+    /// </summary>
+    private static void Write(Protos.GameDataResponse obj, ProtoWriter writer)
+    {
+        // Only the exact declared type is accepted. Any other runtime type throws before a byte is
+        // written.
+        if ((object) obj.GetType() != typeof (Protos.GameDataResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameDataResponse), obj.GetType());
+        List<Protos.UnitDef> units = obj.Units;
+        if (units != null)
+        {
+            // The struct enumerator avoids boxing. Changing the list while it is being written
+            // makes MoveNext throw InvalidOperationException.
+            List<Protos.UnitDef>.Enumerator enumerator = units.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.UnitDef current = enumerator.Current;
+                // The tag here is (1 << 3) | 2 = 10. StartSubItem reserves the length prefix that
+                // EndSubItem fills in once the element's size is known, so the two calls must stay
+                // paired around the nested Write.
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.RuneDef> runes = obj.Runes;
+        if (runes != null)
+        {
+            List<Protos.RuneDef>.Enumerator enumerator = runes.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.RuneDef current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.BattleEnvironment> battleEnvironments = obj.BattleEnvironments;
+        if (battleEnvironments != null)
+        {
+            List<Protos.BattleEnvironment>.Enumerator enumerator = battleEnvironments.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.BattleEnvironment current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.XpTable> xpTable = obj.XpTable;
+        if (xpTable != null)
+        {
+            List<Protos.XpTable>.Enumerator enumerator = xpTable.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.XpTable current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.ConsumeProgressionTable> progressionTable = obj.ConsumeProgressionTable;
+        if (progressionTable != null)
+        {
+            List<Protos.ConsumeProgressionTable>.Enumerator enumerator = progressionTable.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.ConsumeProgressionTable current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.ArchetypeDef> archetype = obj.Archetype;
+        if (archetype != null)
+        {
+            List<Protos.ArchetypeDef>.Enumerator enumerator = archetype.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.ArchetypeDef current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        // This is a single nested message, not a list, so it is written at most once.
+        Protos.FortifyData fortifyData = obj.FortifyData;
+        if (fortifyData != null)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object) fortifyData, writer);
+            GameSerializer.Write(fortifyData, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        List<Protos.PveMap> nexusMap = obj.NexusMap;
+        if (nexusMap != null)
+        {
+            List<Protos.PveMap>.Enumerator enumerator = nexusMap.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.PveMap current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.TutorialMessage> tutorialMessage = obj.TutorialMessage;
+        if (tutorialMessage != null)
+        {
+            List<Protos.TutorialMessage>.Enumerator enumerator = tutorialMessage.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.TutorialMessage current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.Voucher> voucherDef = obj.VoucherDef;
+        if (voucherDef != null)
+        {
+            List<Protos.Voucher>.Enumerator enumerator = voucherDef.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.Voucher current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.Key> keyDef = obj.KeyDef;
+        if (keyDef != null)
+        {
+            List<Protos.Key>.Enumerator enumerator = keyDef.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.Key current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.GuildIcon> guildIcon = obj.GuildIcon;
+        if (guildIcon != null)
+        {
+            List<Protos.GuildIcon>.Enumerator enumerator = guildIcon.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.GuildIcon current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.GearDef> gear = obj.Gear;
+        if (gear != null)
+        {
+            List<Protos.GearDef>.Enumerator enumerator = gear.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.GearDef current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<int> rarityGoldValue = obj.GearRarityGoldValue;
+        if (rarityGoldValue != null)
+        {
+            List<int>.Enumerator enumerator = rarityGoldValue.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                int current = enumerator.Current;
+                // Field 15 with the varint wire type has tag (15 << 3) | 0 = 120, which fits in
+                // one byte. Field 16 gives 128 and field 17 gives 136, and both already need two
+                // bytes.
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+                // Each value gets its own header, so a three-item list costs three tags plus the
+                // three values.
+                ProtoWriter.WriteInt32(current, writer);
+            }
+        }
+        List<int> costs = obj.PrestigeGearSlotGemCost;
+        if (costs != null)
+        {
+            List<int>.Enumerator enumerator = costs.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                int current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(current, writer);
+            }
+        }
+        int unlockCost = obj.PrestigeRuneUnlockCost;
+        // Zero is skipped, so to a reader 0 and absent look the same.
+        if (unlockCost != 0)
+        {
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(unlockCost, writer);
+        }
+        // Unknown fields captured on an earlier read are re-emitted here, after all declared
+        // fields.
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    /// <summary>
+    /// obj may be null or an existing instance, and fields are merged into it. The instance is
+    /// created on the first field seen, or at the end if the message is empty, so the result is
+    /// never null. A list already holding items is appended to, not cleared.
+    /// </summary>
+    private static Protos.GameDataResponse Read(Protos.GameDataResponse obj, ProtoReader reader)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+        // loop.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    // Every case repeats this lazy creation. NoteObject registers the new instance
+                    // with the reader as soon as it exists.
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.UnitDef> units = obj.Units;
+                    if (units == null)
+                        units = new List<Protos.UnitDef>();
+                    // The field number is captured before the loop because TryReadFieldHeader
+                    // compares each following header against it.
+                    int fieldNumber1 = reader.FieldNumber;
+                    // The first element's header has already been consumed. The loop keeps taking
+                    // elements while the next header carries the same number and leaves any other
+                    // header for the outer loop.
+                    do
+                    {
+                        List<Protos.UnitDef> unitDefList = units;
+                        // Each element is read into a fresh null target, so every entry becomes a
+                        // new object. Duplicates are kept as separate items.
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.UnitDef unitDef = GameSerializer.Read((Protos.UnitDef) null, reader);
+                        // EndSubItem checks that the element consumed exactly its declared length
+                        // before the next header is read.
+                        ProtoReader.EndSubItem(token, reader);
+                        unitDefList.Add(unitDef);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber1));
+                    continue;
+                case 3:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.RuneDef> runes = obj.Runes;
+                    if (runes == null)
+                        runes = new List<Protos.RuneDef>();
+                    int fieldNumber2 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.RuneDef> runeDefList = runes;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.RuneDef runeDef = GameSerializer.Read((Protos.RuneDef) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        runeDefList.Add(runeDef);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber2));
+                    continue;
+                case 4:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.BattleEnvironment> battleEnvironments = obj.BattleEnvironments;
+                    if (battleEnvironments == null)
+                        battleEnvironments = new List<Protos.BattleEnvironment>();
+                    int fieldNumber3 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.BattleEnvironment> environmentList = battleEnvironments;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.BattleEnvironment battleEnvironment = GameSerializer.Read((Protos.BattleEnvironment) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        environmentList.Add(battleEnvironment);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber3));
+                    continue;
+                case 5:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.XpTable> xpTable = obj.XpTable;
+                    if (xpTable == null)
+                        xpTable = new List<Protos.XpTable>();
+                    int fieldNumber4 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.XpTable> xpTableList = xpTable;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.XpTable xpTable1 = GameSerializer.Read((Protos.XpTable) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        xpTableList.Add(xpTable1);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber4));
+                    continue;
+                case 6:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.ConsumeProgressionTable> progressionTable = obj.ConsumeProgressionTable;
+                    if (progressionTable == null)
+                        progressionTable = new List<Protos.ConsumeProgressionTable>();
+                    int fieldNumber5 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.ConsumeProgressionTable> consumeProgressionTableList = progressionTable;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.ConsumeProgressionTable consumeProgressionTable = GameSerializer.Read((Protos.ConsumeProgressionTable) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        consumeProgressionTableList.Add(consumeProgressionTable);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber5));
+                    continue;
+                case 7:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.ArchetypeDef> archetype = obj.Archetype;
+                    if (archetype == null)
+                        archetype = new List<Protos.ArchetypeDef>();
+                    int fieldNumber6 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.ArchetypeDef> archetypeDefList = archetype;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.ArchetypeDef archetypeDef = GameSerializer.Read((Protos.ArchetypeDef) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        archetypeDefList.Add(archetypeDef);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber6));
+                    continue;
+                case 8:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    // The current FortifyData is passed in, so a second field 8 is merged into the
+                    // first rather than replacing it. A null result leaves the property untouched.
+                    Protos.GameDataResponse gameDataResponse1 = obj;
+                    Protos.FortifyData fortifyData1 = obj.FortifyData;
+                    SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                    Protos.FortifyData fortifyData2 = GameSerializer.Read(fortifyData1, reader);
+                    ProtoReader.EndSubItem(token1, reader);
+                    if (fortifyData2 != null)
+                    {
+                        gameDataResponse1.FortifyData = fortifyData2;
+                        continue;
+                    }
+                    continue;
+                case 9:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.PveMap> nexusMap = obj.NexusMap;
+                    if (nexusMap == null)
+                        nexusMap = new List<Protos.PveMap>();
+                    int fieldNumber7 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.PveMap> pveMapList = nexusMap;
+                        SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        Protos.PveMap pveMap = GameSerializer.Read((Protos.PveMap) null, reader);
+                        ProtoReader.EndSubItem(token2, reader);
+                        pveMapList.Add(pveMap);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber7));
+                    continue;
+                case 10:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.TutorialMessage> tutorialMessage = obj.TutorialMessage;
+                    if (tutorialMessage == null)
+                        tutorialMessage = new List<Protos.TutorialMessage>();
+                    int fieldNumber8 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.TutorialMessage> tutorialMessageList = tutorialMessage;
+                        SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        Protos.TutorialMessage tutorialMessage1 = GameSerializer.Read((Protos.TutorialMessage) null, reader);
+                        ProtoReader.EndSubItem(token2, reader);
+                        tutorialMessageList.Add(tutorialMessage1);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber8));
+                    continue;
+                case 11:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.Voucher> voucherDef = obj.VoucherDef;
+                    if (voucherDef == null)
+                        voucherDef = new List<Protos.Voucher>();
+                    int fieldNumber9 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.Voucher> voucherList = voucherDef;
+                        SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        Protos.Voucher voucher = GameSerializer.Read((Protos.Voucher) null, reader);
+                        ProtoReader.EndSubItem(token2, reader);
+                        voucherList.Add(voucher);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber9));
+                    continue;
+                case 12:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.Key> keyDef = obj.KeyDef;
+                    if (keyDef == null)
+                        keyDef = new List<Protos.Key>();
+                    int fieldNumber10 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.Key> keyList = keyDef;
+                        SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        Protos.Key key = GameSerializer.Read((Protos.Key) null, reader);
+                        ProtoReader.EndSubItem(token2, reader);
+                        keyList.Add(key);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber10));
+                    continue;
+                case 13:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.GuildIcon> guildIcon = obj.GuildIcon;
+                    if (guildIcon == null)
+                        guildIcon = new List<Protos.GuildIcon>();
+                    int fieldNumber11 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.GuildIcon> guildIconList = guildIcon;
+                        SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        Protos.GuildIcon guildIcon1 = GameSerializer.Read((Protos.GuildIcon) null, reader);
+                        ProtoReader.EndSubItem(token2, reader);
+                        guildIconList.Add(guildIcon1);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber11));
+                    continue;
+                case 14:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.GearDef> gear = obj.Gear;
+                    if (gear == null)
+                        gear = new List<Protos.GearDef>();
+                    int fieldNumber12 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.GearDef> gearDefList = gear;
+                        SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        Protos.GearDef gearDef = GameSerializer.Read((Protos.GearDef) null, reader);
+                        ProtoReader.EndSubItem(token2, reader);
+                        gearDefList.Add(gearDef);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber12));
+                    continue;
+                case 15:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<int> valueGoldValue = obj.GearRarityGoldValue;
+                    if (valueGoldValue == null)
+                        valueGoldValue = new List<int>();
+                    // Both encodings are accepted. Unpacked values arrive with the varint wire
+                    // type and one header each. A packed block arrives as a single
+                    // length-delimited entry. Either way, values are appended in order of arrival.
+                    if (reader.WireType != WireType.String)
+                    {
+                        int fieldNumber13 = reader.FieldNumber;
+                        do
+                        {
+                            valueGoldValue.Add(((ProtoReader) reader).ReadInt32());
+                        }
+                        while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber13));
+                        continue;
+                    }
+                    SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                    // HasSubValue stays true until the block's declared length is used up. For
+                    // example, a 3-byte block holding 5, 10 and 20 yields three entries.
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                    {
+                        valueGoldValue.Add(((ProtoReader) reader).ReadInt32());
+                    }
+                    ProtoReader.EndSubItem(token3, reader);
+                    continue;
+                case 16:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<int> costs = obj.PrestigeGearSlotGemCost;
+                    if (costs == null)
+                        costs = new List<int>();
+                    // Field 16 follows the same two-encoding rule as field 15.
+                    if (reader.WireType != WireType.String)
+                    {
+                        int fieldNumber13 = reader.FieldNumber;
+                        do
+                        {
+                            costs.Add(((ProtoReader) reader).ReadInt32());
+                        }
+                        while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber13));
+                        continue;
+                    }
+                    SubItemToken token4 = ProtoReader.StartSubItem(reader);
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                    {
+                        costs.Add(((ProtoReader) reader).ReadInt32());
+                    }
+                    ProtoReader.EndSubItem(token4, reader);
+                    continue;
+                case 17:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    // If field 17 appears more than once, each occurrence overwrites the previous
+                    // one, so the last value wins.
+                    obj.PrestigeRuneUnlockCost = ((ProtoReader) reader).ReadInt32();
+                    continue;
+                // Unknown numbers, including 2, are stored on obj as extension data rather than
+                // skipped, so writing obj again reproduces them.
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameDataResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    continue;
+            }
+        }
+        // This is reached only for an empty message. An empty message still yields a new instance,
+        // never null.
+        if (obj == null)
+        {
+            obj = new Protos.GameDataResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.GameEventRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.GameEventRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameEventRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    /// <summary>
+    /// With no declared fields, every field read goes to extension data. An empty message still
+    /// yields a new instance.
+    /// </summary>
+    private static Protos.GameEventRequest Read(Protos.GameEventRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.GameEventRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.GameEventRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.GameEventResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.GameEventResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameEventResponse), obj.GetType());
+        // PvpEvent entries are written before NexusMapEvent entries, and element order within each
+        // list is kept.
+        List<Protos.PVPEvent> pvpEvent = obj.PvpEvent;
+        if (pvpEvent != null)
+        {
+            List<Protos.PVPEvent>.Enumerator enumerator = pvpEvent.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.PVPEvent current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<Protos.NexusMapEvent> nexusMapEvent = obj.NexusMapEvent;
+        if (nexusMapEvent != null)
+        {
+            List<Protos.NexusMapEvent>.Enumerator enumerator = nexusMapEvent.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.NexusMapEvent current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    /// <summary>
+    /// The same merge and creation rules apply as for GameDataResponse. A reader appends incoming
+    /// events to any already present.
+    /// </summary>
+    private static Protos.GameEventResponse Read(Protos.GameEventResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameEventResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.PVPEvent> pvpEvent = obj.PvpEvent;
+                    if (pvpEvent == null)
+                        pvpEvent = new List<Protos.PVPEvent>();
+                    int fieldNumber1 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.PVPEvent> pvpEventList = pvpEvent;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.PVPEvent pvpEvent1 = GameSerializer.Read((Protos.PVPEvent) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        pvpEventList.Add(pvpEvent1);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber1));
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameEventResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.NexusMapEvent> nexusMapEvent = obj.NexusMapEvent;
+                    if (nexusMapEvent == null)
+                        nexusMapEvent = new List<Protos.NexusMapEvent>();
+                    int fieldNumber2 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.NexusMapEvent> nexusMapEventList = nexusMapEvent;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.NexusMapEvent nexusMapEvent1 = GameSerializer.Read((Protos.NexusMapEvent) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        nexusMapEventList.Add(nexusMapEvent1);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber2));
+                    continue;
+                // Numbers other than 1 and 2 are kept as extension data on obj.
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Protos.GameEventResponse();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new Protos.GameEventResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.Gear obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.Gear))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.Gear), obj.GetType());
+        // Null and "" are both skipped, so an empty id is read back as null.
+        string gearId = obj.GearId;
+        if (gearId != null && gearId != "")
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(gearId, writer);
+        }
+        string gearDefId = obj.GearDefId;
+        if (gearDefId != null && gearDefId != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(gearDefId, writer);
+        }
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.Gear Read(Protos.Gear obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Protos.Gear();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    Protos.Gear gear1 = obj;
+                    // A present field overwrites any value already on obj, so a repeated field 1
+                    // keeps the last one.
+                    string gearId = ((ProtoReader) reader).ReadString();
+                    if (gearId != null)
+                    {
+                        gear1.GearId = gearId;
+                        continue;
+                    }
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Protos.Gear();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    Protos.Gear gear2 = obj;
+                    string gearDefId = ((ProtoReader) reader).ReadString();
+                    if (gearDefId != null)
+                    {
+                        gear2.GearDefId = gearDefId;
+                        continue;
+                    }
+                    continue;
+                // Unknown numbers are kept as extension data and re-emitted when this Gear is
+                // written again.
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Protos.Gear();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new Protos.Gear();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+}
