@@ -5,6 +5,210 @@ using ProtoBuf.Meta;
 
 public sealed partial class GameSerializer : TypeModel
 {
+  private static void Write(global::Protos.PlayerBuyInEvent instance, ProtoWriter writer)
+  {
+    if ((object) instance.GetType() != typeof (global::Protos.PlayerBuyInEvent))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerBuyInEvent), instance.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+  }
+
+  private static global::Protos.PlayerBuyInEvent Read(
+    global::Protos.PlayerBuyInEvent instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      switch (fieldNumber)
+      {
+        default:
+          if (instance == null)
+          {
+            instance = new global::Protos.PlayerBuyInEvent();
+            ProtoReader.NoteObject((object) instance, reader);
+          }
+          reader.AppendExtensionData((IExtensible) instance);
+          continue;
+      }
+    }
+    if (instance == null)
+    {
+      instance = new global::Protos.PlayerBuyInEvent();
+      ProtoReader.NoteObject((object) instance, reader);
+    }
+    return instance;
+  }
+
+  private static void Write(global::Protos.PlayerConsumedUnitsEvent instance, ProtoWriter writer)
+  {
+    if ((object) instance.GetType() != typeof (global::Protos.PlayerConsumedUnitsEvent))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerConsumedUnitsEvent), instance.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+  }
+
+  private static global::Protos.PlayerConsumedUnitsEvent Read(
+    global::Protos.PlayerConsumedUnitsEvent instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      switch (fieldNumber)
+      {
+        default:
+          if (instance == null)
+          {
+            instance = new global::Protos.PlayerConsumedUnitsEvent();
+            ProtoReader.NoteObject((object) instance, reader);
+          }
+          reader.AppendExtensionData((IExtensible) instance);
+          continue;
+      }
+    }
+    if (instance == null)
+    {
+      instance = new global::Protos.PlayerConsumedUnitsEvent();
+      ProtoReader.NoteObject((object) instance, reader);
+    }
+    return instance;
+  }
+
+  private static void Write(global::Protos.PlayerCurrencyGivenEvent instance, ProtoWriter writer)
+  {
+    if ((object) instance.GetType() != typeof (global::Protos.PlayerCurrencyGivenEvent))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerCurrencyGivenEvent), instance.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+  }
+
+  private static global::Protos.PlayerCurrencyGivenEvent Read(
+    global::Protos.PlayerCurrencyGivenEvent instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      switch (fieldNumber)
+      {
+        default:
+          if (instance == null)
+          {
+            instance = new global::Protos.PlayerCurrencyGivenEvent();
+            ProtoReader.NoteObject((object) instance, reader);
+          }
+          reader.AppendExtensionData((IExtensible) instance);
+          continue;
+      }
+    }
+    if (instance == null)
+    {
+      instance = new global::Protos.PlayerCurrencyGivenEvent();
+      ProtoReader.NoteObject((object) instance, reader);
+    }
+    return instance;
+  }
+
+  private static void Write(global::Protos.PlayerDetailChangedEvent instance, ProtoWriter writer)
+  {
+    if ((object) instance.GetType() != typeof (global::Protos.PlayerDetailChangedEvent))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerDetailChangedEvent), instance.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+  }
+
+  private static global::Protos.PlayerDetailChangedEvent Read(
+    global::Protos.PlayerDetailChangedEvent instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      switch (fieldNumber)
+      {
+        default:
+          if (instance == null)
+          {
+            instance = new global::Protos.PlayerDetailChangedEvent();
+            ProtoReader.NoteObject((object) instance, reader);
+          }
+          reader.AppendExtensionData((IExtensible) instance);
+          continue;
+      }
+    }
+    if (instance == null)
+    {
+      instance = new global::Protos.PlayerDetailChangedEvent();
+      ProtoReader.NoteObject((object) instance, reader);
+    }
+    return instance;
+  }
+
+  private static void Write(global::Protos.PlayerFortifiedUnitEvent instance, ProtoWriter writer)
+  {
+    if ((object) instance.GetType() != typeof (global::Protos.PlayerFortifiedUnitEvent))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerFortifiedUnitEvent), instance.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+  }
+
+  private static global::Protos.PlayerFortifiedUnitEvent Read(
+    global::Protos.PlayerFortifiedUnitEvent instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      switch (fieldNumber)
+      {
+        default:
+          if (instance == null)
+          {
+            instance = new global::Protos.PlayerFortifiedUnitEvent();
+            ProtoReader.NoteObject((object) instance, reader);
+          }
+          reader.AppendExtensionData((IExtensible) instance);
+          continue;
+      }
+    }
+    if (instance == null)
+    {
+      instance = new global::Protos.PlayerFortifiedUnitEvent();
+      ProtoReader.NoteObject((object) instance, reader);
+    }
+    return instance;
+  }
+
+  private static void Write(global::Protos.PlayerGameEvent instance, ProtoWriter writer)
+  {
+    if ((object) instance.GetType() != typeof (global::Protos.PlayerGameEvent))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerGameEvent), instance.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+  }
+
+  private static global::Protos.PlayerGameEvent Read(
+    global::Protos.PlayerGameEvent instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      switch (fieldNumber)
+      {
+        default:
+          if (instance == null)
+          {
+            instance = new global::Protos.PlayerGameEvent();
+            ProtoReader.NoteObject((object) instance, reader);
+          }
+          reader.AppendExtensionData((IExtensible) instance);
+          continue;
+      }
+    }
+    if (instance == null)
+    {
+      instance = new global::Protos.PlayerGameEvent();
+      ProtoReader.NoteObject((object) instance, reader);
+    }
+    return instance;
+  }
+
   private static void Write(global::Protos.PlayerLevelUpRequest instance, ProtoWriter writer)
   {
     // Only the exact type is accepted, since this method writes only this type's fields. A
@@ -436,7 +640,7 @@ public sealed partial class GameSerializer : TypeModel
     }
     // P_STEAM is treated as the default and never written. When field 6 is absent, the reader
     // leaves StorePlatform as constructed.
-    if (instance.StorePlatform != global::Protos.StorePlatform.P_STEAM)
+    if (instance.StorePlatform != global::Protos.StorePlatform.DEV)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       // Each enum member maps to a fixed wire number rather than its underlying value. For
@@ -444,22 +648,22 @@ public sealed partial class GameSerializer : TypeModel
       // alter the wire format, but the P_STEAM case is unreachable because of the check above.
       switch (instance.StorePlatform)
       {
-        case global::Protos.StorePlatform.P_UNKNOWN:
+        case global::Protos.StorePlatform.APPLENA:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::Protos.StorePlatform.P_IOS:
+        case global::Protos.StorePlatform.APPLEROW:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::Protos.StorePlatform.P_ANDROID:
+        case global::Protos.StorePlatform.GOOGLENA:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::Protos.StorePlatform.P_AMAZON:
+        case global::Protos.StorePlatform.GOOGLEROW:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::Protos.StorePlatform.P_STEAM:
+        case global::Protos.StorePlatform.DEV:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::Protos.StorePlatform.P_TEST:
+        case global::Protos.StorePlatform.FB:
           ProtoWriter.WriteInt32(6, writer);
           break;
         default:
@@ -525,22 +729,22 @@ public sealed partial class GameSerializer : TypeModel
           switch (storePlatform)
           {
             case 1:
-              instance.StorePlatform = global::Protos.StorePlatform.P_UNKNOWN;
+              instance.StorePlatform = global::Protos.StorePlatform.APPLENA;
               continue;
             case 2:
-              instance.StorePlatform = global::Protos.StorePlatform.P_IOS;
+              instance.StorePlatform = global::Protos.StorePlatform.APPLEROW;
               continue;
             case 3:
-              instance.StorePlatform = global::Protos.StorePlatform.P_ANDROID;
+              instance.StorePlatform = global::Protos.StorePlatform.GOOGLENA;
               continue;
             case 4:
-              instance.StorePlatform = global::Protos.StorePlatform.P_AMAZON;
+              instance.StorePlatform = global::Protos.StorePlatform.GOOGLEROW;
               continue;
             case 5:
-              instance.StorePlatform = global::Protos.StorePlatform.P_STEAM;
+              instance.StorePlatform = global::Protos.StorePlatform.DEV;
               continue;
             case 6:
-              instance.StorePlatform = global::Protos.StorePlatform.P_TEST;
+              instance.StorePlatform = global::Protos.StorePlatform.FB;
               continue;
             default:
               reader.ThrowEnumException(typeof (global::Protos.StorePlatform), storePlatform);

@@ -5,6 +5,879 @@ using System;
 public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
+    /// PlayerRewardedEvent has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PlayerRewardedEvent message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PlayerRewardedEvent))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PlayerRewardedEvent), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PlayerRewardedEvent is kept as extension data.
+    /// </summary>
+    private static global::Protos.PlayerRewardedEvent Read(Protos.PlayerRewardedEvent message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PlayerRewardedEvent playerRewardedEvent;
+                ProtoReader.NoteObject(playerRewardedEvent = new Protos.PlayerRewardedEvent(), reader);
+                message = playerRewardedEvent;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PlayerRewardedEvent playerRewardedEvent;
+            ProtoReader.NoteObject(playerRewardedEvent = new Protos.PlayerRewardedEvent(), reader);
+            message = playerRewardedEvent;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PlayerSessionEndEvent has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PlayerSessionEndEvent message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PlayerSessionEndEvent))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PlayerSessionEndEvent), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PlayerSessionEndEvent is kept as extension data.
+    /// </summary>
+    private static global::Protos.PlayerSessionEndEvent Read(Protos.PlayerSessionEndEvent message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PlayerSessionEndEvent playerSessionEndEvent;
+                ProtoReader.NoteObject(playerSessionEndEvent = new Protos.PlayerSessionEndEvent(), reader);
+                message = playerSessionEndEvent;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PlayerSessionEndEvent playerSessionEndEvent;
+            ProtoReader.NoteObject(playerSessionEndEvent = new Protos.PlayerSessionEndEvent(), reader);
+            message = playerSessionEndEvent;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PlayerSessionStartEvent has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PlayerSessionStartEvent message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PlayerSessionStartEvent))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PlayerSessionStartEvent), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PlayerSessionStartEvent is kept as extension data.
+    /// </summary>
+    private static global::Protos.PlayerSessionStartEvent Read(Protos.PlayerSessionStartEvent message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PlayerSessionStartEvent playerSessionStartEvent;
+                ProtoReader.NoteObject(playerSessionStartEvent = new Protos.PlayerSessionStartEvent(), reader);
+                message = playerSessionStartEvent;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PlayerSessionStartEvent playerSessionStartEvent;
+            ProtoReader.NoteObject(playerSessionStartEvent = new Protos.PlayerSessionStartEvent(), reader);
+            message = playerSessionStartEvent;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// Writes fields 1 to 8 as 32-bit varints and field 9, the join date, as a 64-bit varint.
+    /// Zero values are left out.
+    /// </summary>
+    private static void Write(Protos.PlayerStats message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PlayerStats))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PlayerStats), message.GetType());
+        int ascendancyRank = message.AscendancyRank;
+        if (ascendancyRank != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(ascendancyRank, writer);
+        }
+        int bestTrophyCount = message.BestTrophyCount;
+        if (bestTrophyCount != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(bestTrophyCount, writer);
+        }
+        int currentPvpStreak = message.CurrentPvpStreak;
+        if (currentPvpStreak != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(currentPvpStreak, writer);
+        }
+        int pvpWins = message.PvpWins;
+        if (pvpWins != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(pvpWins, writer);
+        }
+        int pvpLosses = message.PvpLosses;
+        if (pvpLosses != 0)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(pvpLosses, writer);
+        }
+        int pvpEventWins = message.PvpEventWins;
+        if (pvpEventWins != 0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(pvpEventWins, writer);
+        }
+        int pvpEventLosses = message.PvpEventLosses;
+        if (pvpEventLosses != 0)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(pvpEventLosses, writer);
+        }
+        int bestBannerCount = message.BestBannerCount;
+        if (bestBannerCount != 0)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(bestBannerCount, writer);
+        }
+        long joinDate = message.JoinDate;
+        if (joinDate != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(joinDate, writer);
+        }
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Mirror of the PlayerStats writer: fields 1 to 8 are read as ints, field 9 as a long, and
+    /// anything else goes to extension data.
+    /// </summary>
+    private static global::Protos.PlayerStats Read(Protos.PlayerStats message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(field == 1)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.AscendancyRank = reader.ReadInt32();
+            }
+            else if(field == 2)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.BestTrophyCount = reader.ReadInt32();
+            }
+            else if(field == 3)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.CurrentPvpStreak = reader.ReadInt32();
+            }
+            else if(field == 4)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.PvpWins = reader.ReadInt32();
+            }
+            else if(field == 5)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.PvpLosses = reader.ReadInt32();
+            }
+            else if(field == 6)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.PvpEventWins = reader.ReadInt32();
+            }
+            else if(field == 7)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.PvpEventLosses = reader.ReadInt32();
+            }
+            else if(field == 8)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.BestBannerCount = reader.ReadInt32();
+            }
+            else if(field == 9)
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                message.JoinDate = reader.ReadInt64();
+            }
+            else
+            {
+                if(message == null)
+                {
+                    Protos.PlayerStats playerStats;
+                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+                    message = playerStats;
+                }
+                reader.AppendExtensionData(message);
+            }
+        }
+        if(message == null)
+        {
+            Protos.PlayerStats playerStats;
+            ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
+            message = playerStats;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PlayerUpdateRequest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PlayerUpdateRequest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PlayerUpdateRequest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PlayerUpdateRequest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PlayerUpdateRequest is kept as extension data.
+    /// </summary>
+    private static global::Protos.PlayerUpdateRequest Read(Protos.PlayerUpdateRequest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PlayerUpdateRequest playerUpdateRequest;
+                ProtoReader.NoteObject(playerUpdateRequest = new Protos.PlayerUpdateRequest(), reader);
+                message = playerUpdateRequest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PlayerUpdateRequest playerUpdateRequest;
+            ProtoReader.NoteObject(playerUpdateRequest = new Protos.PlayerUpdateRequest(), reader);
+            message = playerUpdateRequest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PlayerUpdateResponse has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PlayerUpdateResponse message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PlayerUpdateResponse))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PlayerUpdateResponse), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PlayerUpdateResponse is kept as extension data.
+    /// </summary>
+    private static global::Protos.PlayerUpdateResponse Read(Protos.PlayerUpdateResponse message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PlayerUpdateResponse playerUpdateResponse;
+                ProtoReader.NoteObject(playerUpdateResponse = new Protos.PlayerUpdateResponse(), reader);
+                message = playerUpdateResponse;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PlayerUpdateResponse playerUpdateResponse;
+            ProtoReader.NoteObject(playerUpdateResponse = new Protos.PlayerUpdateResponse(), reader);
+            message = playerUpdateResponse;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PlaynomicsRewardRequest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PlaynomicsRewardRequest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PlaynomicsRewardRequest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PlaynomicsRewardRequest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PlaynomicsRewardRequest is kept as extension data.
+    /// </summary>
+    private static global::Protos.PlaynomicsRewardRequest Read(Protos.PlaynomicsRewardRequest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PlaynomicsRewardRequest playnomicsRewardRequest;
+                ProtoReader.NoteObject(playnomicsRewardRequest = new Protos.PlaynomicsRewardRequest(), reader);
+                message = playnomicsRewardRequest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PlaynomicsRewardRequest playnomicsRewardRequest;
+            ProtoReader.NoteObject(playnomicsRewardRequest = new Protos.PlaynomicsRewardRequest(), reader);
+            message = playnomicsRewardRequest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PlaynomicsRewardResponse has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PlaynomicsRewardResponse message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PlaynomicsRewardResponse))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PlaynomicsRewardResponse), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PlaynomicsRewardResponse is kept as extension data.
+    /// </summary>
+    private static global::Protos.PlaynomicsRewardResponse Read(Protos.PlaynomicsRewardResponse message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PlaynomicsRewardResponse playnomicsRewardResponse;
+                ProtoReader.NoteObject(playnomicsRewardResponse = new Protos.PlaynomicsRewardResponse(), reader);
+                message = playnomicsRewardResponse;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PlaynomicsRewardResponse playnomicsRewardResponse;
+            ProtoReader.NoteObject(playnomicsRewardResponse = new Protos.PlaynomicsRewardResponse(), reader);
+            message = playnomicsRewardResponse;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// The code travels as field 1 of its own message. PSC_ALREADY_EXISTS, for example, becomes
+    /// the bytes 0x08 0x04. A value with no case is rejected.
+    /// </summary>
+    private static void Write(Protos.PrestigeSlotCode code, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (code)
+        {
+            case Protos.PrestigeSlotCode.PSCSUCCESS:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case Protos.PrestigeSlotCode.PSCINSUFFICIENTGEMS:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case Protos.PrestigeSlotCode.PSCINVALIDUNITID:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case Protos.PrestigeSlotCode.PSCINVALIDSQUADINDEX:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case Protos.PrestigeSlotCode.PSCALREADYEXISTS:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, code);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads a bare varint whose header the caller has already consumed. A number outside 0 to 4
+    /// throws instead of becoming an unnamed PrestigeSlotCode.
+    /// </summary>
+    private static global::Protos.PrestigeSlotCode Read(Protos.PrestigeSlotCode code, ProtoReader reader)
+    {
+        int value = reader.ReadInt32();
+        Protos.PrestigeSlotCode prestigeSlotCode = default(Protos.PrestigeSlotCode);
+        switch (value)
+        {
+            case 0:
+                prestigeSlotCode = Protos.PrestigeSlotCode.PSCSUCCESS;
+                break;
+            case 1:
+                prestigeSlotCode = Protos.PrestigeSlotCode.PSCINSUFFICIENTGEMS;
+                break;
+            case 2:
+                prestigeSlotCode = Protos.PrestigeSlotCode.PSCINVALIDUNITID;
+                break;
+            case 3:
+                prestigeSlotCode = Protos.PrestigeSlotCode.PSCINVALIDSQUADINDEX;
+                break;
+            case 4:
+                prestigeSlotCode = Protos.PrestigeSlotCode.PSCALREADYEXISTS;
+                break;
+            default:
+                reader.ThrowEnumException(typeof(Protos.PrestigeSlotCode), value);
+                break;
+        }
+        return prestigeSlotCode;
+    }
+
+    /// <summary>
+    /// ProvingGroundsEvent has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.ProvingGroundsEvent message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.ProvingGroundsEvent))
+            ThrowUnexpectedSubtype(typeof(global::Protos.ProvingGroundsEvent), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a ProvingGroundsEvent is kept as extension data.
+    /// </summary>
+    private static global::Protos.ProvingGroundsEvent Read(Protos.ProvingGroundsEvent message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.ProvingGroundsEvent provingGroundsEvent;
+                ProtoReader.NoteObject(provingGroundsEvent = new Protos.ProvingGroundsEvent(), reader);
+                message = provingGroundsEvent;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.ProvingGroundsEvent provingGroundsEvent;
+            ProtoReader.NoteObject(provingGroundsEvent = new Protos.ProvingGroundsEvent(), reader);
+            message = provingGroundsEvent;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// Field 1 is the id and field 2 the quantity. A null or empty id and a zero quantity are
+    /// not written.
+    /// </summary>
+    private static void Write(Protos.PurchasedItem message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PurchasedItem))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PurchasedItem), message.GetType());
+        string text = message.Id;
+        if(text != null && text != "")
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(text, writer);
+        }
+        int quantity = message.Quantity;
+        if (quantity != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(quantity, writer);
+        }
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Field 1 sets Id, field 2 sets Quantity, and anything else goes to extension data.
+    /// </summary>
+    private static global::Protos.PurchasedItem Read(Protos.PurchasedItem message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(field == 1)
+            {
+                if(message == null)
+                {
+                    Protos.PurchasedItem purchasedItem;
+                    ProtoReader.NoteObject(purchasedItem = new Protos.PurchasedItem(), reader);
+                    message = purchasedItem;
+                }
+                message.Id = reader.ReadString();
+            }
+            else if(field == 2)
+            {
+                if(message == null)
+                {
+                    Protos.PurchasedItem purchasedItem;
+                    ProtoReader.NoteObject(purchasedItem = new Protos.PurchasedItem(), reader);
+                    message = purchasedItem;
+                }
+                message.Quantity = reader.ReadInt32();
+            }
+            else
+            {
+                if(message == null)
+                {
+                    Protos.PurchasedItem purchasedItem;
+                    ProtoReader.NoteObject(purchasedItem = new Protos.PurchasedItem(), reader);
+                    message = purchasedItem;
+                }
+                reader.AppendExtensionData(message);
+            }
+        }
+        if(message == null)
+        {
+            Protos.PurchasedItem purchasedItem;
+            ProtoReader.NoteObject(purchasedItem = new Protos.PurchasedItem(), reader);
+            message = purchasedItem;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PurchaseEvent has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PurchaseEvent message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PurchaseEvent))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PurchaseEvent), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PurchaseEvent is kept as extension data.
+    /// </summary>
+    private static global::Protos.PurchaseEvent Read(Protos.PurchaseEvent message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PurchaseEvent purchaseEvent;
+                ProtoReader.NoteObject(purchaseEvent = new Protos.PurchaseEvent(), reader);
+                message = purchaseEvent;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PurchaseEvent purchaseEvent;
+            ProtoReader.NoteObject(purchaseEvent = new Protos.PurchaseEvent(), reader);
+            message = purchaseEvent;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PurgeRosterRequest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PurgeRosterRequest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PurgeRosterRequest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PurgeRosterRequest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PurgeRosterRequest is kept as extension data.
+    /// </summary>
+    private static global::Protos.PurgeRosterRequest Read(Protos.PurgeRosterRequest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PurgeRosterRequest purgeRosterRequest;
+                ProtoReader.NoteObject(purgeRosterRequest = new Protos.PurgeRosterRequest(), reader);
+                message = purgeRosterRequest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PurgeRosterRequest purgeRosterRequest;
+            ProtoReader.NoteObject(purgeRosterRequest = new Protos.PurgeRosterRequest(), reader);
+            message = purgeRosterRequest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PurgeRosterResponse has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PurgeRosterResponse message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PurgeRosterResponse))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PurgeRosterResponse), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PurgeRosterResponse is kept as extension data.
+    /// </summary>
+    private static global::Protos.PurgeRosterResponse Read(Protos.PurgeRosterResponse message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PurgeRosterResponse purgeRosterResponse;
+                ProtoReader.NoteObject(purgeRosterResponse = new Protos.PurgeRosterResponse(), reader);
+                message = purgeRosterResponse;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PurgeRosterResponse purgeRosterResponse;
+            ProtoReader.NoteObject(purgeRosterResponse = new Protos.PurgeRosterResponse(), reader);
+            message = purgeRosterResponse;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PVEAward has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PVEAward message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PVEAward))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PVEAward), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PVEAward is kept as extension data.
+    /// </summary>
+    private static global::Protos.PVEAward Read(Protos.PVEAward message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PVEAward pVEAward;
+                ProtoReader.NoteObject(pVEAward = new Protos.PVEAward(), reader);
+                message = pVEAward;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PVEAward pVEAward;
+            ProtoReader.NoteObject(pVEAward = new Protos.PVEAward(), reader);
+            message = pVEAward;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PveMap has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PveMap message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PveMap))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PveMap), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PveMap is kept as extension data.
+    /// </summary>
+    private static global::Protos.PveMap Read(Protos.PveMap message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PveMap pveMap;
+                ProtoReader.NoteObject(pveMap = new Protos.PveMap(), reader);
+                message = pveMap;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PveMap pveMap;
+            ProtoReader.NoteObject(pveMap = new Protos.PveMap(), reader);
+            message = pveMap;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PVESquadRequest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PVESquadRequest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PVESquadRequest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PVESquadRequest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PVESquadRequest is kept as extension data.
+    /// </summary>
+    private static global::Protos.PVESquadRequest Read(Protos.PVESquadRequest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PVESquadRequest pVESquadRequest;
+                ProtoReader.NoteObject(pVESquadRequest = new Protos.PVESquadRequest(), reader);
+                message = pVESquadRequest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PVESquadRequest pVESquadRequest;
+            ProtoReader.NoteObject(pVESquadRequest = new Protos.PVESquadRequest(), reader);
+            message = pVESquadRequest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// Mirror of the PVESquadResponse reader: field 2 is the squad, 3 the units, 4 the relative
+    /// difficulties and 5 the unit battle data. A null squad is left out, and each list element
+    /// gets its own header.
+    /// </summary>
+    private static void Write(Protos.PVESquadResponse message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PVESquadResponse))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PVESquadResponse), message.GetType());
+        global::Protos.Squad squad = message.Squad;
+        if(squad != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(squad, writer);
+            GameSerializer.Write(squad, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        List<global::Protos.Unit> units = message.Unit;
+        if(units != null)
+        {
+            foreach(global::Protos.Unit unit in units)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(unit, writer);
+                GameSerializer.Write(unit, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<global::Protos.Difficulty> difficulties = message.RelativeDifficulty;
+        if(difficulties != null)
+        {
+            foreach(global::Protos.Difficulty difficulty in difficulties)
+            {
+                // Unpacked: one header before each value, the first form the reader accepts.
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+                switch (difficulty)
+                {
+                    case Protos.Difficulty.Easy:
+                        ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case Protos.Difficulty.Medium:
+                        ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case Protos.Difficulty.Hard:
+                        ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        ProtoWriter.ThrowEnumException(writer, difficulty);
+                        break;
+                }
+            }
+        }
+        List<global::Protos.UnitBattleData> battleData = message.UnitBattleData;
+        if(battleData != null)
+        {
+            foreach(global::Protos.UnitBattleData data in battleData)
+            {
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(data, writer);
+                GameSerializer.Write(data, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
     /// Reads one PVESquadResponse body until the reader reports no more field headers. The instance
     /// is created lazily, so a caller may pass null or an existing object to merge into. Field 2 is
     /// the squad, 3 the units, 4 the relative difficulties and 5 the unit battle data; every other
@@ -665,5 +1538,880 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept from an earlier read follow field 32.
         ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Mirror of the PVPEvent writer. Fields 1 to 32 set their members, the three award lists
+    /// (7, 17 and 29) and the other lists are appended to, the two ranks (19 and 30) merge into
+    /// the existing Rank, and anything else goes to extension data.
+    /// </summary>
+    private static global::Protos.PVPEvent Read(Protos.PVPEvent message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(field == 1)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.Id = reader.ReadString();
+            }
+            else if(field == 2)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.TitleKey = reader.ReadString();
+            }
+            else if(field == 3)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.DescriptionKey = reader.ReadString();
+            }
+            else if(field == 4)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.TextureKey = reader.ReadString();
+            }
+            else if(field == 5)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.StartTime = reader.ReadInt64();
+            }
+            else if(field == 6)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.EndTime = reader.ReadInt64();
+            }
+            else if(field == 7)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                List<global::Protos.PVPEventAward> awards = message.EventAward;
+                if (awards == null)
+                {
+                    awards = new List<global::Protos.PVPEventAward>();
+                }
+                int fieldNumber = reader.FieldNumber;
+                do 
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protos.PVPEventAward pVPEventAward = Read((Protos.PVPEventAward)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    awards.Add(pVPEventAward);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else if(field == 8)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                List<global::Protos.BattleEnvironment> battleEnvironments = message.BattleEnvironment;
+                if (battleEnvironments == null)
+                {
+                    battleEnvironments = new List<global::Protos.BattleEnvironment>();
+                }
+                int fieldNumber = reader.FieldNumber;
+                do 
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protos.BattleEnvironment battleEnvironment = Read((Protos.BattleEnvironment)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    battleEnvironments.Add(battleEnvironment);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else if(field == 9)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                List<global::Protos.LoadingScreen> loadingScreens = message.LoadingScreen;
+                if (loadingScreens == null)
+                {
+                    loadingScreens = new List<global::Protos.LoadingScreen>();
+                }
+                int fieldNumber = reader.FieldNumber;
+                do 
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protos.LoadingScreen loadingScreen = Read((Protos.LoadingScreen)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    loadingScreens.Add(loadingScreen);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else if(field == 10)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.GameChangerType = reader.ReadInt32();
+            }
+            else if(field == 11)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.GameChangerValue = reader.ReadString();
+            }
+            else if(field == 12)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.Banners = reader.ReadInt32();
+            }
+            else if(field == 13)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.MaxBanners = reader.ReadInt32();
+            }
+            else if(field == 14)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.FinalRank = reader.ReadInt32();
+            }
+            else if(field == 15)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.FinalLeaderboardSize = reader.ReadInt32();
+            }
+            else if(field == 16)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.ClaimedReward = reader.ReadBoolean();
+            }
+            else if(field == 17)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                List<global::Protos.PVPEventAward> awards = message.RankedEventAward;
+                if (awards == null)
+                {
+                    awards = new List<global::Protos.PVPEventAward>();
+                }
+                int fieldNumber = reader.FieldNumber;
+                do 
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protos.PVPEventAward pVPEventAward = Read((Protos.PVPEventAward)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    awards.Add(pVPEventAward);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else if(field == 18)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.EventInstructionsKey = reader.ReadString();
+            }
+            else if(field == 19)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                Protos.Rank existing = message.PlayerRank;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                Protos.Rank rank = Read(existing, reader);
+                ProtoReader.EndSubItem(token, reader);
+                if (rank != null)
+                {
+                    message.PlayerRank = rank;
+                }
+            }
+            else if(field == 20)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.Completed = reader.ReadBoolean();
+            }
+            else if(field == 21)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.RewardColumnsToDisplay = reader.ReadInt32();
+            }
+            else if(field == 22)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.EventType = reader.ReadString();
+            }
+            else if(field == 23)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.MultileaderboardEvent = reader.ReadBoolean();
+            }
+            else if(field == 24)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.LeaderboardName = reader.ReadString();
+            }
+            else if(field == 25)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.PlayersDisplayedAbove = reader.ReadInt32();
+            }
+            else if(field == 26)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                List<global::Protos.AttackRange> attackRanges = message.AttackRanges;
+                if (attackRanges == null)
+                {
+                    attackRanges = new List<global::Protos.AttackRange>();
+                }
+                int fieldNumber = reader.FieldNumber;
+                do 
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protos.AttackRange attackRange = Read((Protos.AttackRange)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    attackRanges.Add(attackRange);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else if(field == 27)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                List<global::Protos.GameChanger> gameChangers = message.GameChanger;
+                if (gameChangers == null)
+                {
+                    gameChangers = new List<global::Protos.GameChanger>();
+                }
+                int fieldNumber = reader.FieldNumber;
+                do 
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protos.GameChanger gameChanger = Read((Protos.GameChanger)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    gameChangers.Add(gameChanger);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else if(field == 28)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.GuildEvent = reader.ReadBoolean();
+            }
+            else if(field == 29)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                List<global::Protos.PVPEventAward> awards = message.GuildAward;
+                if (awards == null)
+                {
+                    awards = new List<global::Protos.PVPEventAward>();
+                }
+                int fieldNumber = reader.FieldNumber;
+                do 
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protos.PVPEventAward pVPEventAward = Read((Protos.PVPEventAward)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    awards.Add(pVPEventAward);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else if(field == 30)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                Protos.Rank existing = message.GuildRank;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                Protos.Rank rank = Read(existing, reader);
+                ProtoReader.EndSubItem(token, reader);
+                if (rank != null)
+                {
+                    message.GuildRank = rank;
+                }
+            }
+            else if(field == 31)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.ClaimedGuildReward = reader.ReadBoolean();
+            }
+            else if(field == 32)
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                message.GuildEventMinimumBanners = reader.ReadInt32();
+            }
+            else
+            {
+                if(message == null)
+                {
+                    Protos.PVPEvent pVPEvent;
+                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+                    message = pVPEvent;
+                }
+                reader.AppendExtensionData(message);
+            }
+        }
+        if(message == null)
+        {
+            Protos.PVPEvent pVPEvent;
+            ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
+            message = pVPEvent;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// PVPEventAward has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.PVPEventAward message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.PVPEventAward))
+            ThrowUnexpectedSubtype(typeof(global::Protos.PVPEventAward), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a PVPEventAward is kept as extension data.
+    /// </summary>
+    private static global::Protos.PVPEventAward Read(Protos.PVPEventAward message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.PVPEventAward pVPEventAward;
+                ProtoReader.NoteObject(pVPEventAward = new Protos.PVPEventAward(), reader);
+                message = pVPEventAward;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.PVPEventAward pVPEventAward;
+            ProtoReader.NoteObject(pVPEventAward = new Protos.PVPEventAward(), reader);
+            message = pVPEventAward;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// Rank has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.Rank message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.Rank))
+            ThrowUnexpectedSubtype(typeof(global::Protos.Rank), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a Rank is kept as extension data.
+    /// </summary>
+    private static global::Protos.Rank Read(Protos.Rank message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.Rank rank;
+                ProtoReader.NoteObject(rank = new Protos.Rank(), reader);
+                message = rank;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.Rank rank;
+            ProtoReader.NoteObject(rank = new Protos.Rank(), reader);
+            message = rank;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RankChangeRequest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RankChangeRequest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RankChangeRequest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RankChangeRequest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RankChangeRequest is kept as extension data.
+    /// </summary>
+    private static global::Protos.RankChangeRequest Read(Protos.RankChangeRequest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RankChangeRequest rankChangeRequest;
+                ProtoReader.NoteObject(rankChangeRequest = new Protos.RankChangeRequest(), reader);
+                message = rankChangeRequest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RankChangeRequest rankChangeRequest;
+            ProtoReader.NoteObject(rankChangeRequest = new Protos.RankChangeRequest(), reader);
+            message = rankChangeRequest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RankChangeResponse has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RankChangeResponse message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RankChangeResponse))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RankChangeResponse), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RankChangeResponse is kept as extension data.
+    /// </summary>
+    private static global::Protos.RankChangeResponse Read(Protos.RankChangeResponse message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RankChangeResponse rankChangeResponse;
+                ProtoReader.NoteObject(rankChangeResponse = new Protos.RankChangeResponse(), reader);
+                message = rankChangeResponse;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RankChangeResponse rankChangeResponse;
+            ProtoReader.NoteObject(rankChangeResponse = new Protos.RankChangeResponse(), reader);
+            message = rankChangeResponse;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RawAssetManifest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RawAssetManifest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RawAssetManifest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RawAssetManifest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RawAssetManifest is kept as extension data.
+    /// </summary>
+    private static global::Protos.RawAssetManifest Read(Protos.RawAssetManifest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RawAssetManifest rawAssetManifest;
+                ProtoReader.NoteObject(rawAssetManifest = new Protos.RawAssetManifest(), reader);
+                message = rawAssetManifest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RawAssetManifest rawAssetManifest;
+            ProtoReader.NoteObject(rawAssetManifest = new Protos.RawAssetManifest(), reader);
+            message = rawAssetManifest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RawAssetManifestRecord has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RawAssetManifestRecord message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RawAssetManifestRecord))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RawAssetManifestRecord), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RawAssetManifestRecord is kept as extension data.
+    /// </summary>
+    private static global::Protos.RawAssetManifestRecord Read(Protos.RawAssetManifestRecord message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RawAssetManifestRecord rawAssetManifestRecord;
+                ProtoReader.NoteObject(rawAssetManifestRecord = new Protos.RawAssetManifestRecord(), reader);
+                message = rawAssetManifestRecord;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RawAssetManifestRecord rawAssetManifestRecord;
+            ProtoReader.NoteObject(rawAssetManifestRecord = new Protos.RawAssetManifestRecord(), reader);
+            message = rawAssetManifestRecord;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RefreshTransactionRequest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RefreshTransactionRequest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RefreshTransactionRequest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RefreshTransactionRequest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RefreshTransactionRequest is kept as extension data.
+    /// </summary>
+    private static global::Protos.RefreshTransactionRequest Read(Protos.RefreshTransactionRequest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RefreshTransactionRequest refreshTransactionRequest;
+                ProtoReader.NoteObject(refreshTransactionRequest = new Protos.RefreshTransactionRequest(), reader);
+                message = refreshTransactionRequest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RefreshTransactionRequest refreshTransactionRequest;
+            ProtoReader.NoteObject(refreshTransactionRequest = new Protos.RefreshTransactionRequest(), reader);
+            message = refreshTransactionRequest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RefreshTransactionResponse has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RefreshTransactionResponse message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RefreshTransactionResponse))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RefreshTransactionResponse), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RefreshTransactionResponse is kept as extension data.
+    /// </summary>
+    private static global::Protos.RefreshTransactionResponse Read(Protos.RefreshTransactionResponse message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RefreshTransactionResponse refreshTransactionResponse;
+                ProtoReader.NoteObject(refreshTransactionResponse = new Protos.RefreshTransactionResponse(), reader);
+                message = refreshTransactionResponse;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RefreshTransactionResponse refreshTransactionResponse;
+            ProtoReader.NoteObject(refreshTransactionResponse = new Protos.RefreshTransactionResponse(), reader);
+            message = refreshTransactionResponse;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RemoveFortifyRequest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RemoveFortifyRequest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RemoveFortifyRequest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RemoveFortifyRequest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RemoveFortifyRequest is kept as extension data.
+    /// </summary>
+    private static global::Protos.RemoveFortifyRequest Read(Protos.RemoveFortifyRequest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RemoveFortifyRequest removeFortifyRequest;
+                ProtoReader.NoteObject(removeFortifyRequest = new Protos.RemoveFortifyRequest(), reader);
+                message = removeFortifyRequest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RemoveFortifyRequest removeFortifyRequest;
+            ProtoReader.NoteObject(removeFortifyRequest = new Protos.RemoveFortifyRequest(), reader);
+            message = removeFortifyRequest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RemoveFortifyResponse has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RemoveFortifyResponse message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RemoveFortifyResponse))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RemoveFortifyResponse), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RemoveFortifyResponse is kept as extension data.
+    /// </summary>
+    private static global::Protos.RemoveFortifyResponse Read(Protos.RemoveFortifyResponse message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RemoveFortifyResponse removeFortifyResponse;
+                ProtoReader.NoteObject(removeFortifyResponse = new Protos.RemoveFortifyResponse(), reader);
+                message = removeFortifyResponse;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RemoveFortifyResponse removeFortifyResponse;
+            ProtoReader.NoteObject(removeFortifyResponse = new Protos.RemoveFortifyResponse(), reader);
+            message = removeFortifyResponse;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RemovePlayerRequest has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RemovePlayerRequest message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RemovePlayerRequest))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RemovePlayerRequest), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RemovePlayerRequest is kept as extension data.
+    /// </summary>
+    private static global::Protos.RemovePlayerRequest Read(Protos.RemovePlayerRequest message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RemovePlayerRequest removePlayerRequest;
+                ProtoReader.NoteObject(removePlayerRequest = new Protos.RemovePlayerRequest(), reader);
+                message = removePlayerRequest;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RemovePlayerRequest removePlayerRequest;
+            ProtoReader.NoteObject(removePlayerRequest = new Protos.RemovePlayerRequest(), reader);
+            message = removePlayerRequest;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// RemovePlayerResponse has no fields of its own, so only extension data is written.
+    /// </summary>
+    private static void Write(Protos.RemovePlayerResponse message, ProtoWriter writer)
+    {
+        if(message.GetType() != typeof(global::Protos.RemovePlayerResponse))
+            ThrowUnexpectedSubtype(typeof(global::Protos.RemovePlayerResponse), message.GetType());
+        ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Every field of a RemovePlayerResponse is kept as extension data.
+    /// </summary>
+    private static global::Protos.RemovePlayerResponse Read(Protos.RemovePlayerResponse message, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if(message == null)
+            {
+                Protos.RemovePlayerResponse removePlayerResponse;
+                ProtoReader.NoteObject(removePlayerResponse = new Protos.RemovePlayerResponse(), reader);
+                message = removePlayerResponse;
+            }
+            reader.AppendExtensionData(message);
+        }
+        if(message == null)
+        {
+            Protos.RemovePlayerResponse removePlayerResponse;
+            ProtoReader.NoteObject(removePlayerResponse = new Protos.RemovePlayerResponse(), reader);
+            message = removePlayerResponse;
+        }
+        return message;
     }
 }

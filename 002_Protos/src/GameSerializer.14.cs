@@ -8,6 +8,446 @@ using Protos;
 
 public sealed partial class GameSerializer : TypeModel
 {
+    private static void Write(RequestEnvelope obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(RequestEnvelope))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(RequestEnvelope), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static RequestEnvelope Read(RequestEnvelope obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new RequestEnvelope(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new RequestEnvelope(), reader);
+        }
+        return obj;
+    }
+
+    private static void Write(ResetMapProgressRequest obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(ResetMapProgressRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ResetMapProgressRequest), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static ResetMapProgressRequest Read(ResetMapProgressRequest obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new ResetMapProgressRequest(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new ResetMapProgressRequest(), reader);
+        }
+        return obj;
+    }
+
+    private static void Write(ResetMapProgressResponse obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(ResetMapProgressResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ResetMapProgressResponse), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static ResetMapProgressResponse Read(ResetMapProgressResponse obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new ResetMapProgressResponse(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new ResetMapProgressResponse(), reader);
+        }
+        return obj;
+    }
+
+    private static void Write(ResetPurchaseCounterRequest obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(ResetPurchaseCounterRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ResetPurchaseCounterRequest), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static ResetPurchaseCounterRequest Read(ResetPurchaseCounterRequest obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new ResetPurchaseCounterRequest(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new ResetPurchaseCounterRequest(), reader);
+        }
+        return obj;
+    }
+
+    private static void Write(ResetPurchaseCounterResponse obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(ResetPurchaseCounterResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ResetPurchaseCounterResponse), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static ResetPurchaseCounterResponse Read(ResetPurchaseCounterResponse obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new ResetPurchaseCounterResponse(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new ResetPurchaseCounterResponse(), reader);
+        }
+        return obj;
+    }
+
+    private static void Write(ResponseCode value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32((int)value, writer);
+    }
+
+    private static ResponseCode Read(ResponseCode value, ProtoReader reader)
+    {
+        return (ResponseCode)reader.ReadInt32();
+    }
+
+    private static void Write(ResponseEnvelope obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(ResponseEnvelope))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ResponseEnvelope), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static ResponseEnvelope Read(ResponseEnvelope obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new ResponseEnvelope(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new ResponseEnvelope(), reader);
+        }
+        return obj;
+    }
+
+    private static void Write(RewardedItem obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(RewardedItem))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(RewardedItem), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static RewardedItem Read(RewardedItem obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new RewardedItem(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new RewardedItem(), reader);
+        }
+        return obj;
+    }
+
+    private static void Write(RewardReason value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch(value)
+        {
+            case RewardReason.VIRAL:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case RewardReason.BATTLEAWARD:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case RewardReason.BURSTLY:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case RewardReason.NONE:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case RewardReason.ACHIEVEMENT:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, value);
+                break;
+        }
+    }
+
+    private static RewardReason Read(RewardReason value, ProtoReader reader)
+    {
+        var result = default(RewardReason);
+        var wireValue = reader.ReadInt32();
+        switch(wireValue)
+        {
+            case 0:
+                result = RewardReason.VIRAL;
+                break;
+            case 1:
+                result = RewardReason.BATTLEAWARD;
+                break;
+            case 2:
+                result = RewardReason.BURSTLY;
+                break;
+            case 3:
+                result = RewardReason.NONE;
+                break;
+            case 4:
+                result = RewardReason.ACHIEVEMENT;
+                break;
+            default:
+                reader.ThrowEnumException(typeof(RewardReason), wireValue);
+                break;
+        }
+        return result;
+    }
+
+    private static void Write(RewardTransactionEvent obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(RewardTransactionEvent))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(RewardTransactionEvent), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static RewardTransactionEvent Read(RewardTransactionEvent obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new RewardTransactionEvent(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new RewardTransactionEvent(), reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Rune obj, ProtoWriter writer)
+    {
+        if((object)obj.GetType() != typeof(Rune))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Rune), obj.GetType());
+        }
+        string runeDefId;
+        runeDefId = obj.RuneDefId;
+        if(runeDefId != null)
+        {
+            if(runeDefId != "")
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                ProtoWriter.WriteString(runeDefId, writer);
+            }
+        }
+        var expireTime = obj.ExpireTime;
+        if(expireTime != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(expireTime, writer);
+        }
+        string id;
+        id = obj.Id;
+        if(id != null)
+        {
+            if(id != "")
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoWriter.WriteString(id, writer);
+            }
+        }
+        var inventoryExpireTime = obj.InventoryExpireTime;
+        if(inventoryExpireTime != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(inventoryExpireTime, writer);
+        }
+        var newlyOwned = obj.NewlyOwned;
+        if(newlyOwned != false)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(newlyOwned, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static Rune Read(Rune obj, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                default:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new Rune(), reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                case 1:
+                    {
+                        if(obj == null)
+                        {
+                            ProtoReader.NoteObject(obj = new Rune(), reader);
+                        }
+                        var target = obj;
+                        var text = reader.ReadString();
+                        if(text != null)
+                        {
+                            target.RuneDefId = text;
+                        }
+                        break;
+                    }
+                case 2:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new Rune(), reader);
+                    }
+                    obj.ExpireTime = reader.ReadInt64();
+                    break;
+                case 3:
+                    {
+                        if(obj == null)
+                        {
+                            ProtoReader.NoteObject(obj = new Rune(), reader);
+                        }
+                        var target = obj;
+                        var text = reader.ReadString();
+                        if(text != null)
+                        {
+                            target.Id = text;
+                        }
+                        break;
+                    }
+                case 4:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new Rune(), reader);
+                    }
+                    obj.InventoryExpireTime = reader.ReadInt64();
+                    break;
+                case 5:
+                    if(obj == null)
+                    {
+                        ProtoReader.NoteObject(obj = new Rune(), reader);
+                    }
+                    obj.NewlyOwned = reader.ReadBoolean();
+                    break;
+            }
+        }
+        if(obj == null)
+        {
+            ProtoReader.NoteObject(obj = new Rune(), reader);
+        }
+        return obj;
+    }
+
     private static void Write(RuneCraftingMode value, ProtoWriter writer)
     {
         // The mapping goes from member to wire number, not from the enum's underlying value.
@@ -16,13 +456,13 @@ public sealed partial class GameSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(value)
         {
-            case RuneCraftingMode.CraftRuneSuccess:
+            case RuneCraftingMode.SINGLE:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case RuneCraftingMode.CraftRuneGemSuccess:
+            case RuneCraftingMode.TYPE:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case RuneCraftingMode.UpgradeRuneBlessSuccess:
+            case RuneCraftingMode.RARITY:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -39,13 +479,13 @@ public sealed partial class GameSerializer : TypeModel
         switch(wireValue)
         {
             case 1:
-                result = RuneCraftingMode.CraftRuneSuccess;
+                result = RuneCraftingMode.SINGLE;
                 break;
             case 2:
-                result = RuneCraftingMode.CraftRuneGemSuccess;
+                result = RuneCraftingMode.TYPE;
                 break;
             case 3:
-                result = RuneCraftingMode.UpgradeRuneBlessSuccess;
+                result = RuneCraftingMode.RARITY;
                 break;
             default:
                 reader.ThrowEnumException(typeof(RuneCraftingMode), wireValue);
@@ -62,22 +502,22 @@ public sealed partial class GameSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(value)
         {
-            case RuneCraftingResponseCode.CRAFTINGSUCCESS:
+            case RuneCraftingResponseCode.RCRCSUCCESS:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case RuneCraftingResponseCode.NOGOLD:
+            case RuneCraftingResponseCode.RCRCEXPIRED:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case RuneCraftingResponseCode.NOTENOUGHRUNEPOINT:
+            case RuneCraftingResponseCode.RCRCRUNESNOTFOUND:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case RuneCraftingResponseCode.BUFFTYPEISNOTEXIST:
+            case RuneCraftingResponseCode.RCRCRUNEMISMATCH:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case RuneCraftingResponseCode.WRONGREQUIREDBUFFTYPE:
+            case RuneCraftingResponseCode.RCRCNOUPGRADE:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case RuneCraftingResponseCode.NOTENOUGHREQUIREDGEM:
+            case RuneCraftingResponseCode.RCRCRUNEALREADYASSIGNED:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
@@ -93,22 +533,22 @@ public sealed partial class GameSerializer : TypeModel
         switch(wireValue)
         {
             case 0:
-                result = RuneCraftingResponseCode.CRAFTINGSUCCESS;
+                result = RuneCraftingResponseCode.RCRCSUCCESS;
                 break;
             case 1:
-                result = RuneCraftingResponseCode.NOGOLD;
+                result = RuneCraftingResponseCode.RCRCEXPIRED;
                 break;
             case 2:
-                result = RuneCraftingResponseCode.NOTENOUGHRUNEPOINT;
+                result = RuneCraftingResponseCode.RCRCRUNESNOTFOUND;
                 break;
             case 3:
-                result = RuneCraftingResponseCode.BUFFTYPEISNOTEXIST;
+                result = RuneCraftingResponseCode.RCRCRUNEMISMATCH;
                 break;
             case 4:
-                result = RuneCraftingResponseCode.WRONGREQUIREDBUFFTYPE;
+                result = RuneCraftingResponseCode.RCRCNOUPGRADE;
                 break;
             case 5:
-                result = RuneCraftingResponseCode.NOTENOUGHREQUIREDGEM;
+                result = RuneCraftingResponseCode.RCRCRUNEALREADYASSIGNED;
                 break;
             // A code the peer knows but this model doesn't will throw here rather than pass
             // through as a raw number.

@@ -10,15 +10,15 @@ private static void Write(global::Protos.ShareIncentiveRequest obj, ProtoWriter 
     // this fixed field layout and losing its extra members.
     if (obj.GetType() != typeof(global::Protos.ShareIncentiveRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.ShareIncentiveRequest), obj.GetType());
     global::Protos.ShareType enum1 = obj.ShareType;
-    // Null counts as the default and is not sent at all, so a reader sees no field 1 and leaves
+    // NULL counts as the default and is not sent at all, so a reader sees no field 1 and leaves
     // ShareType at its initial value.
-    if(enum1 != global::Protos.ShareType.Null) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    if(enum1 != global::Protos.ShareType.NULL) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(enum1)
         {
-            case global::Protos.ShareType.Inventory: ProtoWriter.WriteInt32((int)global::Protos.ShareType.Inventory, writer); break;
-            case global::Protos.ShareType.Weapon: ProtoWriter.WriteInt32((int)global::Protos.ShareType.Weapon, writer); break;
-            case global::Protos.ShareType.Squad: ProtoWriter.WriteInt32((int)global::Protos.ShareType.Squad, writer); break;
-            case global::Protos.ShareType.Null: ProtoWriter.WriteInt32((int)global::Protos.ShareType.Null, writer); break;
+            case global::Protos.ShareType.SMS: ProtoWriter.WriteInt32((int)global::Protos.ShareType.SMS, writer); break;
+            case global::Protos.ShareType.FACEBOOK: ProtoWriter.WriteInt32((int)global::Protos.ShareType.FACEBOOK, writer); break;
+            case global::Protos.ShareType.EMAIL: ProtoWriter.WriteInt32((int)global::Protos.ShareType.EMAIL, writer); break;
+            case global::Protos.ShareType.NULL: ProtoWriter.WriteInt32((int)global::Protos.ShareType.NULL, writer); break;
             // A value with no named member throws instead of being written as a bare number.
             default: ProtoWriter.ThrowEnumException(writer, enum1); break;
         }
@@ -52,10 +52,10 @@ private static global::Protos.ShareIncentiveRequest Read(global::Protos.ShareInc
                     int enumVal1 = reader.ReadInt32();
                     switch(enumVal1)
                     {
-                        case 1: val = global::Protos.ShareType.Inventory; break;
-                        case 2: val = global::Protos.ShareType.Weapon; break;
-                        case 3: val = global::Protos.ShareType.Squad; break;
-                        case 4: val = global::Protos.ShareType.Null; break;
+                        case 1: val = global::Protos.ShareType.SMS; break;
+                        case 2: val = global::Protos.ShareType.FACEBOOK; break;
+                        case 3: val = global::Protos.ShareType.EMAIL; break;
+                        case 4: val = global::Protos.ShareType.NULL; break;
                         default: reader.ThrowEnumException(typeof(global::Protos.ShareType), enumVal1); break;
                     }
                     tmp.ShareType = val;
@@ -160,17 +160,17 @@ private static global::Protos.ShareIncentiveResponse Read(global::Protos.ShareIn
     return obj;
 }
 /// <summary>
-/// Unlike the member-level writer, this always writes a field 1 header, including for Null.
+/// Unlike the member-level writer, this always writes a field 1 header, including for NULL.
 /// </summary>
 private static void Write(global::Protos.ShareType enum1, ProtoWriter writer)
 {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch(enum1)
     {
-        case global::Protos.ShareType.Inventory: ProtoWriter.WriteInt32((int)global::Protos.ShareType.Inventory, writer); break;
-        case global::Protos.ShareType.Weapon: ProtoWriter.WriteInt32((int)global::Protos.ShareType.Weapon, writer); break;
-        case global::Protos.ShareType.Squad: ProtoWriter.WriteInt32((int)global::Protos.ShareType.Squad, writer); break;
-        case global::Protos.ShareType.Null: ProtoWriter.WriteInt32((int)global::Protos.ShareType.Null, writer); break;
+        case global::Protos.ShareType.SMS: ProtoWriter.WriteInt32((int)global::Protos.ShareType.SMS, writer); break;
+        case global::Protos.ShareType.FACEBOOK: ProtoWriter.WriteInt32((int)global::Protos.ShareType.FACEBOOK, writer); break;
+        case global::Protos.ShareType.EMAIL: ProtoWriter.WriteInt32((int)global::Protos.ShareType.EMAIL, writer); break;
+        case global::Protos.ShareType.NULL: ProtoWriter.WriteInt32((int)global::Protos.ShareType.NULL, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, enum1); break;
     }
 }
@@ -183,10 +183,10 @@ private static global::Protos.ShareType Read(global::Protos.ShareType x, ProtoRe
     int enumVal1 = reader.ReadInt32();
     switch(enumVal1)
     {
-        case 1: val = global::Protos.ShareType.Inventory; break;
-        case 2: val = global::Protos.ShareType.Weapon; break;
-        case 3: val = global::Protos.ShareType.Squad; break;
-        case 4: val = global::Protos.ShareType.Null; break;
+        case 1: val = global::Protos.ShareType.SMS; break;
+        case 2: val = global::Protos.ShareType.FACEBOOK; break;
+        case 3: val = global::Protos.ShareType.EMAIL; break;
+        case 4: val = global::Protos.ShareType.NULL; break;
         default: reader.ThrowEnumException(typeof(global::Protos.ShareType), enumVal1); break;
     }
     return val;
@@ -458,12 +458,12 @@ private static void Write(global::Protos.StatusAilments enum1, ProtoWriter write
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch(enum1)
     {
-        case global::Protos.StatusAilments.Bleeding: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.Bleeding, writer); break;
-        case global::Protos.StatusAilments.Immolation: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.Immolation, writer); break;
-        case global::Protos.StatusAilments.Poison: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.Poison, writer); break;
-        case global::Protos.StatusAilments.Stun: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.Stun, writer); break;
-        case global::Protos.StatusAilments.Frost: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.Frost, writer); break;
-        case global::Protos.StatusAilments.Slow: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.Slow, writer); break;
+        case global::Protos.StatusAilments.POISONED: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.POISONED, writer); break;
+        case global::Protos.StatusAilments.UNPOISONED: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.UNPOISONED, writer); break;
+        case global::Protos.StatusAilments.STUNNED: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.STUNNED, writer); break;
+        case global::Protos.StatusAilments.UNSTUNNED: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.UNSTUNNED, writer); break;
+        case global::Protos.StatusAilments.BURNING: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.BURNING, writer); break;
+        case global::Protos.StatusAilments.UNBURNING: ProtoWriter.WriteInt32((int)global::Protos.StatusAilments.UNBURNING, writer); break;
         default: ProtoWriter.ThrowEnumException(writer, enum1); break;
     }
 }
@@ -475,12 +475,12 @@ private static global::Protos.StatusAilments Read(global::Protos.StatusAilments 
     int enumVal1 = reader.ReadInt32();
     switch(enumVal1)
     {
-        case 1: val = global::Protos.StatusAilments.Bleeding; break;
-        case 2: val = global::Protos.StatusAilments.Immolation; break;
-        case 3: val = global::Protos.StatusAilments.Poison; break;
-        case 4: val = global::Protos.StatusAilments.Stun; break;
-        case 5: val = global::Protos.StatusAilments.Frost; break;
-        case 6: val = global::Protos.StatusAilments.Slow; break;
+        case 1: val = global::Protos.StatusAilments.POISONED; break;
+        case 2: val = global::Protos.StatusAilments.UNPOISONED; break;
+        case 3: val = global::Protos.StatusAilments.STUNNED; break;
+        case 4: val = global::Protos.StatusAilments.UNSTUNNED; break;
+        case 5: val = global::Protos.StatusAilments.BURNING; break;
+        case 6: val = global::Protos.StatusAilments.UNBURNING; break;
         default: reader.ThrowEnumException(typeof(global::Protos.StatusAilments), enumVal1); break;
     }
     return val;

@@ -11,7 +11,7 @@ public sealed partial class GameSerializer : TypeModel {
 	/// back boxed. value is the instance already held for that key, or null when there is none. Any
 	/// key without a case gives null; see the end of the method.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source) {
+	protected override object Deserialize(int key, object value, ProtoReader source) {
 		// Each key names exactly one type. If value is non-null but of a different type than its
 		// key names, the cast throws InvalidCastException before any reading starts. The caller
 		// must pass a key and an instance that agree.

@@ -7,6 +7,260 @@ using Protos;
 
 public sealed partial class GameSerializer : TypeModel
 {
+	private static void Write(BattleAction bs, ProtoWriter writer)
+	{
+		if (bs.GetType() != typeof(BattleAction))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(BattleAction), bs.GetType());
+		}
+		ProtoWriter.AppendExtensionData(bs, writer);
+	}
+
+	private static BattleAction Read(BattleAction bs, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			default:
+				if (bs == null)
+				{
+					BattleAction battleAction = new BattleAction();
+					ProtoReader.NoteObject(battleAction, reader);
+					bs = battleAction;
+				}
+				reader.AppendExtensionData(bs);
+				break;
+			}
+		}
+		if (bs == null)
+		{
+			BattleAction battleAction2 = new BattleAction();
+			ProtoReader.NoteObject(battleAction2, reader);
+			bs = battleAction2;
+		}
+		return bs;
+	}
+
+	private static void Write(BattleEnvironment bs, ProtoWriter writer)
+	{
+		if (bs.GetType() != typeof(BattleEnvironment))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(BattleEnvironment), bs.GetType());
+		}
+		string name = bs.Name;
+		if (name != null && name != "")
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(name, writer);
+		}
+		int weight = bs.Weight;
+		if (weight != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(weight, writer);
+		}
+		int minPveStep = bs.MinPveStep;
+		if (minPveStep != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(minPveStep, writer);
+		}
+		ProtoWriter.AppendExtensionData(bs, writer);
+	}
+
+	private static BattleEnvironment Read(BattleEnvironment bs, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+			{
+				if (bs == null)
+				{
+					BattleEnvironment battleEnvironment = new BattleEnvironment();
+					ProtoReader.NoteObject(battleEnvironment, reader);
+					bs = battleEnvironment;
+				}
+				BattleEnvironment battleEnvironment2 = bs;
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					battleEnvironment2.Name = text;
+				}
+				break;
+			}
+			case 2:
+				if (bs == null)
+				{
+					BattleEnvironment battleEnvironment3 = new BattleEnvironment();
+					ProtoReader.NoteObject(battleEnvironment3, reader);
+					bs = battleEnvironment3;
+				}
+				bs.Weight = reader.ReadInt32();
+				break;
+			case 3:
+				if (bs == null)
+				{
+					BattleEnvironment battleEnvironment4 = new BattleEnvironment();
+					ProtoReader.NoteObject(battleEnvironment4, reader);
+					bs = battleEnvironment4;
+				}
+				bs.MinPveStep = reader.ReadInt32();
+				break;
+			default:
+				if (bs == null)
+				{
+					BattleEnvironment battleEnvironment5 = new BattleEnvironment();
+					ProtoReader.NoteObject(battleEnvironment5, reader);
+					bs = battleEnvironment5;
+				}
+				reader.AppendExtensionData(bs);
+				break;
+			}
+		}
+		if (bs == null)
+		{
+			BattleEnvironment battleEnvironment6 = new BattleEnvironment();
+			ProtoReader.NoteObject(battleEnvironment6, reader);
+			bs = battleEnvironment6;
+		}
+		return bs;
+	}
+
+	private static void Write(BattleHistoryRequest bs, ProtoWriter writer)
+	{
+		if (bs.GetType() != typeof(BattleHistoryRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(BattleHistoryRequest), bs.GetType());
+		}
+		string eventId = bs.EventId;
+		if (eventId != null && eventId != "")
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(eventId, writer);
+		}
+		ProtoWriter.AppendExtensionData(bs, writer);
+	}
+
+	private static BattleHistoryRequest Read(BattleHistoryRequest bs, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+			{
+				if (bs == null)
+				{
+					BattleHistoryRequest battleHistoryRequest = new BattleHistoryRequest();
+					ProtoReader.NoteObject(battleHistoryRequest, reader);
+					bs = battleHistoryRequest;
+				}
+				BattleHistoryRequest battleHistoryRequest2 = bs;
+				string text = reader.ReadString();
+				if (text != null)
+				{
+					battleHistoryRequest2.EventId = text;
+				}
+				break;
+			}
+			default:
+				if (bs == null)
+				{
+					BattleHistoryRequest battleHistoryRequest3 = new BattleHistoryRequest();
+					ProtoReader.NoteObject(battleHistoryRequest3, reader);
+					bs = battleHistoryRequest3;
+				}
+				reader.AppendExtensionData(bs);
+				break;
+			}
+		}
+		if (bs == null)
+		{
+			BattleHistoryRequest battleHistoryRequest4 = new BattleHistoryRequest();
+			ProtoReader.NoteObject(battleHistoryRequest4, reader);
+			bs = battleHistoryRequest4;
+		}
+		return bs;
+	}
+
+	private static void Write(BattleHistoryResponse bs, ProtoWriter writer)
+	{
+		if (bs.GetType() != typeof(BattleHistoryResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(BattleHistoryResponse), bs.GetType());
+		}
+		List<BattleRecord> battle = bs.Battle;
+		if (battle != null)
+		{
+			foreach (BattleRecord current in battle)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(bs, writer);
+	}
+
+	private static BattleHistoryResponse Read(BattleHistoryResponse bs, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+			{
+				if (bs == null)
+				{
+					BattleHistoryResponse battleHistoryResponse = new BattleHistoryResponse();
+					ProtoReader.NoteObject(battleHistoryResponse, reader);
+					bs = battleHistoryResponse;
+				}
+				List<BattleRecord> list = bs.Battle;
+				if (list == null)
+				{
+					list = new List<BattleRecord>();
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<BattleRecord> battles = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					BattleRecord item = GameSerializer.Read((BattleRecord)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					battles.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			default:
+				if (bs == null)
+				{
+					BattleHistoryResponse battleHistoryResponse2 = new BattleHistoryResponse();
+					ProtoReader.NoteObject(battleHistoryResponse2, reader);
+					bs = battleHistoryResponse2;
+				}
+				reader.AppendExtensionData(bs);
+				break;
+			}
+		}
+		if (bs == null)
+		{
+			BattleHistoryResponse battleHistoryResponse3 = new BattleHistoryResponse();
+			ProtoReader.NoteObject(battleHistoryResponse3, reader);
+			bs = battleHistoryResponse3;
+		}
+		return bs;
+	}
+
     private static void Write(BattleRecord bs, ProtoWriter writer)
 	{
 		// Only exact BattleRecord instances are accepted. A subclass would carry fields this

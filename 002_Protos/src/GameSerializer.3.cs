@@ -115,18 +115,18 @@ public sealed partial class GameSerializer : TypeModel
         }
         Protos.Outcome tmpValue__2;
         tmpValue__2 = obj.Outcome;
-        // The skipped default here is Defeat, not the first member. Victory is written explicitly
-        // as 0, and Defeat is never emitted by this writer.
-        if (!tmpValue__2.Equals(((Protos.Outcome)(Protos.Outcome.Defeat)))) {
+        // The skipped default here is LOSS, not the first member. WIN is written explicitly
+        // as 0, and LOSS is never emitted by this writer.
+        if (!tmpValue__2.Equals(((Protos.Outcome)(Protos.Outcome.LOSS)))) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             // The value written is this fixed number per case, not the enum's own numeric value,
             // so the wire numbers stay put if the enum is reordered.
             switch (tmpValue__2)
             {
-                case Protos.Outcome.Victory:
+                case Protos.Outcome.WIN:
                     ProtoWriter.WriteInt32((System.Int32)0, writer);
                     break;
-                case Protos.Outcome.Defeat:
+                case Protos.Outcome.LOSS:
                     ProtoWriter.WriteInt32((System.Int32)1, writer);
                     break;
                 // Any value outside the listed cases throws instead of writing an undefined
@@ -138,15 +138,15 @@ public sealed partial class GameSerializer : TypeModel
         }
         Protos.OutcomeReason tmpValue__4;
         tmpValue__4 = obj.OutcomeReason;
-        // None is the skipped default here, so only RetreatLost reaches the wire, as 1.
-        if (!tmpValue__4.Equals(((Protos.OutcomeReason)(Protos.OutcomeReason.None)))) {
+        // TARGET_FINISHED is the skipped default here, so only INITIATOR_RETREAT is sent, as 1.
+        if (!tmpValue__4.Equals(((Protos.OutcomeReason)(Protos.OutcomeReason.TARGET_FINISHED)))) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             switch (tmpValue__4)
             {
-                case Protos.OutcomeReason.None:
+                case Protos.OutcomeReason.TARGET_FINISHED:
                     ProtoWriter.WriteInt32((System.Int32)0, writer);
                     break;
-                case Protos.OutcomeReason.RetreatLost:
+                case Protos.OutcomeReason.INITIATOR_RETREAT:
                     ProtoWriter.WriteInt32((System.Int32)1, writer);
                     break;
                 default:
@@ -387,5 +387,1530 @@ public sealed partial class GameSerializer : TypeModel
         }
         // Unknown fields always come last, after every known field including the repeated ones.
         ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// Reads what Write(BattleResult) writes. Sub-messages merge into the ones already held;
+    /// repeated fields append to their lists.
+    /// </summary>
+    private static Protos.BattleResult Read(Protos.BattleResult obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                case 1: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.Id = reader.ReadString();
+                }
+                break;
+                case 2: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.UnixTime = reader.ReadInt64();
+                }
+                break;
+                case 3: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__1 = obj;
+                    var cloneValue__2 = obj.EnemySquad;
+                    var tmp__3 = ProtoReader.StartSubItem(reader);
+                    var tmp__4 = Read(cloneValue__2, reader);
+                    ProtoReader.EndSubItem(tmp__3, reader);
+                    if (tmp__4 != null) { tmp__1.EnemySquad = tmp__4; }
+                }
+                break;
+                case 4: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__5 = ProtoReader.StartSubItem(reader);
+                    var tmp__6 = Read((Protos.Unit)null, reader);
+                    ProtoReader.EndSubItem(tmp__5, reader);
+                    obj.EnemyUnit.Add(tmp__6);
+                }
+                break;
+                case 5: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__7 = ProtoReader.StartSubItem(reader);
+                    var tmp__8 = Read((Protos.BattleAction)null, reader);
+                    ProtoReader.EndSubItem(tmp__7, reader);
+                    obj.Action.Add(tmp__8);
+                }
+                break;
+                case 6: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.DebugLog = reader.ReadString();
+                }
+                break;
+                case 7: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__9 = reader.ReadInt32();
+                    switch (tmp__9)
+                    {
+                        case 0:
+                            obj.Outcome = Protos.Outcome.WIN;
+                            break;
+                        case 1:
+                            obj.Outcome = Protos.Outcome.LOSS;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(Protos.Outcome), tmp__9);
+                            break;
+                    }
+                }
+                break;
+                case 8: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__10 = reader.ReadInt32();
+                    switch (tmp__10)
+                    {
+                        case 0:
+                            obj.OutcomeReason = Protos.OutcomeReason.TARGET_FINISHED;
+                            break;
+                        case 1:
+                            obj.OutcomeReason = Protos.OutcomeReason.INITIATOR_RETREAT;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(Protos.OutcomeReason), tmp__10);
+                            break;
+                    }
+                }
+                break;
+                case 9: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__11 = obj;
+                    var cloneValue__12 = obj.PlayerInventory;
+                    var tmp__13 = ProtoReader.StartSubItem(reader);
+                    var tmp__14 = Read(cloneValue__12, reader);
+                    ProtoReader.EndSubItem(tmp__13, reader);
+                    if (tmp__14 != null) { tmp__11.PlayerInventory = tmp__14; }
+                }
+                break;
+                case 10: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__15 = ProtoReader.StartSubItem(reader);
+                    var tmp__16 = Read((Protos.InventoryDelta)null, reader);
+                    ProtoReader.EndSubItem(tmp__15, reader);
+                    obj.BattleAward.Add(tmp__16);
+                }
+                break;
+                case 11: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__17 = ProtoReader.StartSubItem(reader);
+                    var tmp__18 = Read((Protos.Unit)null, reader);
+                    ProtoReader.EndSubItem(tmp__17, reader);
+                    obj.Unit.Add(tmp__18);
+                }
+                break;
+                case 12: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.PlayerLevel = reader.ReadInt32();
+                }
+                break;
+                case 13: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.PlayerXp = reader.ReadInt32();
+                }
+                break;
+                case 14: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.PlayerCurrentLevelXp = reader.ReadInt32();
+                }
+                break;
+                case 15: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.PlayerNextLevelXp = reader.ReadInt32();
+                }
+                break;
+                case 16: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.PlayerTrophies = reader.ReadInt32();
+                }
+                break;
+                case 17: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    // Write sends field 17 zig-zag, so Hint makes ReadInt32 decode it that way.
+                    reader.Hint(WireType.SignedVariant);
+                    obj.TrophiesDelta = reader.ReadInt32();
+                }
+                break;
+                case 18: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.CurrentServerTime = reader.ReadInt64();
+                }
+                break;
+                case 19: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.StaminaFullTime = reader.ReadInt64();
+                }
+                break;
+                case 20: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.EnergyFullTime = reader.ReadInt64();
+                }
+                break;
+                case 21: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__19 = obj;
+                    var cloneValue__20 = obj.ReplayAward;
+                    var tmp__21 = ProtoReader.StartSubItem(reader);
+                    var tmp__22 = Read(cloneValue__20, reader);
+                    ProtoReader.EndSubItem(tmp__21, reader);
+                    if (tmp__22 != null) { tmp__19.ReplayAward = tmp__22; }
+                }
+                break;
+                case 22: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.ReplayTrophiesGain = reader.ReadInt32();
+                }
+                break;
+                case 23: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.ReplayTrophiesLoss = reader.ReadInt32();
+                }
+                break;
+                case 26: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.RateThisApp = reader.ReadBoolean();
+                }
+                break;
+                case 27: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__23 = ProtoReader.StartSubItem(reader);
+                    var tmp__24 = Read((Protos.BattleTip)null, reader);
+                    ProtoReader.EndSubItem(tmp__23, reader);
+                    obj.BattleTip.Add(tmp__24);
+                }
+                break;
+                case 28: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__25 = ProtoReader.StartSubItem(reader);
+                    var tmp__26 = Read((Protos.Rune)null, reader);
+                    ProtoReader.EndSubItem(tmp__25, reader);
+                    obj.Rune.Add(tmp__26);
+                }
+                break;
+                case 29: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__27 = ProtoReader.StartSubItem(reader);
+                    var tmp__28 = Read((Protos.Rune)null, reader);
+                    ProtoReader.EndSubItem(tmp__27, reader);
+                    obj.EnemyRune.Add(tmp__28);
+                }
+                break;
+                case 30: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.WinStreak = reader.ReadInt32();
+                }
+                break;
+                case 31: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.CanRequestAlly = reader.ReadBoolean();
+                }
+                break;
+                case 32: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.XpRuneBonus = reader.ReadInt32();
+                }
+                break;
+                case 35: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__29 = ProtoReader.StartSubItem(reader);
+                    var tmp__30 = Read((Protos.Achievement)null, reader);
+                    ProtoReader.EndSubItem(tmp__29, reader);
+                    obj.Achievement.Add(tmp__30);
+                }
+                break;
+                case 36: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__31 = ProtoReader.StartSubItem(reader);
+                    var tmp__32 = Read((Protos.GalleryEntry)null, reader);
+                    ProtoReader.EndSubItem(tmp__31, reader);
+                    obj.GalleryEntry.Add(tmp__32);
+                }
+                break;
+                case 37: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.PlayerMaxBanners = reader.ReadInt32();
+                }
+                break;
+                case 38: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__33 = ProtoReader.StartSubItem(reader);
+                    var tmp__34 = Read((Protos.GameChangerEffect)null, reader);
+                    ProtoReader.EndSubItem(tmp__33, reader);
+                    obj.GameChangerEffect.Add(tmp__34);
+                }
+                break;
+                case 39: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.XpBannerAwardBonus = reader.ReadInt32();
+                }
+                break;
+                case 40: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.TrophyBannerAwardBonus = reader.ReadInt32();
+                }
+                break;
+                case 41: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__35 = ProtoReader.StartSubItem(reader);
+                    var tmp__36 = Read((Protos.UnitEquippedRune)null, reader);
+                    ProtoReader.EndSubItem(tmp__35, reader);
+                    obj.UnitEquippedRune.Add(tmp__36);
+                }
+                break;
+                case 42: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__37 = ProtoReader.StartSubItem(reader);
+                    var tmp__38 = Read((Protos.UnitEquippedRune)null, reader);
+                    ProtoReader.EndSubItem(tmp__37, reader);
+                    obj.EnemyUnitEquippedRune.Add(tmp__38);
+                }
+                break;
+                case 43: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__39 = obj;
+                    var cloneValue__40 = obj.PlayerRank;
+                    var tmp__41 = ProtoReader.StartSubItem(reader);
+                    var tmp__42 = Read(cloneValue__40, reader);
+                    ProtoReader.EndSubItem(tmp__41, reader);
+                    if (tmp__42 != null) { tmp__39.PlayerRank = tmp__42; }
+                }
+                break;
+                case 44: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__43 = obj;
+                    var cloneValue__44 = obj.LossOffer;
+                    var tmp__45 = ProtoReader.StartSubItem(reader);
+                    var tmp__46 = Read(cloneValue__44, reader);
+                    ProtoReader.EndSubItem(tmp__45, reader);
+                    if (tmp__46 != null) { tmp__43.LossOffer = tmp__46; }
+                }
+                break;
+                case 45: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.AwardDelayedLoot = reader.ReadBoolean();
+                }
+                break;
+                case 46: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    var tmp__47 = ProtoReader.StartSubItem(reader);
+                    var tmp__48 = Read((Protos.UnitBattleData)null, reader);
+                    ProtoReader.EndSubItem(tmp__47, reader);
+                    obj.UnitBattleData.Add(tmp__48);
+                }
+                break;
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BattleResult();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BattleResult();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.BattleTip obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.BattleTip))) ThrowUnexpectedSubtype(typeof(Protos.BattleTip), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.BattleTip Read(Protos.BattleTip obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BattleTip();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BattleTip();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.BattleTipLink obj, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32((System.Int32)obj, writer);
+    }
+    private static Protos.BattleTipLink Read(Protos.BattleTipLink obj, ProtoReader reader)
+    {
+        return (Protos.BattleTipLink)reader.ReadInt32();
+    }
+    private static void Write(Protos.BindOption obj, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj)
+        {
+            case Protos.BindOption.BIND_OFF:
+                ProtoWriter.WriteInt32((System.Int32)0, writer);
+                break;
+            case Protos.BindOption.BIND_ON:
+                ProtoWriter.WriteInt32((System.Int32)1, writer);
+                break;
+            case Protos.BindOption.LINK:
+                ProtoWriter.WriteInt32((System.Int32)2, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, obj);
+                break;
+        }
+    }
+    private static Protos.BindOption Read(Protos.BindOption obj, ProtoReader reader)
+    {
+        var tmp__1 = reader.ReadInt32();
+        switch (tmp__1)
+        {
+            case 0:
+                return Protos.BindOption.BIND_OFF;
+            case 1:
+                return Protos.BindOption.BIND_ON;
+            case 2:
+                return Protos.BindOption.LINK;
+            default:
+                reader.ThrowEnumException(typeof(Protos.BindOption), tmp__1);
+                return default(Protos.BindOption);
+        }
+    }
+    private static void Write(Protos.BulletPoint obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.BulletPoint))) ThrowUnexpectedSubtype(typeof(Protos.BulletPoint), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.BulletPoint Read(Protos.BulletPoint obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BulletPoint();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BulletPoint();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.BuyPrestigeSlotRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.BuyPrestigeSlotRequest))) ThrowUnexpectedSubtype(typeof(Protos.BuyPrestigeSlotRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.BuyPrestigeSlotRequest Read(Protos.BuyPrestigeSlotRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BuyPrestigeSlotRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BuyPrestigeSlotRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.BuyPrestigeSlotResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.BuyPrestigeSlotResponse))) ThrowUnexpectedSubtype(typeof(Protos.BuyPrestigeSlotResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.BuyPrestigeSlotResponse Read(Protos.BuyPrestigeSlotResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BuyPrestigeSlotResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BuyPrestigeSlotResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.BuySquadPrestigeRuneRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.BuySquadPrestigeRuneRequest))) ThrowUnexpectedSubtype(typeof(Protos.BuySquadPrestigeRuneRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.BuySquadPrestigeRuneRequest Read(Protos.BuySquadPrestigeRuneRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BuySquadPrestigeRuneRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BuySquadPrestigeRuneRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.BuySquadPrestigeRuneResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.BuySquadPrestigeRuneResponse))) ThrowUnexpectedSubtype(typeof(Protos.BuySquadPrestigeRuneResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.BuySquadPrestigeRuneResponse Read(Protos.BuySquadPrestigeRuneResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BuySquadPrestigeRuneResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BuySquadPrestigeRuneResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.BuySquadSlotRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.BuySquadSlotRequest))) ThrowUnexpectedSubtype(typeof(Protos.BuySquadSlotRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.BuySquadSlotRequest Read(Protos.BuySquadSlotRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BuySquadSlotRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BuySquadSlotRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.BuySquadSlotResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.BuySquadSlotResponse))) ThrowUnexpectedSubtype(typeof(Protos.BuySquadSlotResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.BuySquadSlotResponse Read(Protos.BuySquadSlotResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.BuySquadSlotResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.BuySquadSlotResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.CategoryFilter obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.CategoryFilter))) ThrowUnexpectedSubtype(typeof(Protos.CategoryFilter), obj.GetType());
+        System.String tmpValue__1;
+        tmpValue__1 = obj.Type;
+        if (tmpValue__1 != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(tmpValue__1, writer);
+        }
+        System.String tmpValue__2;
+        tmpValue__2 = obj.Value;
+        if (tmpValue__2 != null) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(tmpValue__2, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.CategoryFilter Read(Protos.CategoryFilter obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                case 1: {
+                    if (obj == null) {
+                        obj = new Protos.CategoryFilter();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.Type = reader.ReadString();
+                }
+                break;
+                case 2: {
+                    if (obj == null) {
+                        obj = new Protos.CategoryFilter();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.Value = reader.ReadString();
+                }
+                break;
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.CategoryFilter();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.CategoryFilter();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ChangeSettingsRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ChangeSettingsRequest))) ThrowUnexpectedSubtype(typeof(Protos.ChangeSettingsRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ChangeSettingsRequest Read(Protos.ChangeSettingsRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ChangeSettingsRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ChangeSettingsRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ChangeSettingsResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ChangeSettingsResponse))) ThrowUnexpectedSubtype(typeof(Protos.ChangeSettingsResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ChangeSettingsResponse Read(Protos.ChangeSettingsResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ChangeSettingsResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ChangeSettingsResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.Claim obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.Claim))) ThrowUnexpectedSubtype(typeof(Protos.Claim), obj.GetType());
+        System.Int32 tmpValue__1;
+        tmpValue__1 = obj.Type;
+        if (!tmpValue__1.Equals(((System.Int32)(0)))) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmpValue__1, writer);
+        }
+        System.String tmpValue__2;
+        tmpValue__2 = obj.Param;
+        if (tmpValue__2 != null && !tmpValue__2.Equals("")) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(tmpValue__2, writer);
+        }
+        System.Int32 tmpValue__3;
+        tmpValue__3 = obj.Quantity;
+        if (!tmpValue__3.Equals(((System.Int32)(1)))) {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tmpValue__3, writer);
+        }
+        System.Boolean tmpValue__4;
+        tmpValue__4 = obj.Claimed;
+        if (tmpValue__4) {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(tmpValue__4, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.Claim Read(Protos.Claim obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                case 1: {
+                    if (obj == null) {
+                        obj = new Protos.Claim();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.Type = reader.ReadInt32();
+                }
+                break;
+                case 2: {
+                    if (obj == null) {
+                        obj = new Protos.Claim();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.Param = reader.ReadString();
+                }
+                break;
+                case 3: {
+                    if (obj == null) {
+                        obj = new Protos.Claim();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.Quantity = reader.ReadInt32();
+                }
+                break;
+                case 4: {
+                    if (obj == null) {
+                        obj = new Protos.Claim();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.Claimed = reader.ReadBoolean();
+                }
+                break;
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.Claim();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.Claim();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimAchievementRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimAchievementRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimAchievementRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimAchievementRequest Read(Protos.ClaimAchievementRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimAchievementRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimAchievementRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimAllyCodeIncentiveRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimAllyCodeIncentiveRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimAllyCodeIncentiveRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimAllyCodeIncentiveRequest Read(Protos.ClaimAllyCodeIncentiveRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimAllyCodeIncentiveRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimAllyCodeIncentiveRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimAllyCodeIncentiveResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimAllyCodeIncentiveResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClaimAllyCodeIncentiveResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimAllyCodeIncentiveResponse Read(Protos.ClaimAllyCodeIncentiveResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimAllyCodeIncentiveResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimAllyCodeIncentiveResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimAllyGiftRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimAllyGiftRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimAllyGiftRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimAllyGiftRequest Read(Protos.ClaimAllyGiftRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimAllyGiftRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimAllyGiftRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimAllyGiftResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimAllyGiftResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClaimAllyGiftResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimAllyGiftResponse Read(Protos.ClaimAllyGiftResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimAllyGiftResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimAllyGiftResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimDelayedPurchaseRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimDelayedPurchaseRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimDelayedPurchaseRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimDelayedPurchaseRequest Read(Protos.ClaimDelayedPurchaseRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimDelayedPurchaseRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimDelayedPurchaseRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimDelayedPurchaseResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimDelayedPurchaseResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClaimDelayedPurchaseResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimDelayedPurchaseResponse Read(Protos.ClaimDelayedPurchaseResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimDelayedPurchaseResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimDelayedPurchaseResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimFacebookLinkIncentiveRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimFacebookLinkIncentiveRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimFacebookLinkIncentiveRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimFacebookLinkIncentiveRequest Read(Protos.ClaimFacebookLinkIncentiveRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimFacebookLinkIncentiveRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimFacebookLinkIncentiveRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimFacebookLinkIncentiveResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimFacebookLinkIncentiveResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClaimFacebookLinkIncentiveResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimFacebookLinkIncentiveResponse Read(Protos.ClaimFacebookLinkIncentiveResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimFacebookLinkIncentiveResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimFacebookLinkIncentiveResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimGameEventRewardRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimGameEventRewardRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimGameEventRewardRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimGameEventRewardRequest Read(Protos.ClaimGameEventRewardRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimGameEventRewardRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimGameEventRewardRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimGameEventRewardResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimGameEventRewardResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClaimGameEventRewardResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimGameEventRewardResponse Read(Protos.ClaimGameEventRewardResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimGameEventRewardResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimGameEventRewardResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimGuildEventRewardRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimGuildEventRewardRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimGuildEventRewardRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimGuildEventRewardRequest Read(Protos.ClaimGuildEventRewardRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimGuildEventRewardRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimGuildEventRewardRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimGuildEventRewardResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimGuildEventRewardResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClaimGuildEventRewardResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimGuildEventRewardResponse Read(Protos.ClaimGuildEventRewardResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimGuildEventRewardResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimGuildEventRewardResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimProvingGroundsRewardRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimProvingGroundsRewardRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimProvingGroundsRewardRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimProvingGroundsRewardRequest Read(Protos.ClaimProvingGroundsRewardRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimProvingGroundsRewardRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimProvingGroundsRewardRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimProvingGroundsRewardResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimProvingGroundsRewardResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClaimProvingGroundsRewardResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimProvingGroundsRewardResponse Read(Protos.ClaimProvingGroundsRewardResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimProvingGroundsRewardResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimProvingGroundsRewardResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClaimRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimRequest Read(Protos.ClaimRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClaimResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClaimResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClaimResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClaimResponse Read(Protos.ClaimResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClaimResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClaimResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClientLog obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClientLog))) ThrowUnexpectedSubtype(typeof(Protos.ClientLog), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClientLog Read(Protos.ClientLog obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClientLog();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClientLog();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClientLogRequest obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClientLogRequest))) ThrowUnexpectedSubtype(typeof(Protos.ClientLogRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClientLogRequest Read(Protos.ClientLogRequest obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClientLogRequest();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClientLogRequest();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClientLogResponse obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClientLogResponse))) ThrowUnexpectedSubtype(typeof(Protos.ClientLogResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClientLogResponse Read(Protos.ClientLogResponse obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClientLogResponse();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClientLogResponse();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ClientSpecs obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ClientSpecs))) ThrowUnexpectedSubtype(typeof(Protos.ClientSpecs), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ClientSpecs Read(Protos.ClientSpecs obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ClientSpecs();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ClientSpecs();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ConfigEntry obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ConfigEntry))) ThrowUnexpectedSubtype(typeof(Protos.ConfigEntry), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ConfigEntry Read(Protos.ConfigEntry obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ConfigEntry();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ConfigEntry();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Protos.ConnectedPlatforms obj, ProtoWriter writer)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(Protos.ConnectedPlatforms))) ThrowUnexpectedSubtype(typeof(Protos.ConnectedPlatforms), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static Protos.ConnectedPlatforms Read(Protos.ConnectedPlatforms obj, ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
+            {
+                default: {
+                    if (obj == null) {
+                        obj = new Protos.ConnectedPlatforms();
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {
+            obj = new Protos.ConnectedPlatforms();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
     }
 }

@@ -254,27 +254,27 @@ public sealed partial class GameSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(responseCode)
 		{
-			case Protos.GuildResponseCode.Success: ProtoWriter.WriteInt32((int)0, writer); break;
-			case Protos.GuildResponseCode.Error: ProtoWriter.WriteInt32((int)1, writer); break;
-			case Protos.GuildResponseCode.ErrorTimedOut: ProtoWriter.WriteInt32((int)2, writer); break;
-			case Protos.GuildResponseCode.ErrorWrongVersion: ProtoWriter.WriteInt32((int)3, writer); break;
-			case Protos.GuildResponseCode.ErrorInvalidName: ProtoWriter.WriteInt32((int)4, writer); break;
-			case Protos.GuildResponseCode.ErrorInvalidMotto: ProtoWriter.WriteInt32((int)5, writer); break;
-			case Protos.GuildResponseCode.ErrorInvalidBlurb: ProtoWriter.WriteInt32((int)6, writer); break;
-			case Protos.GuildResponseCode.ErrorInvalidMessage: ProtoWriter.WriteInt32((int)7, writer); break;
-			case Protos.GuildResponseCode.ErrorPermissionDenied: ProtoWriter.WriteInt32((int)8, writer); break;
-			case Protos.GuildResponseCode.ErrorNotInGuild: ProtoWriter.WriteInt32((int)9, writer); break;
-			case Protos.GuildResponseCode.ErrorAlreadyInGuild: ProtoWriter.WriteInt32((int)10, writer); break;
-			case Protos.GuildResponseCode.ErrorAlreadyInvitedToGuild: ProtoWriter.WriteInt32((int)11, writer); break;
-			case Protos.GuildResponseCode.ErrorNotLeader: ProtoWriter.WriteInt32((int)12, writer); break;
-			case Protos.GuildResponseCode.ErrorNotOfficer: ProtoWriter.WriteInt32((int)13, writer); break;
-			case Protos.GuildResponseCode.ErrorTargetNotInGuild: ProtoWriter.WriteInt32((int)14, writer); break;
-			case Protos.GuildResponseCode.ErrorTargetLevelTooLow: ProtoWriter.WriteInt32((int)15, writer); break;
-			case Protos.GuildResponseCode.ErrorTargetIsOfficer: ProtoWriter.WriteInt32((int)16, writer); break;
-			case Protos.GuildResponseCode.ErrorTargetMemberLimit: ProtoWriter.WriteInt32((int)17, writer); break;
-			case Protos.GuildResponseCode.ErrorSelfMemberLimit: ProtoWriter.WriteInt32((int)18, writer); break;
-			case Protos.GuildResponseCode.ErrorNotRequiredLevel: ProtoWriter.WriteInt32((int)19, writer); break;
-			case Protos.GuildResponseCode.ErrorNotTrainingLocation: ProtoWriter.WriteInt32((int)20, writer); break;
+			case Protos.GuildResponseCode.ACCEPTED: ProtoWriter.WriteInt32((int)0, writer); break;
+			case Protos.GuildResponseCode.REJECTED: ProtoWriter.WriteInt32((int)1, writer); break;
+			case Protos.GuildResponseCode.INVALID_ID: ProtoWriter.WriteInt32((int)2, writer); break;
+			case Protos.GuildResponseCode.GUILD_FULL: ProtoWriter.WriteInt32((int)3, writer); break;
+			case Protos.GuildResponseCode.PERM_DENIED: ProtoWriter.WriteInt32((int)4, writer); break;
+			case Protos.GuildResponseCode.CODE_EXISTS: ProtoWriter.WriteInt32((int)5, writer); break;
+			case Protos.GuildResponseCode.GOLD_TOO_LOW: ProtoWriter.WriteInt32((int)6, writer); break;
+			case Protos.GuildResponseCode.LEVEL_TOO_LOW: ProtoWriter.WriteInt32((int)7, writer); break;
+			case Protos.GuildResponseCode.GUILD_NOT_FOUND: ProtoWriter.WriteInt32((int)8, writer); break;
+			case Protos.GuildResponseCode.LEADER_NO_LOGOUT: ProtoWriter.WriteInt32((int)9, writer); break;
+			case Protos.GuildResponseCode.BAD_TEXT_CONTENT: ProtoWriter.WriteInt32((int)10, writer); break;
+			case Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE: ProtoWriter.WriteInt32((int)11, writer); break;
+			case Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM: ProtoWriter.WriteInt32((int)12, writer); break;
+			case Protos.GuildResponseCode.GUILD_ALREADY_MEMBER: ProtoWriter.WriteInt32((int)13, writer); break;
+			case Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT: ProtoWriter.WriteInt32((int)14, writer); break;
+			case Protos.GuildResponseCode.GUILD_CANT_KICK_SELF: ProtoWriter.WriteInt32((int)15, writer); break;
+			case Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS: ProtoWriter.WriteInt32((int)16, writer); break;
+			case Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF: ProtoWriter.WriteInt32((int)17, writer); break;
+			case Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER: ProtoWriter.WriteInt32((int)18, writer); break;
+			case Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH: ProtoWriter.WriteInt32((int)19, writer); break;
+			case Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW: ProtoWriter.WriteInt32((int)20, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, responseCode); break;
 		}
 		if(obj.GuildData!=null)
@@ -306,27 +306,27 @@ public sealed partial class GameSerializer : TypeModel {
 				// of falling back to a default, so the whole message is rejected.
 				switch(rawValue)
 				{
-					case 0: responseCode = Protos.GuildResponseCode.Success; break;
-					case 1: responseCode = Protos.GuildResponseCode.Error; break;
-					case 2: responseCode = Protos.GuildResponseCode.ErrorTimedOut; break;
-					case 3: responseCode = Protos.GuildResponseCode.ErrorWrongVersion; break;
-					case 4: responseCode = Protos.GuildResponseCode.ErrorInvalidName; break;
-					case 5: responseCode = Protos.GuildResponseCode.ErrorInvalidMotto; break;
-					case 6: responseCode = Protos.GuildResponseCode.ErrorInvalidBlurb; break;
-					case 7: responseCode = Protos.GuildResponseCode.ErrorInvalidMessage; break;
-					case 8: responseCode = Protos.GuildResponseCode.ErrorPermissionDenied; break;
-					case 9: responseCode = Protos.GuildResponseCode.ErrorNotInGuild; break;
-					case 10: responseCode = Protos.GuildResponseCode.ErrorAlreadyInGuild; break;
-					case 11: responseCode = Protos.GuildResponseCode.ErrorAlreadyInvitedToGuild; break;
-					case 12: responseCode = Protos.GuildResponseCode.ErrorNotLeader; break;
-					case 13: responseCode = Protos.GuildResponseCode.ErrorNotOfficer; break;
-					case 14: responseCode = Protos.GuildResponseCode.ErrorTargetNotInGuild; break;
-					case 15: responseCode = Protos.GuildResponseCode.ErrorTargetLevelTooLow; break;
-					case 16: responseCode = Protos.GuildResponseCode.ErrorTargetIsOfficer; break;
-					case 17: responseCode = Protos.GuildResponseCode.ErrorTargetMemberLimit; break;
-					case 18: responseCode = Protos.GuildResponseCode.ErrorSelfMemberLimit; break;
-					case 19: responseCode = Protos.GuildResponseCode.ErrorNotRequiredLevel; break;
-					case 20: responseCode = Protos.GuildResponseCode.ErrorNotTrainingLocation; break;
+					case 0: responseCode = Protos.GuildResponseCode.ACCEPTED; break;
+					case 1: responseCode = Protos.GuildResponseCode.REJECTED; break;
+					case 2: responseCode = Protos.GuildResponseCode.INVALID_ID; break;
+					case 3: responseCode = Protos.GuildResponseCode.GUILD_FULL; break;
+					case 4: responseCode = Protos.GuildResponseCode.PERM_DENIED; break;
+					case 5: responseCode = Protos.GuildResponseCode.CODE_EXISTS; break;
+					case 6: responseCode = Protos.GuildResponseCode.GOLD_TOO_LOW; break;
+					case 7: responseCode = Protos.GuildResponseCode.LEVEL_TOO_LOW; break;
+					case 8: responseCode = Protos.GuildResponseCode.GUILD_NOT_FOUND; break;
+					case 9: responseCode = Protos.GuildResponseCode.LEADER_NO_LOGOUT; break;
+					case 10: responseCode = Protos.GuildResponseCode.BAD_TEXT_CONTENT; break;
+					case 11: responseCode = Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE; break;
+					case 12: responseCode = Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM; break;
+					case 13: responseCode = Protos.GuildResponseCode.GUILD_ALREADY_MEMBER; break;
+					case 14: responseCode = Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT; break;
+					case 15: responseCode = Protos.GuildResponseCode.GUILD_CANT_KICK_SELF; break;
+					case 16: responseCode = Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS; break;
+					case 17: responseCode = Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF; break;
+					case 18: responseCode = Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER; break;
+					case 19: responseCode = Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH; break;
+					case 20: responseCode = Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW; break;
 					default: reader.ThrowEnumException(typeof(Protos.GuildResponseCode), rawValue); break;
 				}
 				target.ResponseCode = responseCode;
@@ -379,9 +379,9 @@ public sealed partial class GameSerializer : TypeModel {
 		// Rank maps Member, Officer and Leader to 0, 1 and 2. Any other value throws on write.
 		switch(rank)
 		{
-			case Protos.GuildRank.Member: ProtoWriter.WriteInt32((int)0, writer); break;
-			case Protos.GuildRank.Officer: ProtoWriter.WriteInt32((int)1, writer); break;
-			case Protos.GuildRank.Leader: ProtoWriter.WriteInt32((int)2, writer); break;
+			case Protos.GuildRank.CHIEF: ProtoWriter.WriteInt32((int)0, writer); break;
+			case Protos.GuildRank.OFFICER: ProtoWriter.WriteInt32((int)1, writer); break;
+			case Protos.GuildRank.MEMBER: ProtoWriter.WriteInt32((int)2, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, rank); break;
 		}
 		// JoinDate, LastLoginDate and PlayerLevel are always written, zero included.
@@ -433,9 +433,9 @@ public sealed partial class GameSerializer : TypeModel {
 				int rawValue = reader.ReadInt32();
 				switch(rawValue)
 				{
-					case 0: rank = Protos.GuildRank.Member; break;
-					case 1: rank = Protos.GuildRank.Officer; break;
-					case 2: rank = Protos.GuildRank.Leader; break;
+					case 0: rank = Protos.GuildRank.CHIEF; break;
+					case 1: rank = Protos.GuildRank.OFFICER; break;
+					case 2: rank = Protos.GuildRank.MEMBER; break;
 					// Any rank number other than 0, 1 or 2 throws rather than defaulting to
 					// Member.
 					default: reader.ThrowEnumException(typeof(Protos.GuildRank), rawValue); break;

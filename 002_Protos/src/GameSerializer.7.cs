@@ -17,67 +17,67 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         // enum in code does not change the wire format. A new member needs a case here, in the
         // matching Read, and in the standalone enum methods below, or it throws.
         switch (responseCode) {
-            case global::Protos.GuildResponseCode.GUILD_DOES_NOT_EXIST:
+            case global::Protos.GuildResponseCode.ACCEPTED:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-            case global::Protos.GuildResponseCode.HAS_GUILD:
+            case global::Protos.GuildResponseCode.REJECTED:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-            case global::Protos.GuildResponseCode.HAS_REQUEST:
+            case global::Protos.GuildResponseCode.INVALID_ID:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-            case global::Protos.GuildResponseCode.NOT_ENOUGH_RESOURCE:
+            case global::Protos.GuildResponseCode.GUILD_FULL:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
-            case global::Protos.GuildResponseCode.GUILD_DISABLED:
+            case global::Protos.GuildResponseCode.PERM_DENIED:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             break;
-            case global::Protos.GuildResponseCode.TIME_TO_REJOIN:
+            case global::Protos.GuildResponseCode.CODE_EXISTS:
             ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
             break;
-            case global::Protos.GuildResponseCode.NOT_AUTHORIZED:
+            case global::Protos.GuildResponseCode.GOLD_TOO_LOW:
             ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
             break;
-            case global::Protos.GuildResponseCode.BLS_SIGNATURE_MISSING:
+            case global::Protos.GuildResponseCode.LEVEL_TOO_LOW:
             ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
             break;
-            case global::Protos.GuildResponseCode.BLS_ENCRYPTION_FAILURE:
+            case global::Protos.GuildResponseCode.GUILD_NOT_FOUND:
             ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
             break;
-            case global::Protos.GuildResponseCode.BLS_DECRYPTION_FAILURE:
+            case global::Protos.GuildResponseCode.LEADER_NO_LOGOUT:
             ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_PERMISSIONS:
+            case global::Protos.GuildResponseCode.BAD_TEXT_CONTENT:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_TARGET:
+            case global::Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_DEPOSIT:
+            case global::Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_THRESHOLD:
+            case global::Protos.GuildResponseCode.GUILD_ALREADY_MEMBER:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_CAPACITY:
+            case global::Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT:
             ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_NAME_CONTAINS_PROFANITY:
+            case global::Protos.GuildResponseCode.GUILD_CANT_KICK_SELF:
             ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_NAME_TOO_LONG:
+            case global::Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS:
             ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_NAME_TOO_SHORT:
+            case global::Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF:
             ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_DESTINATION_TRANSACTION:
+            case global::Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER:
             ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_STATE:
+            case global::Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH:
             ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
             break;
-            case global::Protos.GuildResponseCode.INTERNAL_ERROR:
+            case global::Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW:
             ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
             break;
             default:
@@ -207,67 +207,67 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                 global::Protos.GuildMessagesResponse target = obj;
                 int value = reader.ReadInt32();
                 if (value == 0) {
-                    responseCode = global::Protos.GuildResponseCode.GUILD_DOES_NOT_EXIST;
+                    responseCode = global::Protos.GuildResponseCode.ACCEPTED;
                 } else {
                     if (value == 1) {
-                        responseCode = global::Protos.GuildResponseCode.HAS_GUILD;
+                        responseCode = global::Protos.GuildResponseCode.REJECTED;
                     } else {
                         if (value == 2) {
-                            responseCode = global::Protos.GuildResponseCode.HAS_REQUEST;
+                            responseCode = global::Protos.GuildResponseCode.INVALID_ID;
                         } else {
                             if (value == 3) {
-                                responseCode = global::Protos.GuildResponseCode.NOT_ENOUGH_RESOURCE;
+                                responseCode = global::Protos.GuildResponseCode.GUILD_FULL;
                             } else {
                                 if (value == 4) {
-                                    responseCode = global::Protos.GuildResponseCode.GUILD_DISABLED;
+                                    responseCode = global::Protos.GuildResponseCode.PERM_DENIED;
                                 } else {
                                     if (value == 5) {
-                                        responseCode = global::Protos.GuildResponseCode.TIME_TO_REJOIN;
+                                        responseCode = global::Protos.GuildResponseCode.CODE_EXISTS;
                                     } else {
                                         if (value == 6) {
-                                            responseCode = global::Protos.GuildResponseCode.NOT_AUTHORIZED;
+                                            responseCode = global::Protos.GuildResponseCode.GOLD_TOO_LOW;
                                         } else {
                                             if (value == 7) {
-                                                responseCode = global::Protos.GuildResponseCode.BLS_SIGNATURE_MISSING;
+                                                responseCode = global::Protos.GuildResponseCode.LEVEL_TOO_LOW;
                                             } else {
                                                 if (value == 8) {
-                                                    responseCode = global::Protos.GuildResponseCode.BLS_ENCRYPTION_FAILURE;
+                                                    responseCode = global::Protos.GuildResponseCode.GUILD_NOT_FOUND;
                                                 } else {
                                                     if (value == 9) {
-                                                        responseCode = global::Protos.GuildResponseCode.BLS_DECRYPTION_FAILURE;
+                                                        responseCode = global::Protos.GuildResponseCode.LEADER_NO_LOGOUT;
                                                     } else {
                                                         if (value == 10) {
-                                                            responseCode = global::Protos.GuildResponseCode.INVALID_PERMISSIONS;
+                                                            responseCode = global::Protos.GuildResponseCode.BAD_TEXT_CONTENT;
                                                         } else {
                                                             if (value == 11) {
-                                                                responseCode = global::Protos.GuildResponseCode.INVALID_TARGET;
+                                                                responseCode = global::Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE;
                                                             } else {
                                                                 if (value == 12) {
-                                                                    responseCode = global::Protos.GuildResponseCode.INVALID_DEPOSIT;
+                                                                    responseCode = global::Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM;
                                                                 } else {
                                                                     if (value == 13) {
-                                                                        responseCode = global::Protos.GuildResponseCode.INVALID_THRESHOLD;
+                                                                        responseCode = global::Protos.GuildResponseCode.GUILD_ALREADY_MEMBER;
                                                                     } else {
                                                                         if (value == 14) {
-                                                                            responseCode = global::Protos.GuildResponseCode.INVALID_CAPACITY;
+                                                                            responseCode = global::Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT;
                                                                         } else {
                                                                             if (value == 15) {
-                                                                                responseCode = global::Protos.GuildResponseCode.INVALID_NAME_CONTAINS_PROFANITY;
+                                                                                responseCode = global::Protos.GuildResponseCode.GUILD_CANT_KICK_SELF;
                                                                             } else {
                                                                                 if (value == 16) {
-                                                                                    responseCode = global::Protos.GuildResponseCode.INVALID_NAME_TOO_LONG;
+                                                                                    responseCode = global::Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS;
                                                                                 } else {
                                                                                     if (value == 17) {
-                                                                                        responseCode = global::Protos.GuildResponseCode.INVALID_NAME_TOO_SHORT;
+                                                                                        responseCode = global::Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF;
                                                                                     } else {
                                                                                         if (value == 18) {
-                                                                                            responseCode = global::Protos.GuildResponseCode.INVALID_DESTINATION_TRANSACTION;
+                                                                                            responseCode = global::Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER;
                                                                                         } else {
                                                                                             if (value == 19) {
-                                                                                                responseCode = global::Protos.GuildResponseCode.INVALID_STATE;
+                                                                                                responseCode = global::Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH;
                                                                                             } else {
                                                                                                 if (value == 20) {
-                                                                                                    responseCode = global::Protos.GuildResponseCode.INTERNAL_ERROR;
+                                                                                                    responseCode = global::Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW;
                                                                                                 } else {
                                                                                                     // Any number outside 0..20 aborts the whole read. An
                                                                                                     // unrecognised code is not kept as extension data
@@ -615,67 +615,67 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         // Keep this table identical to the one in Write(GuildMessagesResponse) and in both Read
         // methods, or a code written one way decodes as another.
         switch (obj) {
-            case global::Protos.GuildResponseCode.GUILD_DOES_NOT_EXIST:
+            case global::Protos.GuildResponseCode.ACCEPTED:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-            case global::Protos.GuildResponseCode.HAS_GUILD:
+            case global::Protos.GuildResponseCode.REJECTED:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-            case global::Protos.GuildResponseCode.HAS_REQUEST:
+            case global::Protos.GuildResponseCode.INVALID_ID:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-            case global::Protos.GuildResponseCode.NOT_ENOUGH_RESOURCE:
+            case global::Protos.GuildResponseCode.GUILD_FULL:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
-            case global::Protos.GuildResponseCode.GUILD_DISABLED:
+            case global::Protos.GuildResponseCode.PERM_DENIED:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             break;
-            case global::Protos.GuildResponseCode.TIME_TO_REJOIN:
+            case global::Protos.GuildResponseCode.CODE_EXISTS:
             ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
             break;
-            case global::Protos.GuildResponseCode.NOT_AUTHORIZED:
+            case global::Protos.GuildResponseCode.GOLD_TOO_LOW:
             ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
             break;
-            case global::Protos.GuildResponseCode.BLS_SIGNATURE_MISSING:
+            case global::Protos.GuildResponseCode.LEVEL_TOO_LOW:
             ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
             break;
-            case global::Protos.GuildResponseCode.BLS_ENCRYPTION_FAILURE:
+            case global::Protos.GuildResponseCode.GUILD_NOT_FOUND:
             ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
             break;
-            case global::Protos.GuildResponseCode.BLS_DECRYPTION_FAILURE:
+            case global::Protos.GuildResponseCode.LEADER_NO_LOGOUT:
             ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_PERMISSIONS:
+            case global::Protos.GuildResponseCode.BAD_TEXT_CONTENT:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_TARGET:
+            case global::Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_DEPOSIT:
+            case global::Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_THRESHOLD:
+            case global::Protos.GuildResponseCode.GUILD_ALREADY_MEMBER:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_CAPACITY:
+            case global::Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT:
             ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_NAME_CONTAINS_PROFANITY:
+            case global::Protos.GuildResponseCode.GUILD_CANT_KICK_SELF:
             ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_NAME_TOO_LONG:
+            case global::Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS:
             ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_NAME_TOO_SHORT:
+            case global::Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF:
             ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_DESTINATION_TRANSACTION:
+            case global::Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER:
             ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
             break;
-            case global::Protos.GuildResponseCode.INVALID_STATE:
+            case global::Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH:
             ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
             break;
-            case global::Protos.GuildResponseCode.INTERNAL_ERROR:
+            case global::Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW:
             ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
             break;
             default:
@@ -692,67 +692,67 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         global::Protos.GuildResponseCode result = default(global::Protos.GuildResponseCode);
         int value = reader.ReadInt32();
         if (value == 0) {
-            result = global::Protos.GuildResponseCode.GUILD_DOES_NOT_EXIST;
+            result = global::Protos.GuildResponseCode.ACCEPTED;
         } else {
             if (value == 1) {
-                result = global::Protos.GuildResponseCode.HAS_GUILD;
+                result = global::Protos.GuildResponseCode.REJECTED;
             } else {
                 if (value == 2) {
-                    result = global::Protos.GuildResponseCode.HAS_REQUEST;
+                    result = global::Protos.GuildResponseCode.INVALID_ID;
                 } else {
                     if (value == 3) {
-                        result = global::Protos.GuildResponseCode.NOT_ENOUGH_RESOURCE;
+                        result = global::Protos.GuildResponseCode.GUILD_FULL;
                     } else {
                         if (value == 4) {
-                            result = global::Protos.GuildResponseCode.GUILD_DISABLED;
+                            result = global::Protos.GuildResponseCode.PERM_DENIED;
                         } else {
                             if (value == 5) {
-                                result = global::Protos.GuildResponseCode.TIME_TO_REJOIN;
+                                result = global::Protos.GuildResponseCode.CODE_EXISTS;
                             } else {
                                 if (value == 6) {
-                                    result = global::Protos.GuildResponseCode.NOT_AUTHORIZED;
+                                    result = global::Protos.GuildResponseCode.GOLD_TOO_LOW;
                                 } else {
                                     if (value == 7) {
-                                        result = global::Protos.GuildResponseCode.BLS_SIGNATURE_MISSING;
+                                        result = global::Protos.GuildResponseCode.LEVEL_TOO_LOW;
                                     } else {
                                         if (value == 8) {
-                                            result = global::Protos.GuildResponseCode.BLS_ENCRYPTION_FAILURE;
+                                            result = global::Protos.GuildResponseCode.GUILD_NOT_FOUND;
                                         } else {
                                             if (value == 9) {
-                                                result = global::Protos.GuildResponseCode.BLS_DECRYPTION_FAILURE;
+                                                result = global::Protos.GuildResponseCode.LEADER_NO_LOGOUT;
                                             } else {
                                                 if (value == 10) {
-                                                    result = global::Protos.GuildResponseCode.INVALID_PERMISSIONS;
+                                                    result = global::Protos.GuildResponseCode.BAD_TEXT_CONTENT;
                                                 } else {
                                                     if (value == 11) {
-                                                        result = global::Protos.GuildResponseCode.INVALID_TARGET;
+                                                        result = global::Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE;
                                                     } else {
                                                         if (value == 12) {
-                                                            result = global::Protos.GuildResponseCode.INVALID_DEPOSIT;
+                                                            result = global::Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM;
                                                         } else {
                                                             if (value == 13) {
-                                                                result = global::Protos.GuildResponseCode.INVALID_THRESHOLD;
+                                                                result = global::Protos.GuildResponseCode.GUILD_ALREADY_MEMBER;
                                                             } else {
                                                                 if (value == 14) {
-                                                                    result = global::Protos.GuildResponseCode.INVALID_CAPACITY;
+                                                                    result = global::Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT;
                                                                 } else {
                                                                     if (value == 15) {
-                                                                        result = global::Protos.GuildResponseCode.INVALID_NAME_CONTAINS_PROFANITY;
+                                                                        result = global::Protos.GuildResponseCode.GUILD_CANT_KICK_SELF;
                                                                     } else {
                                                                         if (value == 16) {
-                                                                            result = global::Protos.GuildResponseCode.INVALID_NAME_TOO_LONG;
+                                                                            result = global::Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS;
                                                                         } else {
                                                                             if (value == 17) {
-                                                                                result = global::Protos.GuildResponseCode.INVALID_NAME_TOO_SHORT;
+                                                                                result = global::Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF;
                                                                             } else {
                                                                                 if (value == 18) {
-                                                                                    result = global::Protos.GuildResponseCode.INVALID_DESTINATION_TRANSACTION;
+                                                                                    result = global::Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER;
                                                                                 } else {
                                                                                     if (value == 19) {
-                                                                                        result = global::Protos.GuildResponseCode.INVALID_STATE;
+                                                                                        result = global::Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH;
                                                                                     } else {
                                                                                         if (value == 20) {
-                                                                                            result = global::Protos.GuildResponseCode.INTERNAL_ERROR;
+                                                                                            result = global::Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW;
                                                                                         } else {
                                                                                             // Values outside 0..20 throw instead of falling back
                                                                                             // to a default code.
@@ -807,16 +807,16 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Protos.GuildStatus obj, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj) {
-            case global::Protos.GuildStatus.NONE:
+            case global::Protos.GuildStatus.OPEN:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-            case global::Protos.GuildStatus.READY:
+            case global::Protos.GuildStatus.MEMBERS_ONLY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-            case global::Protos.GuildStatus.REQUEST:
+            case global::Protos.GuildStatus.APPROVAL_REQUIRED:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-            case global::Protos.GuildStatus.DRAGONS_EARSH:
+            case global::Protos.GuildStatus.CLOSED:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
             default:
@@ -833,16 +833,16 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         global::Protos.GuildStatus result = default(global::Protos.GuildStatus);
         int value = reader.ReadInt32();
         if (value == 0) {
-            result = global::Protos.GuildStatus.NONE;
+            result = global::Protos.GuildStatus.OPEN;
         } else {
             if (value == 1) {
-                result = global::Protos.GuildStatus.READY;
+                result = global::Protos.GuildStatus.MEMBERS_ONLY;
             } else {
                 if (value == 2) {
-                    result = global::Protos.GuildStatus.REQUEST;
+                    result = global::Protos.GuildStatus.APPROVAL_REQUIRED;
                 } else {
                     if (value == 3) {
-                        result = global::Protos.GuildStatus.DRAGONS_EARSH;
+                        result = global::Protos.GuildStatus.CLOSED;
                     } else {
                         // Values outside 0..3 throw instead of producing NONE.
                         reader.ThrowEnumException(typeof(global::Protos.GuildStatus), value);

@@ -66,16 +66,16 @@ public sealed partial class GameSerializer : TypeModel
           switch (num1)
           {
             case 0:
-              ilt = Protos.InterstitialLinkTyped.DLC_PACK;
+              ilt = Protos.InterstitialLinkTyped.External;
               break;
             case 1:
-              ilt = Protos.InterstitialLinkTyped.INTERSTITIAL_LIST;
+              ilt = Protos.InterstitialLinkTyped.Payment;
               break;
             case 2:
-              ilt = Protos.InterstitialLinkTyped.MY_STORE;
+              ilt = Protos.InterstitialLinkTyped.Squad;
               break;
             case 3:
-              ilt = Protos.InterstitialLinkTyped.URL;
+              ilt = Protos.InterstitialLinkTyped.Invitation;
               break;
             default:
               source.ThrowEnumException(typeof (Protos.InterstitialLinkTyped), num1);
@@ -660,5 +660,990 @@ public sealed partial class GameSerializer : TypeModel
     }
     // Unknown fields from an earlier read are appended after all known fields.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.Inventory Read(Protos.Inventory instance, ProtoBuf.ProtoReader source)
+  {
+    int field;
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      field = source.FieldNumber;
+      switch (field)
+      {
+        case 1:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          List<Protos.InventoryItem> collection1;
+          if ((collection1 = (instance).Item) == null)
+            collection1 = new List<Protos.InventoryItem>();
+          int fieldNumber1 = source.FieldNumber;
+          do
+          {
+            List<Protos.InventoryItem> inventoryItemList = collection1;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.InventoryItem inventoryItem = GameSerializer.Read((Protos.InventoryItem) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            inventoryItemList.Add(inventoryItem);
+          }
+          while (source.TryReadFieldHeader(fieldNumber1));
+          break;
+        case 2:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          List<Protos.PurchasedItem> collection2;
+          if ((collection2 = (instance).Purchased) == null)
+            collection2 = new List<Protos.PurchasedItem>();
+          int fieldNumber2 = source.FieldNumber;
+          do
+          {
+            List<Protos.PurchasedItem> purchasedItemList = collection2;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.PurchasedItem purchasedItem = GameSerializer.Read((Protos.PurchasedItem) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            purchasedItemList.Add(purchasedItem);
+          }
+          while (source.TryReadFieldHeader(fieldNumber2));
+          break;
+        case 3:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          (instance).VipBronzeEnd = source.ReadInt64();
+          break;
+        case 4:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          (instance).VipBronzeDaysToClaim = source.ReadInt32();
+          break;
+        case 5:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          (instance).VipSilverEnd = source.ReadInt64();
+          break;
+        case 6:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          (instance).VipSilverDaysToClaim = source.ReadInt32();
+          break;
+        case 7:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          (instance).VipGoldEnd = source.ReadInt64();
+          break;
+        case 8:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          (instance).VipGoldDaysToClaim = source.ReadInt32();
+          break;
+        default:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          break;
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.InventoryDelta instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.InventoryDelta))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.InventoryDelta), instance.GetType());
+    List<Protos.InventoryItem> itemList1 = instance.Item;
+    if (itemList1 != null)
+    {
+      foreach (Protos.InventoryItem inventoryItem in itemList1)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) inventoryItem, dest);
+        GameSerializer.Write(inventoryItem, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    List<Protos.Unit> unitList1 = instance.Unit;
+    if (unitList1 != null)
+    {
+      foreach (Protos.Unit unit in unitList1)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) unit, dest);
+        GameSerializer.Write(unit, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    string str1 = instance.ReasonCode;
+    if (str1 != null && !(str1 == ""))
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(str1, dest);
+    }
+    List<Protos.Rune> runeList1 = instance.Rune;
+    if (runeList1 != null)
+    {
+      foreach (Protos.Rune rune in runeList1)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) rune, dest);
+        GameSerializer.Write(rune, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    string str2 = instance.ReasonDetail;
+    if (str2 != null && !(str2 == ""))
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(str2, dest);
+    }
+    List<int> intList1 = instance.UnitRarityPreview;
+    if (intList1 != null)
+    {
+      foreach (int num in intList1)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+      }
+    }
+    List<int> intList2 = instance.RuneRarityPreview;
+    if (intList2 != null)
+    {
+      foreach (int num in intList2)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+      }
+    }
+    bool flag1 = instance.Delayed;
+    if (flag1)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteBoolean(flag1, dest);
+    }
+    List<Protos.Gear> gearList1 = instance.Gear;
+    if (gearList1 != null)
+    {
+      foreach (Protos.Gear gear in gearList1)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) gear, dest);
+        GameSerializer.Write(gear, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    List<int> intList3 = instance.GearRarityPreview;
+    if (intList3 != null)
+    {
+      foreach (int num in intList3)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+      }
+    }
+    bool flag2 = instance.TomePreview;
+    if (flag2)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
+    }
+    int num1 = instance.VipBronze;
+    if (num1 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+    }
+    long num2 = instance.VipBronzeEnd;
+    if (num2 != 0L)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+    }
+    int num3 = instance.VipSilver;
+    if (num3 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+    }
+    long num4 = instance.VipSilverEnd;
+    if (num4 != 0L)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
+    }
+    int num5 = instance.VipGold;
+    if (num5 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+    }
+    long num6 = instance.VipGoldEnd;
+    if (num6 != 0L)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.InventoryDelta Read(Protos.InventoryDelta instance, ProtoBuf.ProtoReader source)
+  {
+    int field;
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      field = source.FieldNumber;
+      switch (field)
+      {
+        case 1:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          List<Protos.InventoryItem> collection1;
+          if ((collection1 = (instance).Item) == null)
+            collection1 = new List<Protos.InventoryItem>();
+          int fieldNumber1 = source.FieldNumber;
+          do
+          {
+            List<Protos.InventoryItem> inventoryItemList = collection1;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.InventoryItem inventoryItem = GameSerializer.Read((Protos.InventoryItem) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            inventoryItemList.Add(inventoryItem);
+          }
+          while (source.TryReadFieldHeader(fieldNumber1));
+          break;
+        case 2:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          List<Protos.Unit> collection2;
+          if ((collection2 = (instance).Unit) == null)
+            collection2 = new List<Protos.Unit>();
+          int fieldNumber2 = source.FieldNumber;
+          do
+          {
+            List<Protos.Unit> unitList = collection2;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.Unit unit = GameSerializer.Read((Protos.Unit) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            unitList.Add(unit);
+          }
+          while (source.TryReadFieldHeader(fieldNumber2));
+          break;
+        case 3:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          string reasonCode = source.ReadString();
+          if (reasonCode != null)
+            (instance).ReasonCode = reasonCode;
+          break;
+        case 4:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          List<Protos.Rune> collection3;
+          if ((collection3 = (instance).Rune) == null)
+            collection3 = new List<Protos.Rune>();
+          int fieldNumber3 = source.FieldNumber;
+          do
+          {
+            List<Protos.Rune> runeList = collection3;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.Rune rune = GameSerializer.Read((Protos.Rune) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            runeList.Add(rune);
+          }
+          while (source.TryReadFieldHeader(fieldNumber3));
+          break;
+        case 5:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          string reasonDetail = source.ReadString();
+          if (reasonDetail != null)
+            (instance).ReasonDetail = reasonDetail;
+          break;
+        case 6:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          List<int> collection4;
+          if ((collection4 = (instance).UnitRarityPreview) == null)
+            collection4 = new List<int>();
+          if (source.WireType != ProtoBuf.WireType.String)
+          {
+            int fieldNumber4 = source.FieldNumber;
+            do
+            {
+              collection4.Add(source.ReadInt32());
+            }
+            while (source.TryReadFieldHeader(fieldNumber4));
+          }
+          else
+          {
+            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+              collection4.Add(source.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token1, source);
+          }
+          break;
+        case 7:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          List<int> collection5;
+          if ((collection5 = (instance).RuneRarityPreview) == null)
+            collection5 = new List<int>();
+          if (source.WireType != ProtoBuf.WireType.String)
+          {
+            int fieldNumber5 = source.FieldNumber;
+            do
+            {
+              collection5.Add(source.ReadInt32());
+            }
+            while (source.TryReadFieldHeader(fieldNumber5));
+          }
+          else
+          {
+            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+              collection5.Add(source.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token2, source);
+          }
+          break;
+        case 8:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          (instance).Delayed = source.ReadBoolean();
+          break;
+        case 9:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          List<Protos.Gear> collection6;
+          if ((collection6 = (instance).Gear) == null)
+            collection6 = new List<Protos.Gear>();
+          int fieldNumber6 = source.FieldNumber;
+          do
+          {
+            List<Protos.Gear> gearList = collection6;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            Protos.Gear gear = GameSerializer.Read((Protos.Gear) null, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            gearList.Add(gear);
+          }
+          while (source.TryReadFieldHeader(fieldNumber6));
+          break;
+        case 10:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          List<int> collection7;
+          if ((collection7 = (instance).GearRarityPreview) == null)
+            collection7 = new List<int>();
+          if (source.WireType != ProtoBuf.WireType.String)
+          {
+            int fieldNumber7 = source.FieldNumber;
+            do
+            {
+              collection7.Add(source.ReadInt32());
+            }
+            while (source.TryReadFieldHeader(fieldNumber7));
+          }
+          else
+          {
+            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+              collection7.Add(source.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token3, source);
+          }
+          break;
+        case 11:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          (instance).TomePreview = source.ReadBoolean();
+          break;
+        case 12:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          (instance).VipBronze = source.ReadInt32();
+          break;
+        case 13:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          (instance).VipBronzeEnd = source.ReadInt64();
+          break;
+        case 14:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          (instance).VipSilver = source.ReadInt32();
+          break;
+        case 15:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          (instance).VipSilverEnd = source.ReadInt64();
+          break;
+        case 16:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          (instance).VipGold = source.ReadInt32();
+          break;
+        case 17:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          (instance).VipGoldEnd = source.ReadInt64();
+          break;
+        default:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          break;
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.InventoryItem instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.InventoryItem))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.InventoryItem), instance.GetType());
+    int num1 = instance.Id;
+    if (num1 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+    }
+    int num2 = instance.Quantity;
+    if (num2 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.InventoryItem Read(Protos.InventoryItem instance, ProtoBuf.ProtoReader source)
+  {
+    int field;
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      field = source.FieldNumber;
+      switch (field)
+      {
+        case 1:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryItem()), source);
+          (instance).Id = source.ReadInt32();
+          break;
+        case 2:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryItem()), source);
+          (instance).Quantity = source.ReadInt32();
+          break;
+        default:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryItem()), source);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          break;
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryItem()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.JoinGuildRequest instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.JoinGuildRequest))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.JoinGuildRequest), instance.GetType());
+    string str1 = instance.GuildId;
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+    ProtoBuf.ProtoWriter.WriteString(str1, dest);
+    string str2 = instance.ApplicationText;
+    if (str2 != null && !(str2 == ""))
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(str2, dest);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.JoinGuildRequest Read(Protos.JoinGuildRequest instance, ProtoBuf.ProtoReader source)
+  {
+    int field;
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      field = source.FieldNumber;
+      switch (field)
+      {
+        case 1:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildRequest()), source);
+          string guildId = source.ReadString();
+          if (guildId != null)
+            (instance).GuildId = guildId;
+          break;
+        case 2:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildRequest()), source);
+          string applicationText = source.ReadString();
+          if (applicationText != null)
+            (instance).ApplicationText = applicationText;
+          break;
+        default:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildRequest()), source);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          break;
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildRequest()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.JoinGuildResponse instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.JoinGuildResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.JoinGuildResponse), instance.GetType());
+    Protos.GuildResponseCode responseCode = instance.ResponseCode;
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    switch (responseCode)
+    {
+      case Protos.GuildResponseCode.ACCEPTED:
+        ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+        break;
+      case Protos.GuildResponseCode.REJECTED:
+        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        break;
+      case Protos.GuildResponseCode.INVALID_ID:
+        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_FULL:
+        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+        break;
+      case Protos.GuildResponseCode.PERM_DENIED:
+        ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+        break;
+      case Protos.GuildResponseCode.CODE_EXISTS:
+        ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+        break;
+      case Protos.GuildResponseCode.GOLD_TOO_LOW:
+        ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+        break;
+      case Protos.GuildResponseCode.LEVEL_TOO_LOW:
+        ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_NOT_FOUND:
+        ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+        break;
+      case Protos.GuildResponseCode.LEADER_NO_LOGOUT:
+        ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+        break;
+      case Protos.GuildResponseCode.BAD_TEXT_CONTENT:
+        ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+        break;
+      case Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE:
+        ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM:
+        ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_ALREADY_MEMBER:
+        ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT:
+        ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_CANT_KICK_SELF:
+        ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS:
+        ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF:
+        ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+        break;
+      case Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER:
+        ProtoBuf.ProtoWriter.WriteInt32(18, dest);
+        break;
+      case Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH:
+        ProtoBuf.ProtoWriter.WriteInt32(19, dest);
+        break;
+      case Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW:
+        ProtoBuf.ProtoWriter.WriteInt32(20, dest);
+        break;
+      default:
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) responseCode);
+        break;
+    }
+    Protos.GuildData guildData = instance.GuildData;
+    if (guildData != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) guildData, dest);
+      GameSerializer.Write(guildData, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.JoinGuildResponse Read(Protos.JoinGuildResponse instance, ProtoBuf.ProtoReader source)
+  {
+    Protos.GuildResponseCode grc = default(Protos.GuildResponseCode);
+    int field;
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      field = source.FieldNumber;
+      switch (field)
+      {
+        case 1:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildResponse()), source);
+          int num = source.ReadInt32();
+          switch (num)
+          {
+            case 0:
+              grc = Protos.GuildResponseCode.ACCEPTED;
+              break;
+            case 1:
+              grc = Protos.GuildResponseCode.REJECTED;
+              break;
+            case 2:
+              grc = Protos.GuildResponseCode.INVALID_ID;
+              break;
+            case 3:
+              grc = Protos.GuildResponseCode.GUILD_FULL;
+              break;
+            case 4:
+              grc = Protos.GuildResponseCode.PERM_DENIED;
+              break;
+            case 5:
+              grc = Protos.GuildResponseCode.CODE_EXISTS;
+              break;
+            case 6:
+              grc = Protos.GuildResponseCode.GOLD_TOO_LOW;
+              break;
+            case 7:
+              grc = Protos.GuildResponseCode.LEVEL_TOO_LOW;
+              break;
+            case 8:
+              grc = Protos.GuildResponseCode.GUILD_NOT_FOUND;
+              break;
+            case 9:
+              grc = Protos.GuildResponseCode.LEADER_NO_LOGOUT;
+              break;
+            case 10:
+              grc = Protos.GuildResponseCode.BAD_TEXT_CONTENT;
+              break;
+            case 11:
+              grc = Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE;
+              break;
+            case 12:
+              grc = Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM;
+              break;
+            case 13:
+              grc = Protos.GuildResponseCode.GUILD_ALREADY_MEMBER;
+              break;
+            case 14:
+              grc = Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT;
+              break;
+            case 15:
+              grc = Protos.GuildResponseCode.GUILD_CANT_KICK_SELF;
+              break;
+            case 16:
+              grc = Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS;
+              break;
+            case 17:
+              grc = Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF;
+              break;
+            case 18:
+              grc = Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER;
+              break;
+            case 19:
+              grc = Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH;
+              break;
+            case 20:
+              grc = Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW;
+              break;
+            default:
+              source.ThrowEnumException(typeof (Protos.GuildResponseCode), num);
+              break;
+          }
+          (instance).ResponseCode = grc;
+          break;
+        case 2:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildResponse()), source);
+          Protos.GuildData field1 = (instance).GuildData;
+          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+          Protos.GuildData guildData = GameSerializer.Read(field1, source);
+          ProtoBuf.ProtoReader.EndSubItem(token1, source);
+          if (guildData != null)
+            (instance).GuildData = guildData;
+          break;
+        default:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildResponse()), source);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          break;
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildResponse()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.Key instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.Key))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.Key), instance.GetType());
+    int num1 = instance.InventoryId;
+    if (num1 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+    }
+    string str1 = instance.LargeIcon;
+    if (str1 != null && !(str1 == ""))
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(str1, dest);
+    }
+    string str2 = instance.SmallIcon;
+    if (str2 != null && !(str2 == ""))
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(str2, dest);
+    }
+    string str3 = instance.Name;
+    if (str3 != null && !(str3 == ""))
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+      ProtoBuf.ProtoWriter.WriteString(str3, dest);
+    }
+    Protos.HighlightColor highlightColor = instance.HighlightColor;
+    if (highlightColor != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) highlightColor, dest);
+      GameSerializer.Write(highlightColor, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+    }
+    int num2 = instance.MaxQuantity;
+    if (num2 != 0)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.Key Read(Protos.Key instance, ProtoBuf.ProtoReader source)
+  {
+    int field;
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      field = source.FieldNumber;
+      switch (field)
+      {
+        case 1:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          (instance).InventoryId = source.ReadInt32();
+          break;
+        case 2:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          string largeIcon = source.ReadString();
+          if (largeIcon != null)
+            (instance).LargeIcon = largeIcon;
+          break;
+        case 3:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          string smallIcon = source.ReadString();
+          if (smallIcon != null)
+            (instance).SmallIcon = smallIcon;
+          break;
+        case 4:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          string name = source.ReadString();
+          if (name != null)
+            (instance).Name = name;
+          break;
+        case 5:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          Protos.HighlightColor field1 = (instance).HighlightColor;
+          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+          Protos.HighlightColor highlightColor = GameSerializer.Read(field1, source);
+          ProtoBuf.ProtoReader.EndSubItem(token1, source);
+          if (highlightColor != null)
+            (instance).HighlightColor = highlightColor;
+          break;
+        case 6:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          (instance).MaxQuantity = source.ReadInt32();
+          break;
+        default:
+          if ((object) instance == null)
+            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          break;
+      }
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.Leaderboard value, ProtoBuf.ProtoWriter dest)
+  {
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    ProtoBuf.ProtoWriter.WriteInt32((int) value, dest);
+  }
+
+  private static Protos.Leaderboard Read(Protos.Leaderboard value, ProtoBuf.ProtoReader source)
+  {
+    return (Protos.Leaderboard) source.ReadInt32();
+  }
+
+  private static void Write(Protos.LeaderboardPlayer instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.LeaderboardPlayer))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaderboardPlayer), instance.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.LeaderboardPlayer Read(Protos.LeaderboardPlayer instance, ProtoBuf.ProtoReader source)
+  {
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      if ((object) instance == null)
+        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardPlayer()), source);
+      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardPlayer()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.LeaderboardRequest instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.LeaderboardRequest))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaderboardRequest), instance.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.LeaderboardRequest Read(Protos.LeaderboardRequest instance, ProtoBuf.ProtoReader source)
+  {
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      if ((object) instance == null)
+        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardRequest()), source);
+      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardRequest()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.LeaderboardResponse instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.LeaderboardResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaderboardResponse), instance.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.LeaderboardResponse Read(Protos.LeaderboardResponse instance, ProtoBuf.ProtoReader source)
+  {
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      if ((object) instance == null)
+        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardResponse()), source);
+      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardResponse()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.LeaveGuildRequest instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.LeaveGuildRequest))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaveGuildRequest), instance.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.LeaveGuildRequest Read(Protos.LeaveGuildRequest instance, ProtoBuf.ProtoReader source)
+  {
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      if ((object) instance == null)
+        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaveGuildRequest()), source);
+      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaveGuildRequest()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.LeaveGuildResponse instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.LeaveGuildResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaveGuildResponse), instance.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.LeaveGuildResponse Read(Protos.LeaveGuildResponse instance, ProtoBuf.ProtoReader source)
+  {
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      if ((object) instance == null)
+        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaveGuildResponse()), source);
+      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaveGuildResponse()), source);
+    return instance;
+  }
+
+  private static void Write(Protos.LinkFacebookRequest instance, ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof (Protos.LinkFacebookRequest))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LinkFacebookRequest), instance.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  }
+
+  private static Protos.LinkFacebookRequest Read(Protos.LinkFacebookRequest instance, ProtoBuf.ProtoReader source)
+  {
+    bool start = source.ReadFieldHeader() > 0;
+    while (start)
+    {
+      if ((object) instance == null)
+        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LinkFacebookRequest()), source);
+      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      start = source.ReadFieldHeader() > 0;
+    }
+    if ((object) instance == null)
+      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LinkFacebookRequest()), source);
+    return instance;
   }
 }

@@ -5,6 +5,701 @@ using ProtoBuf.Meta;
 using Protos;
 
 public sealed partial class GameSerializer : TypeModel {
+	private static void Write(LinkFacebookResponse val, ProtoWriter dest) {
+		if (val.GetType() != typeof(LinkFacebookResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(LinkFacebookResponse), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static LinkFacebookResponse Read(LinkFacebookResponse val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				LinkFacebookResponse linkFacebookResponse = new LinkFacebookResponse();
+				ProtoReader.NoteObject(linkFacebookResponse, reader);
+				val = linkFacebookResponse;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			LinkFacebookResponse linkFacebookResponse2 = new LinkFacebookResponse();
+			ProtoReader.NoteObject(linkFacebookResponse2, reader);
+			val = linkFacebookResponse2;
+		}
+		return val;
+	}
+	private static void Write(LoadingScreen val, ProtoWriter dest) {
+		if (val.GetType() != typeof(LoadingScreen)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(LoadingScreen), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static LoadingScreen Read(LoadingScreen val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				LoadingScreen loadingScreen = new LoadingScreen();
+				ProtoReader.NoteObject(loadingScreen, reader);
+				val = loadingScreen;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			LoadingScreen loadingScreen2 = new LoadingScreen();
+			ProtoReader.NoteObject(loadingScreen2, reader);
+			val = loadingScreen2;
+		}
+		return val;
+	}
+	private static void Write(LocalizationBundleRequest val, ProtoWriter dest) {
+		if (val.GetType() != typeof(LocalizationBundleRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(LocalizationBundleRequest), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static LocalizationBundleRequest Read(LocalizationBundleRequest val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				LocalizationBundleRequest localizationBundleRequest = new LocalizationBundleRequest();
+				ProtoReader.NoteObject(localizationBundleRequest, reader);
+				val = localizationBundleRequest;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			LocalizationBundleRequest localizationBundleRequest2 = new LocalizationBundleRequest();
+			ProtoReader.NoteObject(localizationBundleRequest2, reader);
+			val = localizationBundleRequest2;
+		}
+		return val;
+	}
+	private static void Write(LocalizationBundleResponse val, ProtoWriter dest) {
+		if (val.GetType() != typeof(LocalizationBundleResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(LocalizationBundleResponse), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static LocalizationBundleResponse Read(LocalizationBundleResponse val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				LocalizationBundleResponse localizationBundleResponse = new LocalizationBundleResponse();
+				ProtoReader.NoteObject(localizationBundleResponse, reader);
+				val = localizationBundleResponse;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			LocalizationBundleResponse localizationBundleResponse2 = new LocalizationBundleResponse();
+			ProtoReader.NoteObject(localizationBundleResponse2, reader);
+			val = localizationBundleResponse2;
+		}
+		return val;
+	}
+	private static void Write(LossOffer val, ProtoWriter dest) {
+		if (val.GetType() != typeof(LossOffer)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(LossOffer), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static LossOffer Read(LossOffer val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				LossOffer lossOffer = new LossOffer();
+				ProtoReader.NoteObject(lossOffer, reader);
+				val = lossOffer;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			LossOffer lossOffer2 = new LossOffer();
+			ProtoReader.NoteObject(lossOffer2, reader);
+			val = lossOffer2;
+		}
+		return val;
+	}
+	private static void Write(MapStatus val, ProtoWriter dest) {
+		if (val.GetType() != typeof(MapStatus)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(MapStatus), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static MapStatus Read(MapStatus val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				MapStatus mapStatus = new MapStatus();
+				ProtoReader.NoteObject(mapStatus, reader);
+				val = mapStatus;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			MapStatus mapStatus2 = new MapStatus();
+			ProtoReader.NoteObject(mapStatus2, reader);
+			val = mapStatus2;
+		}
+		return val;
+	}
+	private static void Write(MatchedPlayer val, ProtoWriter dest) {
+		if (val.GetType() != typeof(MatchedPlayer)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(MatchedPlayer), val.GetType());
+		}
+		string id = val.Id;
+		if (id != null && id != "") {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(id, dest);
+		}
+		string fullName = val.FullName;
+		if (fullName != null && fullName != "") {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(fullName, dest);
+		}
+		int xp = val.Xp;
+		if (xp != 0) {
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(xp, dest);
+		}
+		int level = val.Level;
+		if (level != 0) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(level, dest);
+		}
+		int squadXp = val.SquadXp;
+		if (squadXp != 0) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(squadXp, dest);
+		}
+		string avatarRef = val.AvatarRef;
+		if (avatarRef != null && avatarRef != "") {
+			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+			ProtoWriter.WriteString(avatarRef, dest);
+		}
+		Squad squad = val.Squad;
+		if (squad != null) {
+			ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(squad, dest);
+			Write(squad, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		List<Unit> squadUnit = val.SquadUnit;
+		if (squadUnit != null) {
+			foreach (Unit current in squadUnit) {
+				ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+				SubItemToken token2 = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token2, dest);
+			}
+		}
+		InventoryDelta guaranteedAward = val.GuaranteedAward;
+		if (guaranteedAward != null) {
+			ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+			SubItemToken token3 = ProtoWriter.StartSubItem(guaranteedAward, dest);
+			Write(guaranteedAward, dest);
+			ProtoWriter.EndSubItem(token3, dest);
+		}
+		int trophiesGain = val.TrophiesGain;
+		if (trophiesGain != 0) {
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(trophiesGain, dest);
+		}
+		int trophiesLoss = val.TrophiesLoss;
+		if (trophiesLoss != 0) {
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(trophiesLoss, dest);
+		}
+		int trophies = val.Trophies;
+		if (trophies != 0) {
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(trophies, dest);
+		}
+		List<Rune> rune = val.Rune;
+		if (rune != null) {
+			foreach (Rune current2 in rune) {
+				ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
+				SubItemToken token4 = ProtoWriter.StartSubItem(current2, dest);
+				Write(current2, dest);
+				ProtoWriter.EndSubItem(token4, dest);
+			}
+		}
+		ObservedGuildInfo guildInfo = val.GuildInfo;
+		if (guildInfo != null) {
+			ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
+			SubItemToken token5 = ProtoWriter.StartSubItem(guildInfo, dest);
+			Write(guildInfo, dest);
+			ProtoWriter.EndSubItem(token5, dest);
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static MatchedPlayer Read(MatchedPlayer val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (num != 1) {
+				if (num != 2) {
+					if (num != 3) {
+						if (num != 4) {
+							if (num != 5) {
+								if (num != 6) {
+									if (num != 7) {
+										if (num != 8) {
+											if (num != 9) {
+												if (num != 10) {
+													if (num != 11) {
+														if (num != 12) {
+															if (num != 14) {
+																if (num != 15) {
+																	if (val == null) {
+																		MatchedPlayer matchedPlayer = new MatchedPlayer();
+																		ProtoReader.NoteObject(matchedPlayer, reader);
+																		val = matchedPlayer;
+																	}
+																	reader.AppendExtensionData(val);
+																} else {
+																	if (val == null) {
+																		MatchedPlayer matchedPlayer2 = new MatchedPlayer();
+																		ProtoReader.NoteObject(matchedPlayer2, reader);
+																		val = matchedPlayer2;
+																	}
+																	ObservedGuildInfo guildInfo = val.GuildInfo;
+																	SubItemToken token = ProtoReader.StartSubItem(reader);
+																	ObservedGuildInfo observedGuildInfo = Read(guildInfo, reader);
+																	ProtoReader.EndSubItem(token, reader);
+																	if (observedGuildInfo != null) {
+																		val.GuildInfo = observedGuildInfo;
+																	}
+																}
+															} else {
+																if (val == null) {
+																	MatchedPlayer matchedPlayer3 = new MatchedPlayer();
+																	ProtoReader.NoteObject(matchedPlayer3, reader);
+																	val = matchedPlayer3;
+																}
+																List<Rune> rune = val.Rune;
+																if (rune == null) {
+																	rune = new List<Rune>();
+																}
+																int fieldNumber = reader.FieldNumber;
+																do {
+																	SubItemToken token2 = ProtoReader.StartSubItem(reader);
+																	Rune item = Read((Rune)null, reader);
+																	ProtoReader.EndSubItem(token2, reader);
+																	rune.Add(item);
+																} while (reader.TryReadFieldHeader(fieldNumber));
+															}
+														} else {
+															if (val == null) {
+																MatchedPlayer matchedPlayer4 = new MatchedPlayer();
+																ProtoReader.NoteObject(matchedPlayer4, reader);
+																val = matchedPlayer4;
+															}
+															val.Trophies = reader.ReadInt32();
+														}
+													} else {
+														if (val == null) {
+															MatchedPlayer matchedPlayer5 = new MatchedPlayer();
+															ProtoReader.NoteObject(matchedPlayer5, reader);
+															val = matchedPlayer5;
+														}
+														val.TrophiesLoss = reader.ReadInt32();
+													}
+												} else {
+													if (val == null) {
+														MatchedPlayer matchedPlayer6 = new MatchedPlayer();
+														ProtoReader.NoteObject(matchedPlayer6, reader);
+														val = matchedPlayer6;
+													}
+													val.TrophiesGain = reader.ReadInt32();
+												}
+											} else {
+												if (val == null) {
+													MatchedPlayer matchedPlayer7 = new MatchedPlayer();
+													ProtoReader.NoteObject(matchedPlayer7, reader);
+													val = matchedPlayer7;
+												}
+												InventoryDelta guaranteedAward = val.GuaranteedAward;
+												SubItemToken token3 = ProtoReader.StartSubItem(reader);
+												InventoryDelta inventoryDelta = Read(guaranteedAward, reader);
+												ProtoReader.EndSubItem(token3, reader);
+												if (inventoryDelta != null) {
+													val.GuaranteedAward = inventoryDelta;
+												}
+											}
+										} else {
+											if (val == null) {
+												MatchedPlayer matchedPlayer8 = new MatchedPlayer();
+												ProtoReader.NoteObject(matchedPlayer8, reader);
+												val = matchedPlayer8;
+											}
+											List<Unit> squadUnit = val.SquadUnit;
+											if (squadUnit == null) {
+												squadUnit = new List<Unit>();
+											}
+											int fieldNumber2 = reader.FieldNumber;
+											do {
+												SubItemToken token4 = ProtoReader.StartSubItem(reader);
+												Unit item2 = Read((Unit)null, reader);
+												ProtoReader.EndSubItem(token4, reader);
+												squadUnit.Add(item2);
+											} while (reader.TryReadFieldHeader(fieldNumber2));
+										}
+									} else {
+										if (val == null) {
+											MatchedPlayer matchedPlayer9 = new MatchedPlayer();
+											ProtoReader.NoteObject(matchedPlayer9, reader);
+											val = matchedPlayer9;
+										}
+										Squad squad = val.Squad;
+										SubItemToken token5 = ProtoReader.StartSubItem(reader);
+										Squad squad2 = Read(squad, reader);
+										ProtoReader.EndSubItem(token5, reader);
+										if (squad2 != null) {
+											val.Squad = squad2;
+										}
+									}
+								} else {
+									if (val == null) {
+										MatchedPlayer matchedPlayer10 = new MatchedPlayer();
+										ProtoReader.NoteObject(matchedPlayer10, reader);
+										val = matchedPlayer10;
+									}
+									string avatarRef = reader.ReadString();
+									if (avatarRef != null) {
+										val.AvatarRef = avatarRef;
+									}
+								}
+							} else {
+								if (val == null) {
+									MatchedPlayer matchedPlayer11 = new MatchedPlayer();
+									ProtoReader.NoteObject(matchedPlayer11, reader);
+									val = matchedPlayer11;
+								}
+								val.SquadXp = reader.ReadInt32();
+							}
+						} else {
+							if (val == null) {
+								MatchedPlayer matchedPlayer12 = new MatchedPlayer();
+								ProtoReader.NoteObject(matchedPlayer12, reader);
+								val = matchedPlayer12;
+							}
+							val.Level = reader.ReadInt32();
+						}
+					} else {
+						if (val == null) {
+							MatchedPlayer matchedPlayer13 = new MatchedPlayer();
+							ProtoReader.NoteObject(matchedPlayer13, reader);
+							val = matchedPlayer13;
+						}
+						val.Xp = reader.ReadInt32();
+					}
+				} else {
+					if (val == null) {
+						MatchedPlayer matchedPlayer14 = new MatchedPlayer();
+						ProtoReader.NoteObject(matchedPlayer14, reader);
+						val = matchedPlayer14;
+					}
+					string fullName = reader.ReadString();
+					if (fullName != null) {
+						val.FullName = fullName;
+					}
+				}
+			} else {
+				if (val == null) {
+					MatchedPlayer matchedPlayer15 = new MatchedPlayer();
+					ProtoReader.NoteObject(matchedPlayer15, reader);
+					val = matchedPlayer15;
+				}
+				string id = reader.ReadString();
+				if (id != null) {
+					val.Id = id;
+				}
+			}
+		}
+		if (val == null) {
+			MatchedPlayer matchedPlayer16 = new MatchedPlayer();
+			ProtoReader.NoteObject(matchedPlayer16, reader);
+			val = matchedPlayer16;
+		}
+		return val;
+	}
+	private static void Write(MatchMakingRequest val, ProtoWriter dest) {
+		if (val.GetType() != typeof(MatchMakingRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(MatchMakingRequest), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static MatchMakingRequest Read(MatchMakingRequest val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				MatchMakingRequest matchMakingRequest = new MatchMakingRequest();
+				ProtoReader.NoteObject(matchMakingRequest, reader);
+				val = matchMakingRequest;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			MatchMakingRequest matchMakingRequest2 = new MatchMakingRequest();
+			ProtoReader.NoteObject(matchMakingRequest2, reader);
+			val = matchMakingRequest2;
+		}
+		return val;
+	}
+	private static void Write(MatchMakingResponse val, ProtoWriter dest) {
+		if (val.GetType() != typeof(MatchMakingResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(MatchMakingResponse), val.GetType());
+		}
+		MatchedPlayer player = val.Player;
+		if (player != null) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(player, dest);
+			Write(player, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		List<UnitBattleData> unitBattleData = val.UnitBattleData;
+		if (unitBattleData != null) {
+			foreach (UnitBattleData current in unitBattleData) {
+				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+				SubItemToken token2 = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token2, dest);
+			}
+		}
+		int currentGuildEventRank = val.CurrentGuildEventRank;
+		if (currentGuildEventRank != 0) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(currentGuildEventRank, dest);
+		}
+		int remainingNexts = val.RemainingNexts;
+		if (remainingNexts != 0) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(remainingNexts, dest);
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static MatchMakingResponse Read(MatchMakingResponse val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (num != 1) {
+				if (num != 3) {
+					if (num != 4) {
+						if (num != 5) {
+							if (val == null) {
+								MatchMakingResponse matchMakingResponse = new MatchMakingResponse();
+								ProtoReader.NoteObject(matchMakingResponse, reader);
+								val = matchMakingResponse;
+							}
+							reader.AppendExtensionData(val);
+						} else {
+							if (val == null) {
+								MatchMakingResponse matchMakingResponse2 = new MatchMakingResponse();
+								ProtoReader.NoteObject(matchMakingResponse2, reader);
+								val = matchMakingResponse2;
+							}
+							val.RemainingNexts = reader.ReadInt32();
+						}
+					} else {
+						if (val == null) {
+							MatchMakingResponse matchMakingResponse3 = new MatchMakingResponse();
+							ProtoReader.NoteObject(matchMakingResponse3, reader);
+							val = matchMakingResponse3;
+						}
+						val.CurrentGuildEventRank = reader.ReadInt32();
+					}
+				} else {
+					if (val == null) {
+						MatchMakingResponse matchMakingResponse4 = new MatchMakingResponse();
+						ProtoReader.NoteObject(matchMakingResponse4, reader);
+						val = matchMakingResponse4;
+					}
+					List<UnitBattleData> unitBattleData = val.UnitBattleData;
+					if (unitBattleData == null) {
+						unitBattleData = new List<UnitBattleData>();
+					}
+					int fieldNumber = reader.FieldNumber;
+					do {
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						UnitBattleData item = Read((UnitBattleData)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						unitBattleData.Add(item);
+					} while (reader.TryReadFieldHeader(fieldNumber));
+				}
+			} else {
+				if (val == null) {
+					MatchMakingResponse matchMakingResponse5 = new MatchMakingResponse();
+					ProtoReader.NoteObject(matchMakingResponse5, reader);
+					val = matchMakingResponse5;
+				}
+				MatchedPlayer player = val.Player;
+				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				MatchedPlayer matchedPlayer = Read(player, reader);
+				ProtoReader.EndSubItem(token2, reader);
+				if (matchedPlayer != null) {
+					val.Player = matchedPlayer;
+				}
+			}
+		}
+		if (val == null) {
+			MatchMakingResponse matchMakingResponse6 = new MatchMakingResponse();
+			ProtoReader.NoteObject(matchMakingResponse6, reader);
+			val = matchMakingResponse6;
+		}
+		return val;
+	}
+	private static void Write(MetadataRequest val, ProtoWriter dest) {
+		if (val.GetType() != typeof(MetadataRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(MetadataRequest), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static MetadataRequest Read(MetadataRequest val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				MetadataRequest metadataRequest = new MetadataRequest();
+				ProtoReader.NoteObject(metadataRequest, reader);
+				val = metadataRequest;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			MetadataRequest metadataRequest2 = new MetadataRequest();
+			ProtoReader.NoteObject(metadataRequest2, reader);
+			val = metadataRequest2;
+		}
+		return val;
+	}
+	private static void Write(MetadataResponse val, ProtoWriter dest) {
+		if (val.GetType() != typeof(MetadataResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(MetadataResponse), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static MetadataResponse Read(MetadataResponse val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				MetadataResponse metadataResponse = new MetadataResponse();
+				ProtoReader.NoteObject(metadataResponse, reader);
+				val = metadataResponse;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			MetadataResponse metadataResponse2 = new MetadataResponse();
+			ProtoReader.NoteObject(metadataResponse2, reader);
+			val = metadataResponse2;
+		}
+		return val;
+	}
+	private static void Write(NexusMapEvent val, ProtoWriter dest) {
+		if (val.GetType() != typeof(NexusMapEvent)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(NexusMapEvent), val.GetType());
+		}
+		string id = val.Id;
+		if (id != null && id != "") {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(id, dest);
+		}
+		string titleKey = val.TitleKey;
+		if (titleKey != null && titleKey != "") {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(titleKey, dest);
+		}
+		string descriptionKey = val.DescriptionKey;
+		if (descriptionKey != null && descriptionKey != "") {
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(descriptionKey, dest);
+		}
+		long startTime = val.StartTime;
+		if (startTime != 0L) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt64(startTime, dest);
+		}
+		long endTime = val.EndTime;
+		if (endTime != 0L) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt64(endTime, dest);
+		}
+		List<NexusMapStatus> nexusMapStatus = val.NexusMapStatus;
+		if (nexusMapStatus != null) {
+			foreach (NexusMapStatus current in nexusMapStatus) {
+				ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		string descriptionLongKey = val.DescriptionLongKey;
+		if (descriptionLongKey != null && descriptionLongKey != "") {
+			ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+			ProtoWriter.WriteString(descriptionLongKey, dest);
+		}
+		string descriptionImage = val.DescriptionImage;
+		if (descriptionImage != null && descriptionImage != "") {
+			ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+			ProtoWriter.WriteString(descriptionImage, dest);
+		}
+		int priority = val.Priority;
+		if (priority != 0) {
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(priority, dest);
+		}
+		string eventType = val.EventType;
+		if (eventType != null && eventType != "") {
+			ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+			ProtoWriter.WriteString(eventType, dest);
+		}
+		HighlightColor highlightColor = val.HighlightColor;
+		if (highlightColor != null) {
+			ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
+			SubItemToken token2 = ProtoWriter.StartSubItem(highlightColor, dest);
+			Write(highlightColor, dest);
+			ProtoWriter.EndSubItem(token2, dest);
+		}
+		string eventSubtitle = val.EventSubtitle;
+		if (eventSubtitle != null && eventSubtitle != "") {
+			ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
+			ProtoWriter.WriteString(eventSubtitle, dest);
+		}
+		string tutorialMessageId = val.TutorialMessageId;
+		if (tutorialMessageId != null && tutorialMessageId != "") {
+			ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
+			ProtoWriter.WriteString(tutorialMessageId, dest);
+		}
+		int unlockInvItemId = val.UnlockInvItemId;
+		if (unlockInvItemId != 0) {
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(unlockInvItemId, dest);
+		}
+		int unlockInvItemQty = val.UnlockInvItemQty;
+		if (unlockInvItemQty != 0) {
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(unlockInvItemQty, dest);
+		}
+		int maximumRuns = val.MaximumRuns;
+		if (maximumRuns != 0) {
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(maximumRuns, dest);
+		}
+		int timeLimit = val.TimeLimit;
+		if (timeLimit != 0) {
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(timeLimit, dest);
+		}
+		long lastUnlockedUnixTimestamp = val.LastUnlockedUnixTimestamp;
+		if (lastUnlockedUnixTimestamp != 0L) {
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+			ProtoWriter.WriteInt64(lastUnlockedUnixTimestamp, dest);
+		}
+		int remainingAvailableRuns = val.RemainingAvailableRuns;
+		if (remainingAvailableRuns != 0) {
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(remainingAvailableRuns, dest);
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
 	/// <summary>
 	/// Merges one NexusMapEvent from the reader into val, or into a new instance when val is null.
 	/// Field numbers with no branch here, including 9, go to the object's extension data rather
@@ -790,5 +1485,498 @@ public sealed partial class GameSerializer : TypeModel {
 		}
 		// Unknown fields go last, after field 19, matching the other writers.
 		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static Node Read(Node val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (num != 1) {
+				if (num != 2) {
+					if (num != 3) {
+						if (num != 4) {
+							if (num != 5) {
+								if (num != 6) {
+									if (num != 7) {
+										if (num != 8) {
+											if (num != 9) {
+												if (num != 10) {
+													if (num != 11) {
+														if (num != 12) {
+															if (num != 13) {
+																if (num != 14) {
+																	if (num != 15) {
+																		if (num != 16) {
+																			if (num != 17) {
+																				if (num != 18) {
+																					if (num != 19) {
+																						if (val == null) {
+																							Node node = new Node();
+																							ProtoReader.NoteObject(node, reader);
+																							val = node;
+																						}
+																						reader.AppendExtensionData(val);
+																					} else {
+																						if (val == null) {
+																							Node node2 = new Node();
+																							ProtoReader.NoteObject(node2, reader);
+																							val = node2;
+																						}
+																						val.PotionCost = reader.ReadInt32();
+																					}
+																				} else {
+																					if (val == null) {
+																						Node node3 = new Node();
+																						ProtoReader.NoteObject(node3, reader);
+																						val = node3;
+																					}
+																					val.ChargeOnRetry = reader.ReadBoolean();
+																				}
+																			} else {
+																				if (val == null) {
+																					Node node4 = new Node();
+																					ProtoReader.NoteObject(node4, reader);
+																					val = node4;
+																				}
+																				val.EnergyCost = reader.ReadInt32();
+																			}
+																		} else {
+																			if (val == null) {
+																				Node node5 = new Node();
+																				ProtoReader.NoteObject(node5, reader);
+																				val = node5;
+																			}
+																			string prefab = reader.ReadString();
+																			if (prefab != null) {
+																				val.Prefab = prefab;
+																			}
+																		}
+																	} else {
+																		if (val == null) {
+																			Node node6 = new Node();
+																			ProtoReader.NoteObject(node6, reader);
+																			val = node6;
+																		}
+																		NodePosition position = val.Position;
+																		SubItemToken token = ProtoReader.StartSubItem(reader);
+																		NodePosition nodePosition = Read(position, reader);
+																		ProtoReader.EndSubItem(token, reader);
+																		if (nodePosition != null) {
+																			val.Position = nodePosition;
+																		}
+																	}
+																} else {
+																	if (val == null) {
+																		Node node7 = new Node();
+																		ProtoReader.NoteObject(node7, reader);
+																		val = node7;
+																	}
+																	val.EventEndTime = reader.ReadInt64();
+																}
+															} else {
+																if (val == null) {
+																	Node node8 = new Node();
+																	ProtoReader.NoteObject(node8, reader);
+																	val = node8;
+																}
+																val.OnEvent = reader.ReadBoolean();
+															}
+														} else {
+															if (val == null) {
+																Node node9 = new Node();
+																ProtoReader.NoteObject(node9, reader);
+																val = node9;
+															}
+															val.Losses = reader.ReadInt32();
+														}
+													} else {
+														if (val == null) {
+															Node node10 = new Node();
+															ProtoReader.NoteObject(node10, reader);
+															val = node10;
+														}
+														val.Boss = reader.ReadBoolean();
+													}
+												} else {
+													if (val == null) {
+														Node node11 = new Node();
+														ProtoReader.NoteObject(node11, reader);
+														val = node11;
+													}
+													val.Grind = reader.ReadBoolean();
+												}
+											} else {
+												if (val == null) {
+													Node node12 = new Node();
+													ProtoReader.NoteObject(node12, reader);
+													val = node12;
+												}
+												PVEAward grindAward = val.GrindAward;
+												SubItemToken token2 = ProtoReader.StartSubItem(reader);
+												PVEAward pveAward = Read(grindAward, reader);
+												ProtoReader.EndSubItem(token2, reader);
+												if (pveAward != null) {
+													val.GrindAward = pveAward;
+												}
+											}
+										} else {
+											if (val == null) {
+												Node node13 = new Node();
+												ProtoReader.NoteObject(node13, reader);
+												val = node13;
+											}
+											PVEAward challengeAward = val.ChallengeAward;
+											SubItemToken token3 = ProtoReader.StartSubItem(reader);
+											PVEAward pveAward2 = Read(challengeAward, reader);
+											ProtoReader.EndSubItem(token3, reader);
+											if (pveAward2 != null) {
+												val.ChallengeAward = pveAward2;
+											}
+										}
+									} else {
+										if (val == null) {
+											Node node14 = new Node();
+											ProtoReader.NoteObject(node14, reader);
+											val = node14;
+										}
+										PVEAward defaultAward = val.DefaultAward;
+										SubItemToken token4 = ProtoReader.StartSubItem(reader);
+										PVEAward pveAward3 = Read(defaultAward, reader);
+										ProtoReader.EndSubItem(token4, reader);
+										if (pveAward3 != null) {
+											val.DefaultAward = pveAward3;
+										}
+									}
+								} else {
+									if (val == null) {
+										Node node15 = new Node();
+										ProtoReader.NoteObject(node15, reader);
+										val = node15;
+									}
+									PVEAward firstWinAward = val.FirstWinAward;
+									SubItemToken token5 = ProtoReader.StartSubItem(reader);
+									PVEAward pveAward4 = Read(firstWinAward, reader);
+									ProtoReader.EndSubItem(token5, reader);
+									if (pveAward4 != null) {
+										val.FirstWinAward = pveAward4;
+									}
+								}
+							} else {
+								if (val == null) {
+									Node node16 = new Node();
+									ProtoReader.NoteObject(node16, reader);
+									val = node16;
+								}
+								PVEAward nodeMasteryAward = val.NodeMasteryAward;
+								SubItemToken token6 = ProtoReader.StartSubItem(reader);
+								PVEAward pveAward5 = Read(nodeMasteryAward, reader);
+								ProtoReader.EndSubItem(token6, reader);
+								if (pveAward5 != null) {
+									val.NodeMasteryAward = pveAward5;
+								}
+							}
+						} else {
+							if (val == null) {
+								Node node17 = new Node();
+								ProtoReader.NoteObject(node17, reader);
+								val = node17;
+							}
+							val.WinsToMaster = reader.ReadInt32();
+						}
+					} else {
+						if (val == null) {
+							Node node18 = new Node();
+							ProtoReader.NoteObject(node18, reader);
+							val = node18;
+						}
+						val.Wins = reader.ReadInt32();
+					}
+				} else {
+					if (val == null) {
+						Node node19 = new Node();
+						ProtoReader.NoteObject(node19, reader);
+						val = node19;
+					}
+					string battleEnvironment = reader.ReadString();
+					if (battleEnvironment != null) {
+						val.BattleEnvironment = battleEnvironment;
+					}
+				}
+			} else {
+				if (val == null) {
+					Node node20 = new Node();
+					ProtoReader.NoteObject(node20, reader);
+					val = node20;
+				}
+				val.Step = reader.ReadInt32();
+			}
+		}
+		if (val == null) {
+			Node node21 = new Node();
+			ProtoReader.NoteObject(node21, reader);
+			val = node21;
+		}
+		return val;
+	}
+	private static void Write(NodePosition val, ProtoWriter dest) {
+		if (val.GetType() != typeof(NodePosition)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(NodePosition), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static NodePosition Read(NodePosition val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				NodePosition nodePosition = new NodePosition();
+				ProtoReader.NoteObject(nodePosition, reader);
+				val = nodePosition;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			NodePosition nodePosition2 = new NodePosition();
+			ProtoReader.NoteObject(nodePosition2, reader);
+			val = nodePosition2;
+		}
+		return val;
+	}
+	private static void Write(ObservedGuildInfo val, ProtoWriter dest) {
+		if (val.GetType() != typeof(ObservedGuildInfo)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(ObservedGuildInfo), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static ObservedGuildInfo Read(ObservedGuildInfo val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				ObservedGuildInfo observedGuildInfo = new ObservedGuildInfo();
+				ProtoReader.NoteObject(observedGuildInfo, reader);
+				val = observedGuildInfo;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			ObservedGuildInfo observedGuildInfo2 = new ObservedGuildInfo();
+			ProtoReader.NoteObject(observedGuildInfo2, reader);
+			val = observedGuildInfo2;
+		}
+		return val;
+	}
+	private static void Write(Offer val, ProtoWriter dest) {
+		if (val.GetType() != typeof(Offer)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Offer), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static Offer Read(Offer val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				Offer offer = new Offer();
+				ProtoReader.NoteObject(offer, reader);
+				val = offer;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			Offer offer2 = new Offer();
+			ProtoReader.NoteObject(offer2, reader);
+			val = offer2;
+		}
+		return val;
+	}
+	private static void Write(Outcome val, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (val) {
+		case Outcome.WIN:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case Outcome.LOSS:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, val);
+			break;
+		}
+	}
+	private static Outcome Read(Outcome val, ProtoReader reader) {
+		int num = reader.ReadInt32();
+		Outcome result = default(Outcome);
+		if (num != 0) {
+			if (num != 1) {
+				reader.ThrowEnumException(typeof(Outcome), num);
+			} else {
+				result = Outcome.LOSS;
+			}
+		} else {
+			result = Outcome.WIN;
+		}
+		return result;
+	}
+	private static void Write(OutcomeReason val, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (val) {
+		case OutcomeReason.TARGET_FINISHED:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case OutcomeReason.INITIATOR_RETREAT:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, val);
+			break;
+		}
+	}
+	private static OutcomeReason Read(OutcomeReason val, ProtoReader reader) {
+		int num = reader.ReadInt32();
+		OutcomeReason result = default(OutcomeReason);
+		if (num != 0) {
+			if (num != 1) {
+				reader.ThrowEnumException(typeof(OutcomeReason), num);
+			} else {
+				result = OutcomeReason.INITIATOR_RETREAT;
+			}
+		} else {
+			result = OutcomeReason.TARGET_FINISHED;
+		}
+		return result;
+	}
+	private static void Write(PackCounter val, ProtoWriter dest) {
+		if (val.GetType() != typeof(PackCounter)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(PackCounter), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static PackCounter Read(PackCounter val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				PackCounter packCounter = new PackCounter();
+				ProtoReader.NoteObject(packCounter, reader);
+				val = packCounter;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			PackCounter packCounter2 = new PackCounter();
+			ProtoReader.NoteObject(packCounter2, reader);
+			val = packCounter2;
+		}
+		return val;
+	}
+	private static void Write(PayToContinueRequest val, ProtoWriter dest) {
+		if (val.GetType() != typeof(PayToContinueRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(PayToContinueRequest), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static PayToContinueRequest Read(PayToContinueRequest val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				PayToContinueRequest payToContinueRequest = new PayToContinueRequest();
+				ProtoReader.NoteObject(payToContinueRequest, reader);
+				val = payToContinueRequest;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			PayToContinueRequest payToContinueRequest2 = new PayToContinueRequest();
+			ProtoReader.NoteObject(payToContinueRequest2, reader);
+			val = payToContinueRequest2;
+		}
+		return val;
+	}
+	private static void Write(PayToContinueResponse val, ProtoWriter dest) {
+		if (val.GetType() != typeof(PayToContinueResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(PayToContinueResponse), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static PayToContinueResponse Read(PayToContinueResponse val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				PayToContinueResponse payToContinueResponse = new PayToContinueResponse();
+				ProtoReader.NoteObject(payToContinueResponse, reader);
+				val = payToContinueResponse;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			PayToContinueResponse payToContinueResponse2 = new PayToContinueResponse();
+			ProtoReader.NoteObject(payToContinueResponse2, reader);
+			val = payToContinueResponse2;
+		}
+		return val;
+	}
+	private static void Write(PingRequest val, ProtoWriter dest) {
+		if (val.GetType() != typeof(PingRequest)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(PingRequest), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static PingRequest Read(PingRequest val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				PingRequest pingRequest = new PingRequest();
+				ProtoReader.NoteObject(pingRequest, reader);
+				val = pingRequest;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			PingRequest pingRequest2 = new PingRequest();
+			ProtoReader.NoteObject(pingRequest2, reader);
+			val = pingRequest2;
+		}
+		return val;
+	}
+	private static void Write(PingResponse val, ProtoWriter dest) {
+		if (val.GetType() != typeof(PingResponse)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(PingResponse), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static PingResponse Read(PingResponse val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				PingResponse pingResponse = new PingResponse();
+				ProtoReader.NoteObject(pingResponse, reader);
+				val = pingResponse;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			PingResponse pingResponse2 = new PingResponse();
+			ProtoReader.NoteObject(pingResponse2, reader);
+			val = pingResponse2;
+		}
+		return val;
+	}
+	private static void Write(PlayerAttackedEvent val, ProtoWriter dest) {
+		if (val.GetType() != typeof(PlayerAttackedEvent)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(PlayerAttackedEvent), val.GetType());
+		}
+		ProtoWriter.AppendExtensionData(val, dest);
+	}
+	private static PlayerAttackedEvent Read(PlayerAttackedEvent val, ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			if (val == null) {
+				PlayerAttackedEvent playerAttackedEvent = new PlayerAttackedEvent();
+				ProtoReader.NoteObject(playerAttackedEvent, reader);
+				val = playerAttackedEvent;
+			}
+			reader.AppendExtensionData(val);
+		}
+		if (val == null) {
+			PlayerAttackedEvent playerAttackedEvent2 = new PlayerAttackedEvent();
+			ProtoReader.NoteObject(playerAttackedEvent2, reader);
+			val = playerAttackedEvent2;
+		}
+		return val;
 	}
 }

@@ -7,6 +7,608 @@ using Protos;
 
 public sealed partial class GameSerializer : TypeModel
 {
+	private static void Write(AcceptEncoding a, ProtoWriter b)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteInt32((int)a, b);
+	}
+
+	private static AcceptEncoding Read(AcceptEncoding a, ProtoReader b)
+	{
+		return (AcceptEncoding)b.ReadInt32();
+	}
+
+	private static void Write(AcceptJoinRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AcceptJoinRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AcceptJoinRequest), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AcceptJoinRequest Read(AcceptJoinRequest a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AcceptJoinRequest();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AcceptJoinRequest();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AcceptJoinResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AcceptJoinResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AcceptJoinResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AcceptJoinResponse Read(AcceptJoinResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AcceptJoinResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AcceptJoinResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(Achievement a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(Achievement))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Achievement), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static Achievement Read(Achievement a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new Achievement();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new Achievement();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AchievementEvent a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AchievementEvent))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AchievementEvent), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AchievementEvent Read(AchievementEvent a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AchievementEvent();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AchievementEvent();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AchievementResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AchievementResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AchievementResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AchievementResponse Read(AchievementResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AchievementResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AchievementResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(Ally a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(Ally))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Ally), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static Ally Read(Ally a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new Ally();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new Ally();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AllyChangeRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AllyChangeRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AllyChangeRequest), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AllyChangeRequest Read(AllyChangeRequest a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AllyChangeRequest();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AllyChangeRequest();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AllyChangeResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AllyChangeResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AllyChangeResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AllyChangeResponse Read(AllyChangeResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AllyChangeResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AllyChangeResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AllyList a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AllyList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AllyList), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AllyList Read(AllyList a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AllyList();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AllyList();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AllyListRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AllyListRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AllyListRequest), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AllyListRequest Read(AllyListRequest a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AllyListRequest();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AllyListRequest();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AllyListResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AllyListResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AllyListResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AllyListResponse Read(AllyListResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AllyListResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AllyListResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AllyStatus a, ProtoWriter b)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteInt32((int)a, b);
+	}
+
+	private static AllyStatus Read(AllyStatus a, ProtoReader b)
+	{
+		return (AllyStatus)b.ReadInt32();
+	}
+
+	private static void Write(ApplyRunesRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(ApplyRunesRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ApplyRunesRequest), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static ApplyRunesRequest Read(ApplyRunesRequest a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new ApplyRunesRequest();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new ApplyRunesRequest();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(ApplyRunesResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(ApplyRunesResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ApplyRunesResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static ApplyRunesResponse Read(ApplyRunesResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new ApplyRunesResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new ApplyRunesResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(ArchetypeDef a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(ArchetypeDef))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ArchetypeDef), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static ArchetypeDef Read(ArchetypeDef a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new ArchetypeDef();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new ArchetypeDef();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(ArchetypeSlot a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(ArchetypeSlot))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ArchetypeSlot), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static ArchetypeSlot Read(ArchetypeSlot a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new ArchetypeSlot();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new ArchetypeSlot();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AssignGearRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AssignGearRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AssignGearRequest), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AssignGearRequest Read(AssignGearRequest a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AssignGearRequest();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AssignGearRequest();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AssignGearResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AssignGearResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AssignGearResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AssignGearResponse Read(AssignGearResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AssignGearResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AssignGearResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AttackRange a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AttackRange))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AttackRange), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AttackRange Read(AttackRange a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AttackRange();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AttackRange();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AuthFacebookRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AuthFacebookRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AuthFacebookRequest), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AuthFacebookRequest Read(AuthFacebookRequest a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AuthFacebookRequest();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AuthFacebookRequest();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AuthFacebookResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AuthFacebookResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AuthFacebookResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AuthFacebookResponse Read(AuthFacebookResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AuthFacebookResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AuthFacebookResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
 	/// <summary>
 	/// Writes fields 1 to 10 in ascending order, then any unknown fields kept from an earlier read.
 	/// Null and empty strings are both left out, so a reader cannot tell them apart.
@@ -1042,6 +1644,122 @@ public sealed partial class GameSerializer : TypeModel
 		if (a == null)
 		{
 			a = new AuthGoogleResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AuthGuestRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AuthGuestRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AuthGuestRequest), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AuthGuestRequest Read(AuthGuestRequest a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AuthGuestRequest();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AuthGuestRequest();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AuthGuestResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AuthGuestResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AuthGuestResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AuthGuestResponse Read(AuthGuestResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AuthGuestResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AuthGuestResponse();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AuthLogoutRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AuthLogoutRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AuthLogoutRequest), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AuthLogoutRequest Read(AuthLogoutRequest a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AuthLogoutRequest();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AuthLogoutRequest();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
+
+	private static void Write(AuthLogoutResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(AuthLogoutResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(AuthLogoutResponse), a.GetType());
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static AuthLogoutResponse Read(AuthLogoutResponse a, ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new AuthLogoutResponse();
+				ProtoReader.NoteObject(a, b);
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			a = new AuthLogoutResponse();
 			ProtoReader.NoteObject(a, b);
 		}
 		return a;

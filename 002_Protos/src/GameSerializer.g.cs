@@ -1,4 +1,174 @@
 public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
+	static void Write(global::Protos.StoreItem instance, ProtoBuf.ProtoWriter dest_){
+		if((object)instance.GetType()!=typeof(global::Protos.StoreItem))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreItem),instance.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(
+			(ProtoBuf.IExtensible)instance, dest_);
+	}
+	static global::Protos.StoreItem Read(global::Protos.StoreItem singleton__, ProtoBuf.ProtoReader source__){
+		int num__;
+		while((num__ = source__.ReadFieldHeader())>0)
+		switch(num__){
+				default:
+				{
+					if(singleton__==null){
+						global::Protos.StoreItem hypThis=new global::Protos.StoreItem();
+						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
+						singleton__ = hypThis;
+					}
+					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					
+					continue;
+				}
+		}
+		if(singleton__==null){
+			global::Protos.StoreItem hypThis=new global::Protos.StoreItem();
+			ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
+			singleton__ = hypThis;
+		}
+
+		return singleton__;
+	}
+	static void Write(global::Protos.StorePlatform instance, ProtoBuf.ProtoWriter dest_){
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest_);
+		switch(instance){
+			case global::Protos.StorePlatform.APPLENA:
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest_);
+				break;
+			case global::Protos.StorePlatform.APPLEROW:
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest_);
+				break;
+			case global::Protos.StorePlatform.GOOGLENA:
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest_);
+				break;
+			case global::Protos.StorePlatform.GOOGLEROW:
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest_);
+				break;
+			case global::Protos.StorePlatform.DEV:
+				ProtoBuf.ProtoWriter.WriteInt32(5, dest_);
+				break;
+			case global::Protos.StorePlatform.FB:
+				ProtoBuf.ProtoWriter.WriteInt32(6, dest_);
+				break;
+			default:
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest_, instance);
+				break;
+		}
+	}
+	static global::Protos.StorePlatform Read(global::Protos.StorePlatform singleton__, ProtoBuf.ProtoReader source__){
+		global::Protos.StorePlatform value__ = default(global::Protos.StorePlatform);
+		int raw__ = source__.ReadInt32();
+		switch(raw__){
+			case 1:
+				value__ = global::Protos.StorePlatform.APPLENA;
+				break;
+			case 2:
+				value__ = global::Protos.StorePlatform.APPLEROW;
+				break;
+			case 3:
+				value__ = global::Protos.StorePlatform.GOOGLENA;
+				break;
+			case 4:
+				value__ = global::Protos.StorePlatform.GOOGLEROW;
+				break;
+			case 5:
+				value__ = global::Protos.StorePlatform.DEV;
+				break;
+			case 6:
+				value__ = global::Protos.StorePlatform.FB;
+				break;
+			default:
+				source__.ThrowEnumException(typeof(global::Protos.StorePlatform), raw__);
+				break;
+		}
+		return value__;
+	}
+	static void Write(global::Protos.StoreReceipt instance, ProtoBuf.ProtoWriter dest_){
+		if((object)instance.GetType()!=typeof(global::Protos.StoreReceipt))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreReceipt),instance.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(
+			(ProtoBuf.IExtensible)instance, dest_);
+	}
+	static global::Protos.StoreReceipt Read(global::Protos.StoreReceipt singleton__, ProtoBuf.ProtoReader source__){
+		int num__;
+		while((num__ = source__.ReadFieldHeader())>0)
+		switch(num__){
+				default:
+				{
+					if(singleton__==null){
+						global::Protos.StoreReceipt hypThis=new global::Protos.StoreReceipt();
+						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
+						singleton__ = hypThis;
+					}
+					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					
+					continue;
+				}
+		}
+		if(singleton__==null){
+			global::Protos.StoreReceipt hypThis=new global::Protos.StoreReceipt();
+			ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
+			singleton__ = hypThis;
+		}
+
+		return singleton__;
+	}
+	static void Write(global::Protos.StoreReceiptQueue instance, ProtoBuf.ProtoWriter dest_){
+		if((object)instance.GetType()!=typeof(global::Protos.StoreReceiptQueue))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreReceiptQueue),instance.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(
+			(ProtoBuf.IExtensible)instance, dest_);
+	}
+	static global::Protos.StoreReceiptQueue Read(global::Protos.StoreReceiptQueue singleton__, ProtoBuf.ProtoReader source__){
+		int num__;
+		while((num__ = source__.ReadFieldHeader())>0)
+		switch(num__){
+				default:
+				{
+					if(singleton__==null){
+						global::Protos.StoreReceiptQueue hypThis=new global::Protos.StoreReceiptQueue();
+						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
+						singleton__ = hypThis;
+					}
+					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					
+					continue;
+				}
+		}
+		if(singleton__==null){
+			global::Protos.StoreReceiptQueue hypThis=new global::Protos.StoreReceiptQueue();
+			ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
+			singleton__ = hypThis;
+		}
+
+		return singleton__;
+	}
+	static void Write(global::Protos.StoreRequest instance, ProtoBuf.ProtoWriter dest_){
+		if((object)instance.GetType()!=typeof(global::Protos.StoreRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreRequest),instance.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(
+			(ProtoBuf.IExtensible)instance, dest_);
+	}
+	static global::Protos.StoreRequest Read(global::Protos.StoreRequest singleton__, ProtoBuf.ProtoReader source__){
+		int num__;
+		while((num__ = source__.ReadFieldHeader())>0)
+		switch(num__){
+				default:
+				{
+					if(singleton__==null){
+						global::Protos.StoreRequest hypThis=new global::Protos.StoreRequest();
+						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
+						singleton__ = hypThis;
+					}
+					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					
+					continue;
+				}
+		}
+		if(singleton__==null){
+			global::Protos.StoreRequest hypThis=new global::Protos.StoreRequest();
+			ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
+			singleton__ = hypThis;
+		}
+
+		return singleton__;
+	}
 	static void Write(global::Protos.StoreResponse instance, ProtoBuf.ProtoWriter dest_){
 		if((object)instance.GetType()!=typeof(global::Protos.StoreResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreResponse),instance.GetType());
 		
@@ -51,7 +221,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 					do
 					{
 						ProtoBuf.SubItemToken subtoken_ = ProtoBuf.ProtoReader.StartSubItem(source__);
-						global::Protos.StoreItem value__ = Read(null,source__);
+						global::Protos.StoreItem value__ = Read((global::Protos.StoreItem)null,source__);
 						ProtoBuf.ProtoReader.EndSubItem(subtoken_, source__);
 						local__.Add(value__);
 					}while(source__.TryReadFieldHeader(field__));
@@ -129,26 +299,26 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		}
 		
 		global::Protos.StorePlatform subject_____ = instance.StorePlatform;
-		if(subject_____!=global::Protos.StorePlatform.MPCAndroid)
+		if(subject_____!=global::Protos.StorePlatform.DEV)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest_);
 			switch(subject_____){
-				case global::Protos.StorePlatform.ZenberioIOS:
+				case global::Protos.StorePlatform.APPLENA:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest_);
 					break;
-				case global::Protos.StorePlatform.ZenberioAndroid:
+				case global::Protos.StorePlatform.APPLEROW:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest_);
 					break;
-				case global::Protos.StorePlatform.ZenberioWin8:
+				case global::Protos.StorePlatform.GOOGLENA:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest_);
 					break;
-				case global::Protos.StorePlatform.MPCIOS:
+				case global::Protos.StorePlatform.GOOGLEROW:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest_);
 					break;
-				case global::Protos.StorePlatform.MPCAndroid:
+				case global::Protos.StorePlatform.DEV:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest_);
 					break;
-				case global::Protos.StorePlatform.MPCAmazon:
+				case global::Protos.StorePlatform.FB:
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest_);
 					break;
 				default:
@@ -235,22 +405,22 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 					int raw__ = source__.ReadInt32();
 					switch(raw__){
 						case 1:
-							value1__ = global::Protos.StorePlatform.ZenberioIOS;
+							value1__ = global::Protos.StorePlatform.APPLENA;
 							break;
 						case 2:
-							value1__ = global::Protos.StorePlatform.ZenberioAndroid;
+							value1__ = global::Protos.StorePlatform.APPLEROW;
 							break;
 						case 3:
-							value1__ = global::Protos.StorePlatform.ZenberioWin8;
+							value1__ = global::Protos.StorePlatform.GOOGLENA;
 							break;
 						case 4:
-							value1__ = global::Protos.StorePlatform.MPCIOS;
+							value1__ = global::Protos.StorePlatform.GOOGLEROW;
 							break;
 						case 5:
-							value1__ = global::Protos.StorePlatform.MPCAndroid;
+							value1__ = global::Protos.StorePlatform.DEV;
 							break;
 						case 6:
-							value1__ = global::Protos.StorePlatform.MPCAmazon;
+							value1__ = global::Protos.StorePlatform.FB;
 							break;
 						default:
 							source__.ThrowEnumException(typeof(global::Protos.StorePlatform), raw__);
@@ -447,7 +617,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 					do
 					{
 						ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoReader.StartSubItem(source__);
-						global::Protos.Achievement value__ = Read(null,source__);
+						global::Protos.Achievement value__ = Read((global::Protos.Achievement)null,source__);
 						ProtoBuf.ProtoReader.EndSubItem(subtoken__, source__);
 						local__.Add(value__);
 					}while(source__.TryReadFieldHeader(field__));
@@ -467,7 +637,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 					do
 					{
 						ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoReader.StartSubItem(source__);
-						global::Protos.GalleryEntry value__ = Read(null,source__);
+						global::Protos.GalleryEntry value__ = Read((global::Protos.GalleryEntry)null,source__);
 						ProtoBuf.ProtoReader.EndSubItem(subtoken__, source__);
 						local__.Add(value__);
 					}while(source__.TryReadFieldHeader(field__));
@@ -703,7 +873,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 					do
 					{
 						ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoReader.StartSubItem(source__);
-						global::Protos.Rune value__ = Read(null,source__);
+						global::Protos.Rune value__ = Read((global::Protos.Rune)null,source__);
 						ProtoBuf.ProtoReader.EndSubItem(subtoken__, source__);
 						local__.Add(value__);
 					}while(source__.TryReadFieldHeader(field__));

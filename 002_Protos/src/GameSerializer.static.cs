@@ -4,6 +4,1170 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class GameSerializer : TypeModel
 {
+    private static void Write(Protos.ConsumeProgressionLevel obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.ConsumeProgressionLevel))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeProgressionLevel), obj.GetType());
+        int index = obj.Index;
+        if (index != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(index, writer);
+        }
+        List<Protos.ConsumeProgressionUnlocks> unlocks = obj.Unlocks;
+        if (unlocks != null)
+        {
+            List<Protos.ConsumeProgressionUnlocks>.Enumerator enumerator = unlocks.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.ConsumeProgressionUnlocks current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.ConsumeProgressionLevel Read(Protos.ConsumeProgressionLevel obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionLevel();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    obj.Index = ((ProtoReader) reader).ReadInt32();
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionLevel();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.ConsumeProgressionUnlocks> unlocks = obj.Unlocks;
+                    if (unlocks == null)
+                        unlocks = new List<Protos.ConsumeProgressionUnlocks>();
+                    int fieldNumber2 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.ConsumeProgressionUnlocks> consumeProgressionUnlocksList = unlocks;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.ConsumeProgressionUnlocks consumeProgressionUnlocks = GameSerializer.Read((Protos.ConsumeProgressionUnlocks) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        consumeProgressionUnlocksList.Add(consumeProgressionUnlocks);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber2));
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionLevel();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new Protos.ConsumeProgressionLevel();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.ConsumeProgressionTable obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.ConsumeProgressionTable))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeProgressionTable), obj.GetType());
+        string id = obj.Id;
+        if (id != null && id != "")
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(id, writer);
+        }
+        List<Protos.ConsumeProgressionLevel> level = obj.Level;
+        if (level != null)
+        {
+            List<Protos.ConsumeProgressionLevel>.Enumerator enumerator = level.GetEnumerator();
+            while (enumerator.MoveNext())
+            {
+                Protos.ConsumeProgressionLevel current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                GameSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.ConsumeProgressionTable Read(Protos.ConsumeProgressionTable obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionTable();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    Protos.ConsumeProgressionTable consumeProgressionTable1 = obj;
+                    string id = ((ProtoReader) reader).ReadString();
+                    if (id != null)
+                    {
+                        consumeProgressionTable1.Id = id;
+                        continue;
+                    }
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionTable();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    List<Protos.ConsumeProgressionLevel> level = obj.Level;
+                    if (level == null)
+                        level = new List<Protos.ConsumeProgressionLevel>();
+                    int fieldNumber2 = reader.FieldNumber;
+                    do
+                    {
+                        List<Protos.ConsumeProgressionLevel> consumeProgressionLevelList = level;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        Protos.ConsumeProgressionLevel consumeProgressionLevel = GameSerializer.Read((Protos.ConsumeProgressionLevel) null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        consumeProgressionLevelList.Add(consumeProgressionLevel);
+                    }
+                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber2));
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionTable();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new Protos.ConsumeProgressionTable();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.ConsumeProgressionUnlocks obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.ConsumeProgressionUnlocks))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeProgressionUnlocks), obj.GetType());
+        int type = obj.Type;
+        if (type != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(type, writer);
+        }
+        int totalUnlocked = obj.TotalUnlocked;
+        if (totalUnlocked != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(totalUnlocked, writer);
+        }
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.ConsumeProgressionUnlocks Read(Protos.ConsumeProgressionUnlocks obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionUnlocks();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    obj.Type = ((ProtoReader) reader).ReadInt32();
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionUnlocks();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    obj.TotalUnlocked = ((ProtoReader) reader).ReadInt32();
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Protos.ConsumeProgressionUnlocks();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new Protos.ConsumeProgressionUnlocks();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.ConsumeUnitsRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.ConsumeUnitsRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeUnitsRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.ConsumeUnitsRequest Read(Protos.ConsumeUnitsRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.ConsumeUnitsRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.ConsumeUnitsRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.ConsumeUnitsResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.ConsumeUnitsResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeUnitsResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.ConsumeUnitsResponse Read(Protos.ConsumeUnitsResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.ConsumeUnitsResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.ConsumeUnitsResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.ContentEncoding obj, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32((int) obj, writer);
+    }
+
+    private static Protos.ContentEncoding Read(Protos.ContentEncoding obj, ProtoReader reader)
+    {
+        return (Protos.ContentEncoding) ((ProtoReader) reader).ReadInt32();
+    }
+
+    private static void Write(Protos.CraftRunesRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.CraftRunesRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.CraftRunesRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.CraftRunesRequest Read(Protos.CraftRunesRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.CraftRunesRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.CraftRunesRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.CraftRunesResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.CraftRunesResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.CraftRunesResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.CraftRunesResponse Read(Protos.CraftRunesResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.CraftRunesResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.CraftRunesResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.CreateGuildRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.CreateGuildRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.CreateGuildRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.CreateGuildRequest Read(Protos.CreateGuildRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.CreateGuildRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.CreateGuildRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.CreateGuildResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.CreateGuildResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.CreateGuildResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.CreateGuildResponse Read(Protos.CreateGuildResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.CreateGuildResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.CreateGuildResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.Difficulty obj, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj)
+        {
+            case Protos.Difficulty.Easy:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case Protos.Difficulty.Medium:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case Protos.Difficulty.Hard:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, (object) obj);
+                break;
+        }
+    }
+
+    private static Protos.Difficulty Read(Protos.Difficulty obj, ProtoReader reader)
+    {
+        Protos.Difficulty result = default (Protos.Difficulty);
+        int num = ((ProtoReader) reader).ReadInt32();
+        switch (num)
+        {
+            case 0:
+                result = Protos.Difficulty.Easy;
+                break;
+            case 1:
+                result = Protos.Difficulty.Medium;
+                break;
+            case 2:
+                result = Protos.Difficulty.Hard;
+                break;
+            default:
+                ((ProtoReader) reader).ThrowEnumException(typeof (Protos.Difficulty), num);
+                break;
+        }
+        return result;
+    }
+
+    private static void Write(Protos.DisplayItemType obj, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32((int) obj, writer);
+    }
+
+    private static Protos.DisplayItemType Read(Protos.DisplayItemType obj, ProtoReader reader)
+    {
+        return (Protos.DisplayItemType) ((ProtoReader) reader).ReadInt32();
+    }
+
+    private static void Write(Protos.DynamicMessage obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.DynamicMessage))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.DynamicMessage), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.DynamicMessage Read(Protos.DynamicMessage obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.DynamicMessage();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.DynamicMessage();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.EnrollRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.EnrollRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EnrollRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.EnrollRequest Read(Protos.EnrollRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.EnrollRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.EnrollRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.EnrollResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.EnrollResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EnrollResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.EnrollResponse Read(Protos.EnrollResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.EnrollResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.EnrollResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.EventPlayer obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.EventPlayer))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EventPlayer), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.EventPlayer Read(Protos.EventPlayer obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.EventPlayer();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.EventPlayer();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.EvoUpgradeUnitRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.EvoUpgradeUnitRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EvoUpgradeUnitRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.EvoUpgradeUnitRequest Read(Protos.EvoUpgradeUnitRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.EvoUpgradeUnitRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.EvoUpgradeUnitRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.EvoUpgradeUnitResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.EvoUpgradeUnitResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EvoUpgradeUnitResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.EvoUpgradeUnitResponse Read(Protos.EvoUpgradeUnitResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.EvoUpgradeUnitResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.EvoUpgradeUnitResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FacebookAllyRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FacebookAllyRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FacebookAllyRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FacebookAllyRequest Read(Protos.FacebookAllyRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FacebookAllyRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FacebookAllyRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FacebookAllyResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FacebookAllyResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FacebookAllyResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FacebookAllyResponse Read(Protos.FacebookAllyResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FacebookAllyResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FacebookAllyResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FailedStoreTransactionEvent obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FailedStoreTransactionEvent))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FailedStoreTransactionEvent), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FailedStoreTransactionEvent Read(Protos.FailedStoreTransactionEvent obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FailedStoreTransactionEvent();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FailedStoreTransactionEvent();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.Filter obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.Filter))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.Filter), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.Filter Read(Protos.Filter obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.Filter();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.Filter();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FinalizeFacebookAlliancesRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FinalizeFacebookAlliancesRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FinalizeFacebookAlliancesRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FinalizeFacebookAlliancesRequest Read(Protos.FinalizeFacebookAlliancesRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FinalizeFacebookAlliancesRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FinalizeFacebookAlliancesRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FinalizeFacebookAlliancesResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FinalizeFacebookAlliancesResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FinalizeFacebookAlliancesResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FinalizeFacebookAlliancesResponse Read(Protos.FinalizeFacebookAlliancesResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FinalizeFacebookAlliancesResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FinalizeFacebookAlliancesResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FlushSwrveCacheRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FlushSwrveCacheRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FlushSwrveCacheRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FlushSwrveCacheRequest Read(Protos.FlushSwrveCacheRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FlushSwrveCacheRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FlushSwrveCacheRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FlushSwrveCacheResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FlushSwrveCacheResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FlushSwrveCacheResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FlushSwrveCacheResponse Read(Protos.FlushSwrveCacheResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FlushSwrveCacheResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FlushSwrveCacheResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FortifyData obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FortifyData))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifyData), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FortifyData Read(Protos.FortifyData obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FortifyData();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FortifyData();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FortifyDataRarity obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FortifyDataRarity))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifyDataRarity), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FortifyDataRarity Read(Protos.FortifyDataRarity obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FortifyDataRarity();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FortifyDataRarity();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FortifySlot obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FortifySlot))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifySlot), obj.GetType());
+        int index = obj.Index;
+        if (index != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(index, writer);
+        }
+        string unitDefId = obj.UnitDefId;
+        if (unitDefId != null && unitDefId != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(unitDefId, writer);
+        }
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FortifySlot Read(Protos.FortifySlot obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Protos.FortifySlot();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    obj.Index = ((ProtoReader) reader).ReadInt32();
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Protos.FortifySlot();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    Protos.FortifySlot fortifySlot2 = obj;
+                    string unitDefId = ((ProtoReader) reader).ReadString();
+                    if (unitDefId != null)
+                    {
+                        fortifySlot2.UnitDefId = unitDefId;
+                        continue;
+                    }
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Protos.FortifySlot();
+                        ProtoReader.NoteObject((object) obj, reader);
+                    }
+                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FortifySlot();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FortifySlotInput obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FortifySlotInput))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifySlotInput), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FortifySlotInput Read(Protos.FortifySlotInput obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FortifySlotInput();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FortifySlotInput();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FortifyUnitRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FortifyUnitRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifyUnitRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FortifyUnitRequest Read(Protos.FortifyUnitRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FortifyUnitRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FortifyUnitRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.FortifyUnitResponse obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.FortifyUnitResponse))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifyUnitResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.FortifyUnitResponse Read(Protos.FortifyUnitResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.FortifyUnitResponse();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.FortifyUnitResponse();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.Gallery obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.Gallery))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.Gallery), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.Gallery Read(Protos.Gallery obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.Gallery();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.Gallery();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.GalleryEntry obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.GalleryEntry))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GalleryEntry), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.GalleryEntry Read(Protos.GalleryEntry obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.GalleryEntry();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.GalleryEntry();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.GameChanger obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.GameChanger))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameChanger), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.GameChanger Read(Protos.GameChanger obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.GameChanger();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.GameChanger();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.GameChangerEffect obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.GameChangerEffect))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameChangerEffect), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.GameChangerEffect Read(Protos.GameChangerEffect obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.GameChangerEffect();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.GameChangerEffect();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
+    private static void Write(Protos.GameDataRequest obj, ProtoWriter writer)
+    {
+        if ((object) obj.GetType() != typeof (Protos.GameDataRequest))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameDataRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    }
+
+    private static Protos.GameDataRequest Read(Protos.GameDataRequest obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new Protos.GameDataRequest();
+                ProtoReader.NoteObject((object) obj, reader);
+            }
+            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+        }
+        if (obj == null)
+        {
+            obj = new Protos.GameDataRequest();
+            ProtoReader.NoteObject((object) obj, reader);
+        }
+        return obj;
+    }
+
     /// <summary>
     /// Fields are written in ascending number order, with each list element as its own
     /// length-delimited entry rather than a packed block. Unknown fields captured on read are

@@ -150,12 +150,12 @@ namespace Protos
             set { _role = value; }
         }
         /// <summary>
-        /// The default is MEDIUM, not the enum's zero. A unit with MEDIUM initiative is never
-        /// written, and a reader sees MEDIUM only because this initializer agrees with
-        /// DefaultValue(MEDIUM). Changing either one alone silently changes every MEDIUM unit.
+        /// The default is Civilian, not the enum's zero. A unit with Civilian initiative is never
+        /// written, and a reader sees Civilian only because this initializer agrees with
+        /// DefaultValue(Civilian). Changing either one alone silently changes every Civilian unit.
         /// </summary>
-        private Initiative _initiative = Initiative.MEDIUM;
-        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"initiative", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(Initiative.MEDIUM)]
+        private Initiative _initiative = Initiative.Civilian;
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"initiative", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(Initiative.Civilian)]
         public Initiative Initiative
         {
             get { return _initiative; }

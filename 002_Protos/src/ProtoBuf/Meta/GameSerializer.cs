@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
 
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
   public sealed partial class GameSerializer : TypeModel
   {
     /// <summary>
@@ -914,4 +913,3 @@ namespace ProtoBuf.Meta
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
   }
-}
