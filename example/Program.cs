@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using Protos;
 using UnityEngine;
 using iGUI;
 
@@ -8,6 +10,7 @@ static class Program
 	static void Main()
 	{
 		Ui();
+		Serializer();
 	}
 
 	// A 300 pixel high column: a fixed 60 pixel header and two Flex items sharing the rest 1:2;
@@ -59,5 +62,21 @@ static class Program
 			item.gameObject.AddComponent<Flex>().FlexShare = flexShare;
 		}
 		return item;
+	}
+
+	// A sign-in request written with GameSerializer, shown as bytes, and read back.
+	static void Serializer()
+	{
+		Console.WriteLine("== GameSerializer ==");
+		var model = new GameSerializer();
+		var request = new AuthGameCenterRequest { GameCenterId = "G:1234", PlayerName = "Ayla", BindOption = BindOption.BIND_ON, Language = "en" };
+		var stream = new MemoryStream();
+		model.Serialize(stream, request);
+		Console.WriteLine("written: " + BitConverter.ToString(stream.ToArray()).Replace("-", " "));
+
+		stream.Position = 0;
+		var read = (AuthGameCenterRequest)model.Deserialize(stream, null, typeof(AuthGameCenterRequest));
+		Console.WriteLine("read back: game center id " + read.GameCenterId + ", player name " + read.PlayerName
+			+ ", bind option " + read.BindOption + ", language " + read.Language);
 	}
 }

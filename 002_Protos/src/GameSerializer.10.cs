@@ -638,14 +638,14 @@ public sealed partial class GameSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
       ProtoWriter.WriteString(instance.UnitDefList, writer);
     }
-    // P_STEAM is treated as the default and never written. When field 6 is absent, the reader
+    // DEV is treated as the default and never written. When field 6 is absent, the reader
     // leaves StorePlatform as constructed.
     if (instance.StorePlatform != global::Protos.StorePlatform.DEV)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       // Each enum member maps to a fixed wire number rather than its underlying value. For
-      // example, P_IOS goes out as 2 and P_TEST as 6. Changing the enum's numeric values does not
-      // alter the wire format, but the P_STEAM case is unreachable because of the check above.
+      // example, APPLEROW goes out as 2 and FB as 6. Changing the enum's numeric values does not
+      // alter the wire format, but the DEV case is unreachable because of the check above.
       switch (instance.StorePlatform)
       {
         case global::Protos.StorePlatform.APPLENA:

@@ -248,7 +248,7 @@ public sealed partial class GameSerializer : TypeModel {
 	private static void Write(Protos.GuildInfoResponse obj, ProtoWriter writer){
 		if((object)obj.GetType() != typeof(Protos.GuildInfoResponse)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildInfoResponse), obj.GetType()); }
 		// Wire values are mapped case by case rather than cast, so the numbers here are the
-		// contract. For example, ErrorNotLeader always goes out as 12 whatever its underlying enum
+		// contract. For example, GUILD_RENAME_NOT_PERM always goes out as 12 whatever its underlying enum
 		// value is. An enum member with no case makes the write throw.
 		Protos.GuildResponseCode responseCode = obj.ResponseCode;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -376,7 +376,7 @@ public sealed partial class GameSerializer : TypeModel {
 		}
 		Protos.GuildRank rank = obj.Rank;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		// Rank maps Member, Officer and Leader to 0, 1 and 2. Any other value throws on write.
+		// Rank maps CHIEF, OFFICER and MEMBER to 0, 1 and 2. Any other value throws on write.
 		switch(rank)
 		{
 			case Protos.GuildRank.CHIEF: ProtoWriter.WriteInt32((int)0, writer); break;

@@ -607,7 +607,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         return result;
     }
     /// <summary>
-    /// In this standalone form the value travels as field 1. For example, INTERNAL_ERROR becomes
+    /// In this standalone form the value travels as field 1. For example, MAX_LEVEL_TOO_LOW becomes
     /// the bytes 8, 20.
     /// </summary>
     private static void Write(global::Protos.GuildResponseCode obj, ProtoBuf.ProtoWriter writer) {
@@ -802,7 +802,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         return result;
     }
     /// <summary>
-    /// GuildStatus uses wire numbers 0..3. For example, DRAGONS_EARSH becomes the bytes 8, 3.
+    /// GuildStatus uses wire numbers 0..3. For example, CLOSED becomes the bytes 8, 3.
     /// </summary>
     private static void Write(global::Protos.GuildStatus obj, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -844,7 +844,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                     if (value == 3) {
                         result = global::Protos.GuildStatus.CLOSED;
                     } else {
-                        // Values outside 0..3 throw instead of producing NONE.
+                        // Values outside 0..3 throw instead of producing OPEN.
                         reader.ThrowEnumException(typeof(global::Protos.GuildStatus), value);
                     }
                     

@@ -12,7 +12,7 @@ public sealed partial class GameSerializer : TypeModel
   private static Protos.InterstitialMessage Read(Protos.InterstitialMessage instance, ProtoBuf.ProtoReader source)
   {
     // Declared outside the loop and assigned only by the field 4 mapping. Wire values 0 to 3 map
-    // to DLC_PACK, INTERSTITIAL_LIST, MY_STORE and URL in that order.
+    // to External, Payment, Squad and Invitation in that order.
     Protos.InterstitialLinkTyped ilt = default(Protos.InterstitialLinkTyped);
     int field;
     // A header of 0 marks the end of this message or sub-message and ends the loop.

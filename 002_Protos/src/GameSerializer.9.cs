@@ -818,7 +818,7 @@ public sealed partial class GameSerializer : TypeModel {
 															val = nexusMapEvent10;
 														}
 														// The current HighlightColor is passed in, so a
-														// second field 11 in the stream merges into the same
+														// second field 12 in the stream merges into the same
 														// instance instead of replacing it. The property is
 														// only assigned when Read hands back a non-null
 														// value.

@@ -10,8 +10,6 @@ namespace Protos
     Squad = 2,
     [global::ProtoBuf.ProtoEnum(Name=@"Invitation", Value=3)]
     Invitation = 3,
-    [global::ProtoBuf.ProtoEnum(Name=@"MAINSCREEN", Value=2)]
-    MAINSCREEN = Squad,
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InterstitialMessageRequest")]
@@ -51,7 +49,5 @@ namespace Protos
     NUMBER = 0,
     [global::ProtoBuf.ProtoEnum(Name=@"LABEL", Value=1)]
     LABEL = 1,
-    [global::ProtoBuf.ProtoEnum(Name=@"PVEMAPID", Value=0)]
-    PVEMAPID = NUMBER,
   }
 }

@@ -226,13 +226,13 @@ namespace Protos
         }
 
         /// <summary>
-        /// The initializer and DefaultValue must stay equal. Then MAINSCREEN is never written, and
-        /// an absent field reads back as MAINSCREEN instead of the enum's zero value.
+        /// The initializer and DefaultValue must stay equal. Then Squad is never written, and
+        /// an absent field reads back as Squad instead of the enum's zero value.
         /// </summary>
-        private Protos.InterstitialLinkTyped _linkTyped = Protos.InterstitialLinkTyped.MAINSCREEN;
+        private Protos.InterstitialLinkTyped _linkTyped = Protos.InterstitialLinkTyped.Squad;
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"link_typed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(Protos.InterstitialLinkTyped.MAINSCREEN)]
+        [global::System.ComponentModel.DefaultValue(Protos.InterstitialLinkTyped.Squad)]
         public Protos.InterstitialLinkTyped LinkTyped
         {
             get { return _linkTyped; }
@@ -680,14 +680,14 @@ namespace Protos
     public class InterstitialParam : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// The default is PVEMAPID, so that key type is never written and an absent key reads as
-        /// PVEMAPID. If that enum value changes, this initializer and DefaultValue must change with
+        /// The default is NUMBER, so that key type is never written and an absent key reads as
+        /// NUMBER. If that enum value changes, this initializer and DefaultValue must change with
         /// it.
         /// </summary>
-        private Protos.InterstitialParamKeyTyped _keyTyped = Protos.InterstitialParamKeyTyped.PVEMAPID;
+        private Protos.InterstitialParamKeyTyped _keyTyped = Protos.InterstitialParamKeyTyped.NUMBER;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"key_typed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(Protos.InterstitialParamKeyTyped.PVEMAPID)]
+        [global::System.ComponentModel.DefaultValue(Protos.InterstitialParamKeyTyped.NUMBER)]
         public Protos.InterstitialParamKeyTyped KeyTyped
         {
             get { return _keyTyped; }
