@@ -17,6 +17,7 @@ public class FadeOp
 	Action<bool> ignoreClicksSetValue;
 	
 	float opacityVector;
+	IEnumerator fader;
 
 	public Action OnFinish = () => {};
 
@@ -47,7 +48,14 @@ public class FadeOp
 			enabledSetValue(true);
 		}
 
-		Injector.Instance.Get<CoroutineCreator>().StartCoroutine(Fader());
+		CoroutineCreator coroutineCreator = Injector.Instance.Get<CoroutineCreator>();
+		if(fader != null)
+		{
+			// A fade left running from an earlier Start would go on with the new fields and finish early.
+			coroutineCreator.StopCoroutine(fader);
+		}
+		fader = Fader();
+		coroutineCreator.StartCoroutine(fader);
 	}
 
 	public void FinishImmediately()

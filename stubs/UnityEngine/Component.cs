@@ -21,6 +21,11 @@ namespace UnityEngine
 		{
 			Engine.StartCoroutine(routine);
 		}
+
+		public void StopCoroutine(IEnumerator routine)
+		{
+			Engine.StopCoroutine(routine);
+		}
 	}
 
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]

@@ -13,7 +13,8 @@ namespace UnityEngine
 
 		/// <summary>
 		/// One frame: sets Time.deltaTime, calls Start once on behaviours not yet started, then
-		/// Update on all, then steps each coroutine that was running when the frame began.
+		/// Update on all, then steps each coroutine that was running when the frame began and has
+		/// not been stopped since.
 		/// </summary>
 		public static void Step(float deltaTime)
 		{
@@ -32,7 +33,7 @@ namespace UnityEngine
 			}
 			foreach (var routine in running)
 			{
-				if (!routine.MoveNext())
+				if (coroutines.Contains(routine) && !routine.MoveNext())
 				{
 					coroutines.Remove(routine);
 				}
@@ -52,6 +53,11 @@ namespace UnityEngine
 			{
 				coroutines.Add(routine);
 			}
+		}
+
+		internal static void StopCoroutine(IEnumerator routine)
+		{
+			coroutines.Remove(routine);
 		}
 
 		static void Call(MonoBehaviour behaviour, string name)
