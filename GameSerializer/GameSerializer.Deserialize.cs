@@ -21,7 +21,7 @@ public sealed partial class GameSerializer : TypeModel {
 			// Unboxing a null object to a value type throws NullReferenceException, so these keys
 			// go through a helper that handles null first. Turning one of these cases into a
 			// direct cast would fail whenever no existing value is supplied.
-			case 0: return _0(value, source);
+			case 0: return ReadAcceptEncoding(value, source);
 			// The cast's static type picks the Read overload at compile time, so the case label
 			// and the cast decide which reader runs, not the runtime type of value. A direct cast
 			// of null only succeeds for reference types. That is why this form is kept for the
@@ -39,7 +39,7 @@ public sealed partial class GameSerializer : TypeModel {
 			case 11: return Read((AllyListResponse)value, source);
 			// The cases go through a helper wherever the target is an enumeration, even between
 			// message types. Check the type before copying a neighbouring line when adding a key.
-			case 12: return _12(value, source);
+			case 12: return ReadAllyStatus(value, source);
 			case 13: return Read((ApplyRunesRequest)value, source);
 			case 14: return Read((ApplyRunesResponse)value, source);
 			case 15: return Read((ArchetypeDef)value, source);
@@ -69,8 +69,8 @@ public sealed partial class GameSerializer : TypeModel {
 			case 39: return Read((BattleResponse)value, source);
 			case 40: return Read((BattleResult)value, source);
 			case 41: return Read((BattleTip)value, source);
-			case 42: return _42(value, source);
-			case 43: return _43(value, source);
+			case 42: return ReadBattleTipLink(value, source);
+			case 43: return ReadBindOption(value, source);
 			case 44: return Read((BulletPoint)value, source);
 			case 45: return Read((BuyPrestigeSlotRequest)value, source);
 			case 46: return Read((BuyPrestigeSlotResponse)value, source);
@@ -110,13 +110,13 @@ public sealed partial class GameSerializer : TypeModel {
 			case 80: return Read((ConsumeProgressionUnlocks)value, source);
 			case 81: return Read((ConsumeUnitsRequest)value, source);
 			case 82: return Read((ConsumeUnitsResponse)value, source);
-			case 83: return _83(value, source);
+			case 83: return ReadContentEncoding(value, source);
 			case 84: return Read((CraftRunesRequest)value, source);
 			case 85: return Read((CraftRunesResponse)value, source);
 			case 86: return Read((CreateGuildRequest)value, source);
 			case 87: return Read((CreateGuildResponse)value, source);
-			case 88: return _88(value, source);
-			case 89: return _89(value, source);
+			case 88: return ReadDifficulty(value, source);
+			case 89: return ReadDisplayItemType(value, source);
 			case 90: return Read((DynamicMessage)value, source);
 			case 91: return Read((EnrollRequest)value, source);
 			case 92: return Read((EnrollResponse)value, source);
@@ -147,7 +147,7 @@ public sealed partial class GameSerializer : TypeModel {
 			case 117: return Read((GameEventResponse)value, source);
 			case 118: return Read((Gear)value, source);
 			case 119: return Read((GearDef)value, source);
-			case 120: return _120(value, source);
+			case 120: return ReadGearResponseCode(value, source);
 			case 121: return Read((GetGuildByNameRequest)value, source);
 			case 122: return Read((GetGuildSearchResponse)value, source);
 			case 123: return Read((GetKeysCheatRequest)value, source);
@@ -172,28 +172,28 @@ public sealed partial class GameSerializer : TypeModel {
 			case 142: return Read((GuildMessagesResponse)value, source);
 			case 143: return Read((GuildPendingJoinRequest)value, source);
 			case 144: return Read((GuildPlayerChat)value, source);
-			case 145: return _145(value, source);
-			case 146: return _146(value, source);
-			case 147: return _147(value, source);
+			case 145: return ReadGuildRank(value, source);
+			case 146: return ReadGuildResponseCode(value, source);
+			case 147: return ReadGuildStatus(value, source);
 			case 148: return Read((HelpRequest)value, source);
 			case 149: return Read((HelpResponse)value, source);
 			case 150: return Read((HighlightColor)value, source);
 			case 151: return Read((IncreaseSquadLevelRequest)value, source);
-			case 152: return _152(value, source);
+			case 152: return ReadInitiative(value, source);
 			case 153: return Read((InterstitialAnnouncementContent)value, source);
-			case 154: return _154(value, source);
+			case 154: return ReadInterstitialLinkTyped(value, source);
 			case 155: return Read((InterstitialMessage)value, source);
 			case 156: return Read((InterstitialMessageRequest)value, source);
 			case 157: return Read((InterstitialMessageResponse)value, source);
 			case 158: return Read((InterstitialParam)value, source);
-			case 159: return _159(value, source);
+			case 159: return ReadInterstitialParamKeyTyped(value, source);
 			case 160: return Read((Inventory)value, source);
 			case 161: return Read((InventoryDelta)value, source);
 			case 162: return Read((InventoryItem)value, source);
 			case 163: return Read((JoinGuildRequest)value, source);
 			case 164: return Read((JoinGuildResponse)value, source);
 			case 165: return Read((Key)value, source);
-			case 166: return _166(value, source);
+			case 166: return ReadLeaderboard(value, source);
 			case 167: return Read((LeaderboardPlayer)value, source);
 			case 168: return Read((LeaderboardRequest)value, source);
 			case 169: return Read((LeaderboardResponse)value, source);
@@ -218,8 +218,8 @@ public sealed partial class GameSerializer : TypeModel {
 			case 188: return Read((NodePosition)value, source);
 			case 189: return Read((ObservedGuildInfo)value, source);
 			case 190: return Read((Offer)value, source);
-			case 191: return _191(value, source);
-			case 192: return _192(value, source);
+			case 191: return ReadOutcome(value, source);
+			case 192: return ReadOutcomeReason(value, source);
 			case 193: return Read((PackCounter)value, source);
 			case 194: return Read((PayToContinueRequest)value, source);
 			case 195: return Read((PayToContinueResponse)value, source);
@@ -245,7 +245,7 @@ public sealed partial class GameSerializer : TypeModel {
 			case 215: return Read((PlayerUpdateResponse)value, source);
 			case 216: return Read((PlaynomicsRewardRequest)value, source);
 			case 217: return Read((PlaynomicsRewardResponse)value, source);
-			case 218: return _218(value, source);
+			case 218: return ReadPrestigeSlotCode(value, source);
 			case 219: return Read((ProvingGroundsEvent)value, source);
 			case 220: return Read((PurchasedItem)value, source);
 			case 221: return Read((PurchaseEvent)value, source);
@@ -276,14 +276,14 @@ public sealed partial class GameSerializer : TypeModel {
 			case 246: return Read((ResetMapProgressResponse)value, source);
 			case 247: return Read((ResetPurchaseCounterRequest)value, source);
 			case 248: return Read((ResetPurchaseCounterResponse)value, source);
-			case 249: return _249(value, source);
+			case 249: return ReadResponseCode(value, source);
 			case 250: return Read((ResponseEnvelope)value, source);
 			case 251: return Read((RewardedItem)value, source);
-			case 252: return _252(value, source);
+			case 252: return ReadRewardReason(value, source);
 			case 253: return Read((RewardTransactionEvent)value, source);
 			case 254: return Read((Rune)value, source);
-			case 255: return _255(value, source);
-			case 256: return _256(value, source);
+			case 255: return ReadRuneCraftingMode(value, source);
+			case 256: return ReadRuneCraftingResponseCode(value, source);
 			case 257: return Read((RuneDef)value, source);
 			case 258: return Read((SellGearRequest)value, source);
 			case 259: return Read((SellGearResponse)value, source);
@@ -295,16 +295,16 @@ public sealed partial class GameSerializer : TypeModel {
 			case 265: return Read((SetEarlyFeatureAccessResponse)value, source);
 			case 266: return Read((ShareIncentiveRequest)value, source);
 			case 267: return Read((ShareIncentiveResponse)value, source);
-			case 268: return _268(value, source);
+			case 268: return ReadShareType(value, source);
 			case 269: return Read((ShowroomItem)value, source);
 			case 270: return Read((Squad)value, source);
 			case 271: return Read((SquadCell)value, source);
 			case 272: return Read((SquadMaxLevelUpRequest)value, source);
 			case 273: return Read((SquadMaxLevelUpResponse)value, source);
-			case 274: return _274(value, source);
+			case 274: return ReadStatusAilments(value, source);
 			case 275: return Read((Store)value, source);
 			case 276: return Read((StoreItem)value, source);
-			case 277: return _277(value, source);
+			case 277: return ReadStorePlatform(value, source);
 			case 278: return Read((StoreReceipt)value, source);
 			case 279: return Read((StoreReceiptQueue)value, source);
 			case 280: return Read((StoreRequest)value, source);
@@ -344,82 +344,81 @@ public sealed partial class GameSerializer : TypeModel {
 	/// starting value. Example: with value null the reader starts from (AcceptEncoding)0; with a
 	/// boxed AcceptEncoding it starts from that value.
 	/// </summary>
-	internal static object _0(object value, ProtoReader source) => value == null ? Read(default(AcceptEncoding), source) : Read((AcceptEncoding)value, source);
+	internal static object ReadAcceptEncoding(object value, ProtoReader source) => value == null ? Read(default(AcceptEncoding), source) : Read((AcceptEncoding)value, source);
 
 	/// <summary>
-	/// This is the same null-to-default rule as _0, for key 12. The helper's number mirrors the key
-	/// that calls it, so moving a key also means moving or renaming its helper to keep the pair
-	/// easy to find.
+	/// This is the same null-to-default rule as ReadAcceptEncoding, for key 12. Each helper is named
+	/// after the enumeration it reads.
 	/// </summary>
-	internal static object _12(object value, ProtoReader source) => value == null ? Read(default(AllyStatus), source) : Read((AllyStatus)value, source);
+	internal static object ReadAllyStatus(object value, ProtoReader source) => value == null ? Read(default(AllyStatus), source) : Read((AllyStatus)value, source);
 
-	internal static object _42(object value, ProtoReader source) => value == null ? Read(default(BattleTipLink), source) : Read((BattleTipLink)value, source);
+	internal static object ReadBattleTipLink(object value, ProtoReader source) => value == null ? Read(default(BattleTipLink), source) : Read((BattleTipLink)value, source);
 
-	internal static object _43(object value, ProtoReader source) => value == null ? Read(default(BindOption), source) : Read((BindOption)value, source);
+	internal static object ReadBindOption(object value, ProtoReader source) => value == null ? Read(default(BindOption), source) : Read((BindOption)value, source);
 
-	internal static object _83(object value, ProtoReader source) => value == null ? Read(default(ContentEncoding), source) : Read((ContentEncoding)value, source);
+	internal static object ReadContentEncoding(object value, ProtoReader source) => value == null ? Read(default(ContentEncoding), source) : Read((ContentEncoding)value, source);
 
 	/// <summary>
 	/// Key 88 reads Difficulty. A missing existing value becomes the zero value of Difficulty, not
 	/// null. The boxed result is therefore never null when value is null.
 	/// </summary>
-	internal static object _88(object value, ProtoReader source) => value == null ? Read(default(Difficulty), source) : Read((Difficulty)value, source);
+	internal static object ReadDifficulty(object value, ProtoReader source) => value == null ? Read(default(Difficulty), source) : Read((Difficulty)value, source);
 
-	internal static object _89(object value, ProtoReader source) => value == null ? Read(default(DisplayItemType), source) : Read((DisplayItemType)value, source);
+	internal static object ReadDisplayItemType(object value, ProtoReader source) => value == null ? Read(default(DisplayItemType), source) : Read((DisplayItemType)value, source);
 
 	/// <summary>
 	/// Key 120 reads GearResponseCode. Like the other response-code helpers (146, 249, 256), it
 	/// starts from the zero value when nothing was supplied. A caller comparing against a specific
 	/// code should therefore not treat that start value as "absent".
 	/// </summary>
-	internal static object _120(object value, ProtoReader source) => value == null ? Read(default(GearResponseCode), source) : Read((GearResponseCode)value, source);
+	internal static object ReadGearResponseCode(object value, ProtoReader source) => value == null ? Read(default(GearResponseCode), source) : Read((GearResponseCode)value, source);
 
-	internal static object _145(object value, ProtoReader source) => value == null ? Read(default(GuildRank), source) : Read((GuildRank)value, source);
+	internal static object ReadGuildRank(object value, ProtoReader source) => value == null ? Read(default(GuildRank), source) : Read((GuildRank)value, source);
 
-	internal static object _146(object value, ProtoReader source) => value == null ? Read(default(GuildResponseCode), source) : Read((GuildResponseCode)value, source);
+	internal static object ReadGuildResponseCode(object value, ProtoReader source) => value == null ? Read(default(GuildResponseCode), source) : Read((GuildResponseCode)value, source);
 
-	internal static object _147(object value, ProtoReader source) => value == null ? Read(default(GuildStatus), source) : Read((GuildStatus)value, source);
+	internal static object ReadGuildStatus(object value, ProtoReader source) => value == null ? Read(default(GuildStatus), source) : Read((GuildStatus)value, source);
 
-	internal static object _152(object value, ProtoReader source) => value == null ? Read(default(Initiative), source) : Read((Initiative)value, source);
+	internal static object ReadInitiative(object value, ProtoReader source) => value == null ? Read(default(Initiative), source) : Read((Initiative)value, source);
 
-	internal static object _154(object value, ProtoReader source) => value == null ? Read(default(InterstitialLinkTyped), source) : Read((InterstitialLinkTyped)value, source);
+	internal static object ReadInterstitialLinkTyped(object value, ProtoReader source) => value == null ? Read(default(InterstitialLinkTyped), source) : Read((InterstitialLinkTyped)value, source);
 
-	internal static object _159(object value, ProtoReader source) => value == null ? Read(default(InterstitialParamKeyTyped), source) : Read((InterstitialParamKeyTyped)value, source);
+	internal static object ReadInterstitialParamKeyTyped(object value, ProtoReader source) => value == null ? Read(default(InterstitialParamKeyTyped), source) : Read((InterstitialParamKeyTyped)value, source);
 
-	internal static object _166(object value, ProtoReader source) => value == null ? Read(default(Leaderboard), source) : Read((Leaderboard)value, source);
+	internal static object ReadLeaderboard(object value, ProtoReader source) => value == null ? Read(default(Leaderboard), source) : Read((Leaderboard)value, source);
 
-	internal static object _191(object value, ProtoReader source) => value == null ? Read(default(Outcome), source) : Read((Outcome)value, source);
+	internal static object ReadOutcome(object value, ProtoReader source) => value == null ? Read(default(Outcome), source) : Read((Outcome)value, source);
 
-	internal static object _192(object value, ProtoReader source) => value == null ? Read(default(OutcomeReason), source) : Read((OutcomeReason)value, source);
+	internal static object ReadOutcomeReason(object value, ProtoReader source) => value == null ? Read(default(OutcomeReason), source) : Read((OutcomeReason)value, source);
 
-	internal static object _218(object value, ProtoReader source) => value == null ? Read(default(PrestigeSlotCode), source) : Read((PrestigeSlotCode)value, source);
+	internal static object ReadPrestigeSlotCode(object value, ProtoReader source) => value == null ? Read(default(PrestigeSlotCode), source) : Read((PrestigeSlotCode)value, source);
 
 	/// <summary>
 	/// Key 249 reads ResponseCode. Unboxing requires value to hold a boxed ResponseCode. A boxed
 	/// value of another enumeration type throws InvalidCastException here rather than in
 	/// Deserialize.
 	/// </summary>
-	internal static object _249(object value, ProtoReader source) => value == null ? Read(default(ResponseCode), source) : Read((ResponseCode)value, source);
+	internal static object ReadResponseCode(object value, ProtoReader source) => value == null ? Read(default(ResponseCode), source) : Read((ResponseCode)value, source);
 
-	internal static object _252(object value, ProtoReader source) => value == null ? Read(default(RewardReason), source) : Read((RewardReason)value, source);
+	internal static object ReadRewardReason(object value, ProtoReader source) => value == null ? Read(default(RewardReason), source) : Read((RewardReason)value, source);
 
-	internal static object _255(object value, ProtoReader source) => value == null ? Read(default(RuneCraftingMode), source) : Read((RuneCraftingMode)value, source);
+	internal static object ReadRuneCraftingMode(object value, ProtoReader source) => value == null ? Read(default(RuneCraftingMode), source) : Read((RuneCraftingMode)value, source);
 
-	internal static object _256(object value, ProtoReader source) => value == null ? Read(default(RuneCraftingResponseCode), source) : Read((RuneCraftingResponseCode)value, source);
+	internal static object ReadRuneCraftingResponseCode(object value, ProtoReader source) => value == null ? Read(default(RuneCraftingResponseCode), source) : Read((RuneCraftingResponseCode)value, source);
 
-	internal static object _268(object value, ProtoReader source) => value == null ? Read(default(ShareType), source) : Read((ShareType)value, source);
+	internal static object ReadShareType(object value, ProtoReader source) => value == null ? Read(default(ShareType), source) : Read((ShareType)value, source);
 
 	/// <summary>
 	/// Key 274 reads StatusAilments. The null check happens once, before the read. The cast in the
 	/// other branch never sees null, so it cannot throw NullReferenceException.
 	/// </summary>
-	internal static object _274(object value, ProtoReader source) => value == null ? Read(default(StatusAilments), source) : Read((StatusAilments)value, source);
+	internal static object ReadStatusAilments(object value, ProtoReader source) => value == null ? Read(default(StatusAilments), source) : Read((StatusAilments)value, source);
 
 	/// <summary>
 	/// This is the last helper. Each enumeration key in Deserialize has exactly one such static
 	/// method, and none of them keeps state between calls. Their only job is turning a null value
 	/// into the type's default before calling Read.
 	/// </summary>
-	internal static object _277(object value, ProtoReader source) => value == null ? Read(default(StorePlatform), source) : Read((StorePlatform)value, source);
+	internal static object ReadStorePlatform(object value, ProtoReader source) => value == null ? Read(default(StorePlatform), source) : Read((StorePlatform)value, source);
 }
 #pragma warning restore 1591

@@ -189,9 +189,6 @@ protected override void Serialize(int nestedPos, object instance, ProtoBuf.Proto
 		case 164: Write((Protos.JoinGuildResponse)instance, writer); break;
 		case 165: Write((Protos.Key)instance, writer); break;
 		case 166: Write((Protos.Leaderboard)instance, writer); break;
-		// MatchedPlayer comes before MatchMakingRequest only because case is ignored. Compared as
-		// lowercase, "matche" sorts ahead of "matchm" because 'e' comes before 'm'. A plain
-		// ordinal comparison would put the uppercase 'M' first and swap keys 179 and 180.
 		case 167: Write((Protos.LeaderboardPlayer)instance, writer); break;
 		case 168: Write((Protos.LeaderboardRequest)instance, writer); break;
 		case 169: Write((Protos.LeaderboardResponse)instance, writer); break;
@@ -204,6 +201,9 @@ protected override void Serialize(int nestedPos, object instance, ProtoBuf.Proto
 		case 176: Write((Protos.LocalizationBundleResponse)instance, writer); break;
 		case 177: Write((Protos.LossOffer)instance, writer); break;
 		case 178: Write((Protos.MapStatus)instance, writer); break;
+		// MatchedPlayer comes before MatchMakingRequest only because case is ignored. Compared as
+		// lowercase, "matche" sorts ahead of "matchm" because 'e' comes before 'm'. A plain
+		// ordinal comparison would put the uppercase 'M' first and swap keys 179 and 180.
 		case 179: Write((Protos.MatchedPlayer)instance, writer); break;
 		case 180: Write((Protos.MatchMakingRequest)instance, writer); break;
 		case 181: Write((Protos.MatchMakingResponse)instance, writer); break;
@@ -229,36 +229,34 @@ protected override void Serialize(int nestedPos, object instance, ProtoBuf.Proto
 		case 201: Write((Protos.PlayerCurrencyGivenEvent)instance, writer); break;
 		case 202: Write((Protos.PlayerDetailChangedEvent)instance, writer); break;
 		case 203: Write((Protos.PlayerFortifiedUnitEvent)instance, writer); break;
-		// PlaynomicsRewardRequest follows PlayerUpdateResponse because the names are compared
-		// letter by letter, not word by word. At the fifth letter, 'e' in "Playe" sorts before 'n'
-		// in "Playn".
 		case 204: Write((Protos.PlayerGameEvent)instance, writer); break;
 		case 205: Write((Protos.PlayerLevelUpRequest)instance, writer); break;
 		case 206: Write((Protos.PlayerLevelUpResponse)instance, writer); break;
 		case 207: Write((Protos.PlayerPurchaseEvent)instance, writer); break;
-		// PurchasedItem takes key 220, ahead of PurchaseEvent at 221. After the shared "Purchase",
-		// 'd' sorts before 'e' when case is ignored. The plural-looking name does not move it.
 		case 208: Write((Protos.PlayerRequest)instance, writer); break;
 		case 209: Write((Protos.PlayerResponse)instance, writer); break;
 		case 210: Write((Protos.PlayerRewardedEvent)instance, writer); break;
 		case 211: Write((Protos.PlayerSessionEndEvent)instance, writer); break;
-		// PVEAward, PveMap and PVESquadRequest are keys 224 to 226. They are in this order only
-		// when case is ignored: "pvea", then "pvem", then "pves". An ordinal comparison would put
-		// all the uppercase "PVE" names first and give PveMap a higher key.
 		case 212: Write((Protos.PlayerSessionStartEvent)instance, writer); break;
 		case 213: Write((Protos.PlayerStats)instance, writer); break;
 		case 214: Write((Protos.PlayerUpdateRequest)instance, writer); break;
 		case 215: Write((Protos.PlayerUpdateResponse)instance, writer); break;
+		// PlaynomicsRewardRequest follows PlayerUpdateResponse because the names are compared
+		// letter by letter, not word by word. At the fifth letter, 'e' in "Playe" sorts before 'n'
+		// in "Playn".
 		case 216: Write((Protos.PlaynomicsRewardRequest)instance, writer); break;
 		case 217: Write((Protos.PlaynomicsRewardResponse)instance, writer); break;
 		case 218: Write((Protos.PrestigeSlotCode)instance, writer); break;
-		// PVPEvent and PVPEventAward follow the PVE group because "pvp" sorts after "pve". They
-		// stay in the same case-insensitive order as the rest.
 		case 219: Write((Protos.ProvingGroundsEvent)instance, writer); break;
+		// PurchasedItem takes key 220, ahead of PurchaseEvent at 221. After the shared "Purchase",
+		// 'd' sorts before 'e' when case is ignored. The plural-looking name does not move it.
 		case 220: Write((Protos.PurchasedItem)instance, writer); break;
 		case 221: Write((Protos.PurchaseEvent)instance, writer); break;
 		case 222: Write((Protos.PurgeRosterRequest)instance, writer); break;
 		case 223: Write((Protos.PurgeRosterResponse)instance, writer); break;
+		// PVEAward, PveMap and PVESquadRequest are keys 224 to 226. They are in this order only
+		// when case is ignored: "pvea", then "pvem", then "pves". An ordinal comparison would put
+		// all the uppercase "PVE" names first and give PveMap a higher key.
 		case 224: Write((Protos.PVEAward)instance, writer); break;
 		case 225: Write((Protos.PveMap)instance, writer); break;
 		case 226: Write((Protos.PVESquadRequest)instance, writer); break;
@@ -266,9 +264,9 @@ protected override void Serialize(int nestedPos, object instance, ProtoBuf.Proto
 		case 228: Write((Protos.PVEStatus)instance, writer); break;
 		case 229: Write((Protos.PVEStatusRequest)instance, writer); break;
 		case 230: Write((Protos.PVEStatusResponse)instance, writer); break;
+		// PVPEvent and PVPEventAward follow the PVE group because "pvp" sorts after "pve". They
+		// stay in the same case-insensitive order as the rest.
 		case 231: Write((Protos.PVPEvent)instance, writer); break;
-		// RequestEnvelope and ResponseEnvelope (key 250) are dispatched in the same way as every
-		// other type. Their position comes only from where their names sort.
 		case 232: Write((Protos.PVPEventAward)instance, writer); break;
 		case 233: Write((Protos.Rank)instance, writer); break;
 		case 234: Write((Protos.RankChangeRequest)instance, writer); break;
@@ -281,6 +279,8 @@ protected override void Serialize(int nestedPos, object instance, ProtoBuf.Proto
 		case 241: Write((Protos.RemoveFortifyResponse)instance, writer); break;
 		case 242: Write((Protos.RemovePlayerRequest)instance, writer); break;
 		case 243: Write((Protos.RemovePlayerResponse)instance, writer); break;
+		// RequestEnvelope and ResponseEnvelope (key 250) are dispatched in the same way as every
+		// other type. Their position comes only from where their names sort.
 		case 244: Write((Protos.RequestEnvelope)instance, writer); break;
 		case 245: Write((Protos.ResetMapProgressRequest)instance, writer); break;
 		case 246: Write((Protos.ResetMapProgressResponse)instance, writer); break;
@@ -324,11 +324,7 @@ protected override void Serialize(int nestedPos, object instance, ProtoBuf.Proto
 		case 284: Write((Protos.Target)instance, writer); break;
 		case 285: Write((Protos.TutorialMessage)instance, writer); break;
 		case 286: Write((Protos.Unit)instance, writer); break;
-		// XpTable comes before XpTableRow because a name that is a prefix of another sorts first.
 		case 287: Write((Protos.UnitBattleData)instance, writer); break;
-		// 300 is the highest key handled. If a new type sorts after XpTableRow, it would take key
-		// 301 and need its own case here. Without that case, it falls into the silent no-op of the
-		// missing default branch.
 		case 288: Write((Protos.UnitDef)instance, writer); break;
 		case 289: Write((Protos.UnitEquippedRune)instance, writer); break;
 		case 290: Write((Protos.UnlockFullCodexRequest)instance, writer); break;
@@ -340,7 +336,11 @@ protected override void Serialize(int nestedPos, object instance, ProtoBuf.Proto
 		case 296: Write((Protos.UpdateSquadRequest)instance, writer); break;
 		case 297: Write((Protos.UpdateSquadResponse)instance, writer); break;
 		case 298: Write((Protos.Voucher)instance, writer); break;
+		// XpTable comes before XpTableRow because a name that is a prefix of another sorts first.
 		case 299: Write((Protos.XpTable)instance, writer); break;
+		// 300 is the highest key handled. If a new type sorts after XpTableRow, it would take key
+		// 301 and need its own case here. Without that case, it falls into the silent no-op of the
+		// missing default branch.
 		case 300: Write((Protos.XpTableRow)instance, writer); break;
 			}
 		}
