@@ -79,7 +79,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int64 tmpValue__3;
         tmpValue__3 = obj.UnixTime;
-        if (!tmpValue__3.Equals(((System.Int64)(0L)))) {
+        if (!tmpValue__3.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpValue__3, writer);
         }
@@ -117,17 +117,17 @@ public sealed partial class GameSerializer : TypeModel
         tmpValue__2 = obj.Outcome;
         // The skipped default here is LOSS, not the first member. WIN is written explicitly
         // as 0, and LOSS is never emitted by this writer.
-        if (!tmpValue__2.Equals(((Protos.Outcome)(Protos.Outcome.LOSS)))) {
+        if (!tmpValue__2.Equals(Protos.Outcome.LOSS)) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             // The value written is this fixed number per case, not the enum's own numeric value,
             // so the wire numbers stay put if the enum is reordered.
             switch (tmpValue__2)
             {
                 case Protos.Outcome.WIN:
-                    ProtoWriter.WriteInt32((System.Int32)0, writer);
+                    ProtoWriter.WriteInt32(0, writer);
                     break;
                 case Protos.Outcome.LOSS:
-                    ProtoWriter.WriteInt32((System.Int32)1, writer);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
                 // Any value outside the listed cases throws instead of writing an undefined
                 // number.
@@ -139,15 +139,15 @@ public sealed partial class GameSerializer : TypeModel
         Protos.OutcomeReason tmpValue__4;
         tmpValue__4 = obj.OutcomeReason;
         // TARGET_FINISHED is the skipped default here, so only INITIATOR_RETREAT is sent, as 1.
-        if (!tmpValue__4.Equals(((Protos.OutcomeReason)(Protos.OutcomeReason.TARGET_FINISHED)))) {
+        if (!tmpValue__4.Equals(Protos.OutcomeReason.TARGET_FINISHED)) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             switch (tmpValue__4)
             {
                 case Protos.OutcomeReason.TARGET_FINISHED:
-                    ProtoWriter.WriteInt32((System.Int32)0, writer);
+                    ProtoWriter.WriteInt32(0, writer);
                     break;
                 case Protos.OutcomeReason.INITIATOR_RETREAT:
-                    ProtoWriter.WriteInt32((System.Int32)1, writer);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, tmpValue__4);
@@ -178,37 +178,37 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int32 tmpValue__5;
         tmpValue__5 = obj.PlayerLevel;
-        if (!tmpValue__5.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__5.Equals(0)) {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__5, writer);
         }
         System.Int32 tmpValue__6;
         tmpValue__6 = obj.PlayerXp;
-        if (!tmpValue__6.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__6.Equals(0)) {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__6, writer);
         }
         System.Int32 tmpValue__19;
         tmpValue__19 = obj.PlayerCurrentLevelXp;
-        if (!tmpValue__19.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__19.Equals(0)) {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__19, writer);
         }
         System.Int32 tmpValue__8;
         tmpValue__8 = obj.PlayerNextLevelXp;
-        if (!tmpValue__8.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__8.Equals(0)) {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__8, writer);
         }
         System.Int32 tmpValue__9;
         tmpValue__9 = obj.PlayerTrophies;
-        if (!tmpValue__9.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__9.Equals(0)) {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__9, writer);
         }
         System.Int32 tmpValue__10;
         tmpValue__10 = obj.TrophiesDelta;
-        if (!tmpValue__10.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__10.Equals(0)) {
             // This is the only int field sent zig-zag encoded, since a delta can be negative. For
             // example, -1 becomes one byte (value 1), where a plain variant would take ten bytes.
             // The reader must use the same wire type for field 17.
@@ -217,20 +217,20 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int64 tmpValue__11;
         tmpValue__11 = obj.CurrentServerTime;
-        if (!tmpValue__11.Equals(((System.Int64)(0L)))) {
+        if (!tmpValue__11.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             // Times are 64-bit. A zero time is indistinguishable from an unset one and is omitted.
             ProtoWriter.WriteInt64(tmpValue__11, writer);
         }
         System.Int64 tmpValue__12;
         tmpValue__12 = obj.StaminaFullTime;
-        if (!tmpValue__12.Equals(((System.Int64)(0L)))) {
+        if (!tmpValue__12.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpValue__12, writer);
         }
         System.Int64 tmpValue__13;
         tmpValue__13 = obj.EnergyFullTime;
-        if (!tmpValue__13.Equals(((System.Int64)(0L)))) {
+        if (!tmpValue__13.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpValue__13, writer);
         }
@@ -242,13 +242,13 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int32 tmpValue__14;
         tmpValue__14 = obj.ReplayTrophiesGain;
-        if (!tmpValue__14.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__14.Equals(0)) {
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__14, writer);
         }
         System.Int32 tmpValue__15;
         tmpValue__15 = obj.ReplayTrophiesLoss;
-        if (!tmpValue__15.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__15.Equals(0)) {
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__15, writer);
         }
@@ -285,7 +285,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int32 tmpValue__17;
         tmpValue__17 = obj.WinStreak;
-        if (!tmpValue__17.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__17.Equals(0)) {
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__17, writer);
         }
@@ -297,7 +297,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int32 tmpValue__20;
         tmpValue__20 = obj.XpRuneBonus;
-        if (!tmpValue__20.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__20.Equals(0)) {
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__20, writer);
         }
@@ -319,7 +319,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int32 tmpValue__21;
         tmpValue__21 = obj.PlayerMaxBanners;
-        if (!tmpValue__21.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__21.Equals(0)) {
             ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__21, writer);
         }
@@ -333,13 +333,13 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int32 tmpValue__22;
         tmpValue__22 = obj.XpBannerAwardBonus;
-        if (!tmpValue__22.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__22.Equals(0)) {
             ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__22, writer);
         }
         System.Int32 tmpValue__24;
         tmpValue__24 = obj.TrophyBannerAwardBonus;
-        if (!tmpValue__24.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__24.Equals(0)) {
             ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__24, writer);
         }
@@ -882,13 +882,13 @@ public sealed partial class GameSerializer : TypeModel
         switch (obj)
         {
             case Protos.BindOption.BIND_OFF:
-                ProtoWriter.WriteInt32((System.Int32)0, writer);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case Protos.BindOption.BIND_ON:
-                ProtoWriter.WriteInt32((System.Int32)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case Protos.BindOption.LINK:
-                ProtoWriter.WriteInt32((System.Int32)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, obj);
@@ -1214,7 +1214,7 @@ public sealed partial class GameSerializer : TypeModel
         if (!ReferenceEquals(obj.GetType(), typeof(Protos.Claim))) ThrowUnexpectedSubtype(typeof(Protos.Claim), obj.GetType());
         System.Int32 tmpValue__1;
         tmpValue__1 = obj.Type;
-        if (!tmpValue__1.Equals(((System.Int32)(0)))) {
+        if (!tmpValue__1.Equals(0)) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__1, writer);
         }
@@ -1226,7 +1226,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         System.Int32 tmpValue__3;
         tmpValue__3 = obj.Quantity;
-        if (!tmpValue__3.Equals(((System.Int32)(1)))) {
+        if (!tmpValue__3.Equals(1)) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__3, writer);
         }
