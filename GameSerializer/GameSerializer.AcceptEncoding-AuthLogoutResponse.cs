@@ -993,11 +993,10 @@ public sealed partial class GameSerializer : TypeModel
 		List<PlayerResponse> conflictingPlayer = a.ConflictingPlayer;
 		if (conflictingPlayer != null)
 		{
-			List<PlayerResponse> list = conflictingPlayer;
 			// Each conflicting player becomes its own field-4 entry holding a length-prefixed
 			// sub-message. A null list and an empty list both write nothing, so a reader sees no
 			// entries either way.
-			foreach (PlayerResponse current in list)
+			foreach (PlayerResponse current in conflictingPlayer)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
 				// StartSubItem reserves the length prefix and EndSubItem fills it in after the
@@ -1524,8 +1523,7 @@ public sealed partial class GameSerializer : TypeModel
 		List<PlayerResponse> conflictingPlayer = a.ConflictingPlayer;
 		if (conflictingPlayer != null)
 		{
-			List<PlayerResponse> list = conflictingPlayer;
-			foreach (PlayerResponse current in list)
+			foreach (PlayerResponse current in conflictingPlayer)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
 				SubItemToken token = ProtoWriter.StartSubItem(current, b);
