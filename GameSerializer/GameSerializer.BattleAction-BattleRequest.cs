@@ -85,11 +85,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleEnvironment, reader);
 					bs = battleEnvironment;
 				}
-				BattleEnvironment battleEnvironment2 = bs;
 				string text = reader.ReadString();
 				if (text != null)
 				{
-					battleEnvironment2.Name = text;
+					bs.Name = text;
 				}
 				break;
 			}
@@ -161,11 +160,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleHistoryRequest, reader);
 					bs = battleHistoryRequest;
 				}
-				BattleHistoryRequest battleHistoryRequest2 = bs;
 				string text = reader.ReadString();
 				if (text != null)
 				{
-					battleHistoryRequest2.EventId = text;
+					bs.EventId = text;
 				}
 				break;
 			}
@@ -232,11 +230,10 @@ public sealed partial class GameSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<BattleRecord> battles = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					BattleRecord item = GameSerializer.Read((BattleRecord)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					battles.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -291,10 +288,9 @@ public sealed partial class GameSerializer : TypeModel
 		if (outcome != Outcome.LOSS)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			Outcome outcome2 = outcome;
 			// Wire numbers are mapped explicitly, WIN to 0 and LOSS to 1, so they do not depend on
 			// the C# enum's numeric values. Any other value throws instead of being sent.
-			switch (outcome2)
+			switch (outcome)
 			{
 			case Outcome.WIN:
 				ProtoWriter.WriteInt32(0, writer);
@@ -303,7 +299,7 @@ public sealed partial class GameSerializer : TypeModel
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, outcome2);
+				ProtoWriter.ThrowEnumException(writer, outcome);
 				break;
 			}
 		}
@@ -389,11 +385,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleRecord, reader);
 					bs = battleRecord;
 				}
-				BattleRecord battleRecord2 = bs;
 				string text = reader.ReadString();
 				if (text != null)
 				{
-					battleRecord2.Id = text;
+					bs.Id = text;
 				}
 				break;
 			}
@@ -414,7 +409,6 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleRecord4, reader);
 					bs = battleRecord4;
 				}
-				BattleRecord battleRecord5 = bs;
 				// This reverses the write mapping: 0 is WIN and 1 is LOSS. An unknown number
 				// throws rather than being kept as extension data, so a new enum member on the
 				// sender breaks this reader.
@@ -434,7 +428,7 @@ public sealed partial class GameSerializer : TypeModel
 					outcome = Outcome.WIN;
 					break;
 				}
-				battleRecord5.Outcome = outcome;
+				bs.Outcome = outcome;
 				break;
 			}
 			case 4:
@@ -454,11 +448,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleRecord7, reader);
 					bs = battleRecord7;
 				}
-				BattleRecord battleRecord8 = bs;
 				string text2 = reader.ReadString();
 				if (text2 != null)
 				{
-					battleRecord8.TargetPlayerId = text2;
+					bs.TargetPlayerId = text2;
 				}
 				break;
 			}
@@ -479,11 +472,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleRecord10, reader);
 					bs = battleRecord10;
 				}
-				BattleRecord battleRecord11 = bs;
 				string text3 = reader.ReadString();
 				if (text3 != null)
 				{
-					battleRecord11.TargetPlayerFullName = text3;
+					bs.TargetPlayerFullName = text3;
 				}
 				break;
 			}
@@ -495,11 +487,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleRecord12, reader);
 					bs = battleRecord12;
 				}
-				BattleRecord battleRecord13 = bs;
 				string text4 = reader.ReadString();
 				if (text4 != null)
 				{
-					battleRecord13.TargetPlayerAvatarRef = text4;
+					bs.TargetPlayerAvatarRef = text4;
 				}
 				break;
 			}
@@ -529,7 +520,6 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleRecord16, reader);
 					bs = battleRecord16;
 				}
-				BattleRecord battleRecord17 = bs;
 				// The current TargetGuildInfo is passed in as the seed. A second field 11 in the
 				// same stream then merges into the first, as protobuf merge rules require, instead
 				// of replacing it.
@@ -540,7 +530,7 @@ public sealed partial class GameSerializer : TypeModel
 				// A null result leaves the existing value in place.
 				if (observedGuildInfo != null)
 				{
-					battleRecord17.TargetGuildInfo = observedGuildInfo;
+					bs.TargetGuildInfo = observedGuildInfo;
 				}
 				break;
 			}
@@ -627,8 +617,7 @@ public sealed partial class GameSerializer : TypeModel
 		if (outcome != Outcome.LOSS)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			Outcome outcome2 = outcome;
-			switch (outcome2)
+			switch (outcome)
 			{
 			case Outcome.WIN:
 				ProtoWriter.WriteInt32(0, writer);
@@ -637,7 +626,7 @@ public sealed partial class GameSerializer : TypeModel
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, outcome2);
+				ProtoWriter.ThrowEnumException(writer, outcome);
 				break;
 			}
 		}
@@ -647,8 +636,7 @@ public sealed partial class GameSerializer : TypeModel
 		if (outcomeReason != OutcomeReason.TARGET_FINISHED)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			OutcomeReason outcomeReason2 = outcomeReason;
-			switch (outcomeReason2)
+			switch (outcomeReason)
 			{
 			case OutcomeReason.TARGET_FINISHED:
 				ProtoWriter.WriteInt32(0, writer);
@@ -657,7 +645,7 @@ public sealed partial class GameSerializer : TypeModel
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, outcomeReason2);
+				ProtoWriter.ThrowEnumException(writer, outcomeReason);
 				break;
 			}
 		}
@@ -716,7 +704,6 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleReplay, reader);
 					bs = battleReplay;
 				}
-				BattleReplay battleReplay2 = bs;
 				// Passing the existing AllySquad as the seed makes repeated occurrences of field 1
 				// merge into one squad.
 				Squad allySquad = bs.AllySquad;
@@ -725,7 +712,7 @@ public sealed partial class GameSerializer : TypeModel
 				ProtoReader.EndSubItem(token, reader);
 				if (squad != null)
 				{
-					battleReplay2.AllySquad = squad;
+					bs.AllySquad = squad;
 				}
 				break;
 			}
@@ -745,7 +732,6 @@ public sealed partial class GameSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<Unit> allyUnits = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each unit is its own length-prefixed sub-message, read with a null seed, so
 					// elements are always created fresh and never merged into existing ones. The
@@ -754,7 +740,7 @@ public sealed partial class GameSerializer : TypeModel
 					// consuming it.
 					Unit item = GameSerializer.Read((Unit)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					allyUnits.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -767,14 +753,13 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleReplay4, reader);
 					bs = battleReplay4;
 				}
-				BattleReplay battleReplay5 = bs;
 				Squad enemySquad = bs.EnemySquad;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				Squad squad2 = GameSerializer.Read(enemySquad, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (squad2 != null)
 				{
-					battleReplay5.EnemySquad = squad2;
+					bs.EnemySquad = squad2;
 				}
 				break;
 			}
@@ -794,11 +779,10 @@ public sealed partial class GameSerializer : TypeModel
 				int fieldNumber2 = reader.FieldNumber;
 				do
 				{
-					List<Unit> enemyUnits = list2;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					Unit item2 = GameSerializer.Read((Unit)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					enemyUnits.Add(item2);
+					list2.Add(item2);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber2));
 				break;
@@ -819,13 +803,12 @@ public sealed partial class GameSerializer : TypeModel
 				int fieldNumber3 = reader.FieldNumber;
 				do
 				{
-					List<BattleAction> actions = list3;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Actions follow the same run-reading pattern as units. The stream order of
 					// field-5 entries is the order they are added in.
 					BattleAction item3 = GameSerializer.Read((BattleAction)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					actions.Add(item3);
+					list3.Add(item3);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber3));
 				break;
@@ -838,7 +821,6 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleReplay8, reader);
 					bs = battleReplay8;
 				}
-				BattleReplay battleReplay9 = bs;
 				int num = reader.ReadInt32();
 				Outcome outcome;
 				switch (num)
@@ -854,7 +836,7 @@ public sealed partial class GameSerializer : TypeModel
 					outcome = Outcome.WIN;
 					break;
 				}
-				battleReplay9.Outcome = outcome;
+				bs.Outcome = outcome;
 				break;
 			}
 			case 7:
@@ -865,7 +847,6 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleReplay10, reader);
 					bs = battleReplay10;
 				}
-				BattleReplay battleReplay11 = bs;
 				int num2 = reader.ReadInt32();
 				OutcomeReason outcomeReason;
 				switch (num2)
@@ -881,7 +862,7 @@ public sealed partial class GameSerializer : TypeModel
 					outcomeReason = OutcomeReason.TARGET_FINISHED;
 					break;
 				}
-				battleReplay11.OutcomeReason = outcomeReason;
+				bs.OutcomeReason = outcomeReason;
 				break;
 			}
 			case 8:
@@ -900,11 +881,10 @@ public sealed partial class GameSerializer : TypeModel
 				int fieldNumber4 = reader.FieldNumber;
 				do
 				{
-					List<Rune> runes = list4;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					Rune item4 = GameSerializer.Read((Rune)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					runes.Add(item4);
+					list4.Add(item4);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber4));
 				break;
@@ -925,11 +905,10 @@ public sealed partial class GameSerializer : TypeModel
 				int fieldNumber5 = reader.FieldNumber;
 				do
 				{
-					List<Rune> enemyRunes = list5;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					Rune item5 = GameSerializer.Read((Rune)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					enemyRunes.Add(item5);
+					list5.Add(item5);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber5));
 				break;
@@ -950,11 +929,10 @@ public sealed partial class GameSerializer : TypeModel
 				int fieldNumber6 = reader.FieldNumber;
 				do
 				{
-					List<UnitBattleData> unitBattleDataList = list6;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					UnitBattleData item6 = GameSerializer.Read((UnitBattleData)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					unitBattleDataList.Add(item6);
+					list6.Add(item6);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber6));
 				break;
@@ -1019,11 +997,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleReplayRequest, reader);
 					bs = battleReplayRequest;
 				}
-				BattleReplayRequest battleReplayRequest2 = bs;
 				string text = reader.ReadString();
 				if (text != null)
 				{
-					battleReplayRequest2.BattleId = text;
+					bs.BattleId = text;
 				}
 				break;
 			}
@@ -1035,11 +1012,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleReplayRequest3, reader);
 					bs = battleReplayRequest3;
 				}
-				BattleReplayRequest battleReplayRequest4 = bs;
 				string text2 = reader.ReadString();
 				if (text2 != null)
 				{
-					battleReplayRequest4.PlayerId = text2;
+					bs.PlayerId = text2;
 				}
 				break;
 			}
@@ -1095,7 +1071,6 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleReplayResponse, reader);
 					bs = battleReplayResponse;
 				}
-				BattleReplayResponse battleReplayResponse2 = bs;
 				// Seeding with the current replay lets a repeated field 1 merge into it rather
 				// than replace it.
 				BattleReplay existingReplay = bs.BattleReplay;
@@ -1104,7 +1079,7 @@ public sealed partial class GameSerializer : TypeModel
 				ProtoReader.EndSubItem(token, reader);
 				if (battleReplay != null)
 				{
-					battleReplayResponse2.BattleReplay = battleReplay;
+					bs.BattleReplay = battleReplay;
 				}
 				break;
 			}
@@ -1181,11 +1156,10 @@ public sealed partial class GameSerializer : TypeModel
 					ProtoReader.NoteObject(battleRequest, reader);
 					bs = battleRequest;
 				}
-				BattleRequest battleRequest2 = bs;
 				string text = reader.ReadString();
 				if (text != null)
 				{
-					battleRequest2.TargetId = text;
+					bs.TargetId = text;
 				}
 				break;
 			}
@@ -1222,11 +1196,10 @@ public sealed partial class GameSerializer : TypeModel
 							ProtoReader.NoteObject(battleRequest8, reader);
 							bs = battleRequest8;
 						}
-						BattleRequest battleRequest9 = bs;
 						string text3 = reader.ReadString();
 						if (text3 != null)
 						{
-							battleRequest9.EventId = text3;
+							bs.EventId = text3;
 						}
 					}
 				}
