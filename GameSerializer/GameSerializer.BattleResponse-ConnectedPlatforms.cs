@@ -37,14 +37,13 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResponse();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__4 = obj;
                     // The existing Result is passed in so a repeated field 1 merges into it rather
                     // than replacing it.
                     var cloneValue__10 = obj.Result;
                     var tmp__5 = ProtoReader.StartSubItem(reader);
                     var tmp__7 = Read(cloneValue__10, reader);
                     ProtoReader.EndSubItem(tmp__5, reader);
-                    if (tmp__7 != null) { tmp__4.Result = tmp__7; }
+                    if (tmp__7 != null) { obj.Result = tmp__7; }
                 }
                 break;
                 default: {
@@ -419,12 +418,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__1 = obj;
                     var cloneValue__2 = obj.EnemySquad;
                     var tmp__3 = ProtoReader.StartSubItem(reader);
                     var tmp__4 = Read(cloneValue__2, reader);
                     ProtoReader.EndSubItem(tmp__3, reader);
-                    if (tmp__4 != null) { tmp__1.EnemySquad = tmp__4; }
+                    if (tmp__4 != null) { obj.EnemySquad = tmp__4; }
                 }
                 break;
                 case 4: {
@@ -502,12 +500,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__11 = obj;
                     var cloneValue__12 = obj.PlayerInventory;
                     var tmp__13 = ProtoReader.StartSubItem(reader);
                     var tmp__14 = Read(cloneValue__12, reader);
                     ProtoReader.EndSubItem(tmp__13, reader);
-                    if (tmp__14 != null) { tmp__11.PlayerInventory = tmp__14; }
+                    if (tmp__14 != null) { obj.PlayerInventory = tmp__14; }
                 }
                 break;
                 case 10: {
@@ -611,12 +608,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__19 = obj;
                     var cloneValue__20 = obj.ReplayAward;
                     var tmp__21 = ProtoReader.StartSubItem(reader);
                     var tmp__22 = Read(cloneValue__20, reader);
                     ProtoReader.EndSubItem(tmp__21, reader);
-                    if (tmp__22 != null) { tmp__19.ReplayAward = tmp__22; }
+                    if (tmp__22 != null) { obj.ReplayAward = tmp__22; }
                 }
                 break;
                 case 22: {
@@ -784,12 +780,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__39 = obj;
                     var cloneValue__40 = obj.PlayerRank;
                     var tmp__41 = ProtoReader.StartSubItem(reader);
                     var tmp__42 = Read(cloneValue__40, reader);
                     ProtoReader.EndSubItem(tmp__41, reader);
-                    if (tmp__42 != null) { tmp__39.PlayerRank = tmp__42; }
+                    if (tmp__42 != null) { obj.PlayerRank = tmp__42; }
                 }
                 break;
                 case 44: {
@@ -797,12 +792,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__43 = obj;
                     var cloneValue__44 = obj.LossOffer;
                     var tmp__45 = ProtoReader.StartSubItem(reader);
                     var tmp__46 = Read(cloneValue__44, reader);
                     ProtoReader.EndSubItem(tmp__45, reader);
-                    if (tmp__46 != null) { tmp__43.LossOffer = tmp__46; }
+                    if (tmp__46 != null) { obj.LossOffer = tmp__46; }
                 }
                 break;
                 case 45: {
