@@ -70,14 +70,12 @@ public sealed partial class GameSerializer : TypeModel
     private static void Write(Protos.BattleResult obj, ProtoWriter writer)
     {
         if (!ReferenceEquals(obj.GetType(), typeof(Protos.BattleResult))) ThrowUnexpectedSubtype(typeof(Protos.BattleResult), obj.GetType());
-        System.String tmpValue__1;
-        tmpValue__1 = obj.Id;
+        System.String tmpValue__1 = obj.Id;
         if (tmpValue__1 != null && !tmpValue__1.Equals("")) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(tmpValue__1, writer);
         }
-        System.Int64 tmpValue__3;
-        tmpValue__3 = obj.UnixTime;
+        System.Int64 tmpValue__3 = obj.UnixTime;
         if (!tmpValue__3.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpValue__3, writer);
@@ -106,14 +104,12 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.EndSubItem(tmp__6, writer);
             }
         }
-        System.String tmpValue__7;
-        tmpValue__7 = obj.DebugLog;
+        System.String tmpValue__7 = obj.DebugLog;
         if (tmpValue__7 != null && !tmpValue__7.Equals("")) {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             ProtoWriter.WriteString(tmpValue__7, writer);
         }
-        Protos.Outcome tmpValue__2;
-        tmpValue__2 = obj.Outcome;
+        Protos.Outcome tmpValue__2 = obj.Outcome;
         // The skipped default here is LOSS, not the first member. WIN is written explicitly
         // as 0, and LOSS is never emitted by this writer.
         if (!tmpValue__2.Equals(Protos.Outcome.LOSS)) {
@@ -135,8 +131,7 @@ public sealed partial class GameSerializer : TypeModel
                     break;
             }
         }
-        Protos.OutcomeReason tmpValue__4;
-        tmpValue__4 = obj.OutcomeReason;
+        Protos.OutcomeReason tmpValue__4 = obj.OutcomeReason;
         // TARGET_FINISHED is the skipped default here, so only INITIATOR_RETREAT is sent, as 1.
         if (!tmpValue__4.Equals(Protos.OutcomeReason.TARGET_FINISHED)) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
@@ -175,38 +170,32 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.EndSubItem(tmp__10, writer);
             }
         }
-        System.Int32 tmpValue__5;
-        tmpValue__5 = obj.PlayerLevel;
+        System.Int32 tmpValue__5 = obj.PlayerLevel;
         if (!tmpValue__5.Equals(0)) {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__5, writer);
         }
-        System.Int32 tmpValue__6;
-        tmpValue__6 = obj.PlayerXp;
+        System.Int32 tmpValue__6 = obj.PlayerXp;
         if (!tmpValue__6.Equals(0)) {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__6, writer);
         }
-        System.Int32 tmpValue__19;
-        tmpValue__19 = obj.PlayerCurrentLevelXp;
+        System.Int32 tmpValue__19 = obj.PlayerCurrentLevelXp;
         if (!tmpValue__19.Equals(0)) {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__19, writer);
         }
-        System.Int32 tmpValue__8;
-        tmpValue__8 = obj.PlayerNextLevelXp;
+        System.Int32 tmpValue__8 = obj.PlayerNextLevelXp;
         if (!tmpValue__8.Equals(0)) {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__8, writer);
         }
-        System.Int32 tmpValue__9;
-        tmpValue__9 = obj.PlayerTrophies;
+        System.Int32 tmpValue__9 = obj.PlayerTrophies;
         if (!tmpValue__9.Equals(0)) {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__9, writer);
         }
-        System.Int32 tmpValue__10;
-        tmpValue__10 = obj.TrophiesDelta;
+        System.Int32 tmpValue__10 = obj.TrophiesDelta;
         if (!tmpValue__10.Equals(0)) {
             // This is the only int field sent zig-zag encoded, since a delta can be negative. For
             // example, -1 becomes one byte (value 1), where a plain variant would take ten bytes.
@@ -214,21 +203,18 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(17, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(tmpValue__10, writer);
         }
-        System.Int64 tmpValue__11;
-        tmpValue__11 = obj.CurrentServerTime;
+        System.Int64 tmpValue__11 = obj.CurrentServerTime;
         if (!tmpValue__11.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             // Times are 64-bit. A zero time is indistinguishable from an unset one and is omitted.
             ProtoWriter.WriteInt64(tmpValue__11, writer);
         }
-        System.Int64 tmpValue__12;
-        tmpValue__12 = obj.StaminaFullTime;
+        System.Int64 tmpValue__12 = obj.StaminaFullTime;
         if (!tmpValue__12.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpValue__12, writer);
         }
-        System.Int64 tmpValue__13;
-        tmpValue__13 = obj.EnergyFullTime;
+        System.Int64 tmpValue__13 = obj.EnergyFullTime;
         if (!tmpValue__13.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpValue__13, writer);
@@ -239,20 +225,17 @@ public sealed partial class GameSerializer : TypeModel
             Write(obj.ReplayAward, writer);
             ProtoWriter.EndSubItem(tmp__14, writer);
         }
-        System.Int32 tmpValue__14;
-        tmpValue__14 = obj.ReplayTrophiesGain;
+        System.Int32 tmpValue__14 = obj.ReplayTrophiesGain;
         if (!tmpValue__14.Equals(0)) {
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__14, writer);
         }
-        System.Int32 tmpValue__15;
-        tmpValue__15 = obj.ReplayTrophiesLoss;
+        System.Int32 tmpValue__15 = obj.ReplayTrophiesLoss;
         if (!tmpValue__15.Equals(0)) {
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__15, writer);
         }
-        System.Boolean tmpValue__16;
-        tmpValue__16 = obj.RateThisApp;
+        System.Boolean tmpValue__16 = obj.RateThisApp;
         if (tmpValue__16) {
             // Only true is written. A reader sees false whenever the field is absent.
             ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
@@ -282,20 +265,17 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.EndSubItem(tmp__19, writer);
             }
         }
-        System.Int32 tmpValue__17;
-        tmpValue__17 = obj.WinStreak;
+        System.Int32 tmpValue__17 = obj.WinStreak;
         if (!tmpValue__17.Equals(0)) {
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__17, writer);
         }
-        System.Boolean tmpValue__18;
-        tmpValue__18 = obj.CanRequestAlly;
+        System.Boolean tmpValue__18 = obj.CanRequestAlly;
         if (tmpValue__18) {
             ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmpValue__18, writer);
         }
-        System.Int32 tmpValue__20;
-        tmpValue__20 = obj.XpRuneBonus;
+        System.Int32 tmpValue__20 = obj.XpRuneBonus;
         if (!tmpValue__20.Equals(0)) {
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__20, writer);
@@ -316,8 +296,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.EndSubItem(tmp__22, writer);
             }
         }
-        System.Int32 tmpValue__21;
-        tmpValue__21 = obj.PlayerMaxBanners;
+        System.Int32 tmpValue__21 = obj.PlayerMaxBanners;
         if (!tmpValue__21.Equals(0)) {
             ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__21, writer);
@@ -330,14 +309,12 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.EndSubItem(tmp__23, writer);
             }
         }
-        System.Int32 tmpValue__22;
-        tmpValue__22 = obj.XpBannerAwardBonus;
+        System.Int32 tmpValue__22 = obj.XpBannerAwardBonus;
         if (!tmpValue__22.Equals(0)) {
             ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__22, writer);
         }
-        System.Int32 tmpValue__24;
-        tmpValue__24 = obj.TrophyBannerAwardBonus;
+        System.Int32 tmpValue__24 = obj.TrophyBannerAwardBonus;
         if (!tmpValue__24.Equals(0)) {
             ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__24, writer);
@@ -370,8 +347,7 @@ public sealed partial class GameSerializer : TypeModel
             Write(obj.LossOffer, writer);
             ProtoWriter.EndSubItem(tmp__28, writer);
         }
-        System.Boolean tmpValue__25;
-        tmpValue__25 = obj.AwardDelayedLoot;
+        System.Boolean tmpValue__25 = obj.AwardDelayedLoot;
         if (tmpValue__25) {
             ProtoWriter.WriteFieldHeader(45, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmpValue__25, writer);
@@ -1097,14 +1073,12 @@ public sealed partial class GameSerializer : TypeModel
     private static void Write(Protos.CategoryFilter obj, ProtoWriter writer)
     {
         if (!ReferenceEquals(obj.GetType(), typeof(Protos.CategoryFilter))) ThrowUnexpectedSubtype(typeof(Protos.CategoryFilter), obj.GetType());
-        System.String tmpValue__1;
-        tmpValue__1 = obj.Type;
+        System.String tmpValue__1 = obj.Type;
         if (tmpValue__1 != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(tmpValue__1, writer);
         }
-        System.String tmpValue__2;
-        tmpValue__2 = obj.Value;
+        System.String tmpValue__2 = obj.Value;
         if (tmpValue__2 != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(tmpValue__2, writer);
@@ -1206,26 +1180,22 @@ public sealed partial class GameSerializer : TypeModel
     private static void Write(Protos.Claim obj, ProtoWriter writer)
     {
         if (!ReferenceEquals(obj.GetType(), typeof(Protos.Claim))) ThrowUnexpectedSubtype(typeof(Protos.Claim), obj.GetType());
-        System.Int32 tmpValue__1;
-        tmpValue__1 = obj.Type;
+        System.Int32 tmpValue__1 = obj.Type;
         if (!tmpValue__1.Equals(0)) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__1, writer);
         }
-        System.String tmpValue__2;
-        tmpValue__2 = obj.Param;
+        System.String tmpValue__2 = obj.Param;
         if (tmpValue__2 != null && !tmpValue__2.Equals("")) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(tmpValue__2, writer);
         }
-        System.Int32 tmpValue__3;
-        tmpValue__3 = obj.Quantity;
+        System.Int32 tmpValue__3 = obj.Quantity;
         if (!tmpValue__3.Equals(1)) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpValue__3, writer);
         }
-        System.Boolean tmpValue__4;
-        tmpValue__4 = obj.Claimed;
+        System.Boolean tmpValue__4 = obj.Claimed;
         if (tmpValue__4) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmpValue__4, writer);
