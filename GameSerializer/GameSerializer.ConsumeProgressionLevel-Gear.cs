@@ -6,7 +6,7 @@ public sealed partial class GameSerializer : TypeModel
 {
     private static void Write(Protos.ConsumeProgressionLevel obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.ConsumeProgressionLevel))
+        if (obj.GetType() != typeof (Protos.ConsumeProgressionLevel))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeProgressionLevel), obj.GetType());
         int index = obj.Index;
         if (index != 0)
@@ -22,12 +22,12 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.ConsumeProgressionUnlocks current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.ConsumeProgressionLevel Read(Protos.ConsumeProgressionLevel obj, ProtoReader reader)
@@ -41,15 +41,15 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionLevel();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.Index = ((ProtoReader) reader).ReadInt32();
+                    obj.Index = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionLevel();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.ConsumeProgressionUnlocks> unlocks = obj.Unlocks;
                     if (unlocks == null)
@@ -63,29 +63,29 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         consumeProgressionUnlocksList.Add(consumeProgressionUnlocks);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber2));
+                    while (reader.TryReadFieldHeader(fieldNumber2));
                     continue;
                 default:
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionLevel();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             obj = new Protos.ConsumeProgressionLevel();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.ConsumeProgressionTable obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.ConsumeProgressionTable))
+        if (obj.GetType() != typeof (Protos.ConsumeProgressionTable))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeProgressionTable), obj.GetType());
         string id = obj.Id;
         if (id != null && id != "")
@@ -101,12 +101,12 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.ConsumeProgressionLevel current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.ConsumeProgressionTable Read(Protos.ConsumeProgressionTable obj, ProtoReader reader)
@@ -120,10 +120,10 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionTable();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     Protos.ConsumeProgressionTable consumeProgressionTable1 = obj;
-                    string id = ((ProtoReader) reader).ReadString();
+                    string id = reader.ReadString();
                     if (id != null)
                     {
                         consumeProgressionTable1.Id = id;
@@ -134,7 +134,7 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionTable();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.ConsumeProgressionLevel> level = obj.Level;
                     if (level == null)
@@ -148,29 +148,29 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         consumeProgressionLevelList.Add(consumeProgressionLevel);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber2));
+                    while (reader.TryReadFieldHeader(fieldNumber2));
                     continue;
                 default:
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionTable();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             obj = new Protos.ConsumeProgressionTable();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.ConsumeProgressionUnlocks obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.ConsumeProgressionUnlocks))
+        if (obj.GetType() != typeof (Protos.ConsumeProgressionUnlocks))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeProgressionUnlocks), obj.GetType());
         int type = obj.Type;
         if (type != 0)
@@ -184,7 +184,7 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(totalUnlocked, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.ConsumeProgressionUnlocks Read(Protos.ConsumeProgressionUnlocks obj, ProtoReader reader)
@@ -198,41 +198,41 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionUnlocks();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.Type = ((ProtoReader) reader).ReadInt32();
+                    obj.Type = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionUnlocks();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.TotalUnlocked = ((ProtoReader) reader).ReadInt32();
+                    obj.TotalUnlocked = reader.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
                     {
                         obj = new Protos.ConsumeProgressionUnlocks();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             obj = new Protos.ConsumeProgressionUnlocks();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.ConsumeUnitsRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.ConsumeUnitsRequest))
+        if (obj.GetType() != typeof (Protos.ConsumeUnitsRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeUnitsRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.ConsumeUnitsRequest Read(Protos.ConsumeUnitsRequest obj, ProtoReader reader)
@@ -243,23 +243,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.ConsumeUnitsRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.ConsumeUnitsRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.ConsumeUnitsResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.ConsumeUnitsResponse))
+        if (obj.GetType() != typeof (Protos.ConsumeUnitsResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.ConsumeUnitsResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.ConsumeUnitsResponse Read(Protos.ConsumeUnitsResponse obj, ProtoReader reader)
@@ -270,14 +270,14 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.ConsumeUnitsResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.ConsumeUnitsResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -290,14 +290,14 @@ public sealed partial class GameSerializer : TypeModel
 
     private static Protos.ContentEncoding Read(Protos.ContentEncoding obj, ProtoReader reader)
     {
-        return (Protos.ContentEncoding) ((ProtoReader) reader).ReadInt32();
+        return (Protos.ContentEncoding) reader.ReadInt32();
     }
 
     private static void Write(Protos.CraftRunesRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.CraftRunesRequest))
+        if (obj.GetType() != typeof (Protos.CraftRunesRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.CraftRunesRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.CraftRunesRequest Read(Protos.CraftRunesRequest obj, ProtoReader reader)
@@ -308,23 +308,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.CraftRunesRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.CraftRunesRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.CraftRunesResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.CraftRunesResponse))
+        if (obj.GetType() != typeof (Protos.CraftRunesResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.CraftRunesResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.CraftRunesResponse Read(Protos.CraftRunesResponse obj, ProtoReader reader)
@@ -335,23 +335,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.CraftRunesResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.CraftRunesResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.CreateGuildRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.CreateGuildRequest))
+        if (obj.GetType() != typeof (Protos.CreateGuildRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.CreateGuildRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.CreateGuildRequest Read(Protos.CreateGuildRequest obj, ProtoReader reader)
@@ -362,23 +362,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.CreateGuildRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.CreateGuildRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.CreateGuildResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.CreateGuildResponse))
+        if (obj.GetType() != typeof (Protos.CreateGuildResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.CreateGuildResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.CreateGuildResponse Read(Protos.CreateGuildResponse obj, ProtoReader reader)
@@ -389,14 +389,14 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.CreateGuildResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.CreateGuildResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -416,7 +416,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object) obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -424,7 +424,7 @@ public sealed partial class GameSerializer : TypeModel
     private static Protos.Difficulty Read(Protos.Difficulty obj, ProtoReader reader)
     {
         Protos.Difficulty result = default (Protos.Difficulty);
-        int num = ((ProtoReader) reader).ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
@@ -437,7 +437,7 @@ public sealed partial class GameSerializer : TypeModel
                 result = Protos.Difficulty.Hard;
                 break;
             default:
-                ((ProtoReader) reader).ThrowEnumException(typeof (Protos.Difficulty), num);
+                reader.ThrowEnumException(typeof (Protos.Difficulty), num);
                 break;
         }
         return result;
@@ -451,14 +451,14 @@ public sealed partial class GameSerializer : TypeModel
 
     private static Protos.DisplayItemType Read(Protos.DisplayItemType obj, ProtoReader reader)
     {
-        return (Protos.DisplayItemType) ((ProtoReader) reader).ReadInt32();
+        return (Protos.DisplayItemType) reader.ReadInt32();
     }
 
     private static void Write(Protos.DynamicMessage obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.DynamicMessage))
+        if (obj.GetType() != typeof (Protos.DynamicMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.DynamicMessage), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.DynamicMessage Read(Protos.DynamicMessage obj, ProtoReader reader)
@@ -469,23 +469,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.DynamicMessage();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.DynamicMessage();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.EnrollRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.EnrollRequest))
+        if (obj.GetType() != typeof (Protos.EnrollRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EnrollRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.EnrollRequest Read(Protos.EnrollRequest obj, ProtoReader reader)
@@ -496,23 +496,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.EnrollRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.EnrollRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.EnrollResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.EnrollResponse))
+        if (obj.GetType() != typeof (Protos.EnrollResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EnrollResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.EnrollResponse Read(Protos.EnrollResponse obj, ProtoReader reader)
@@ -523,23 +523,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.EnrollResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.EnrollResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.EventPlayer obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.EventPlayer))
+        if (obj.GetType() != typeof (Protos.EventPlayer))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EventPlayer), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.EventPlayer Read(Protos.EventPlayer obj, ProtoReader reader)
@@ -550,23 +550,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.EventPlayer();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.EventPlayer();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.EvoUpgradeUnitRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.EvoUpgradeUnitRequest))
+        if (obj.GetType() != typeof (Protos.EvoUpgradeUnitRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EvoUpgradeUnitRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.EvoUpgradeUnitRequest Read(Protos.EvoUpgradeUnitRequest obj, ProtoReader reader)
@@ -577,23 +577,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.EvoUpgradeUnitRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.EvoUpgradeUnitRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.EvoUpgradeUnitResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.EvoUpgradeUnitResponse))
+        if (obj.GetType() != typeof (Protos.EvoUpgradeUnitResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.EvoUpgradeUnitResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.EvoUpgradeUnitResponse Read(Protos.EvoUpgradeUnitResponse obj, ProtoReader reader)
@@ -604,23 +604,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.EvoUpgradeUnitResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.EvoUpgradeUnitResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FacebookAllyRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FacebookAllyRequest))
+        if (obj.GetType() != typeof (Protos.FacebookAllyRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FacebookAllyRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FacebookAllyRequest Read(Protos.FacebookAllyRequest obj, ProtoReader reader)
@@ -631,23 +631,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FacebookAllyRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FacebookAllyRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FacebookAllyResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FacebookAllyResponse))
+        if (obj.GetType() != typeof (Protos.FacebookAllyResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FacebookAllyResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FacebookAllyResponse Read(Protos.FacebookAllyResponse obj, ProtoReader reader)
@@ -658,23 +658,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FacebookAllyResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FacebookAllyResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FailedStoreTransactionEvent obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FailedStoreTransactionEvent))
+        if (obj.GetType() != typeof (Protos.FailedStoreTransactionEvent))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FailedStoreTransactionEvent), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FailedStoreTransactionEvent Read(Protos.FailedStoreTransactionEvent obj, ProtoReader reader)
@@ -685,23 +685,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FailedStoreTransactionEvent();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FailedStoreTransactionEvent();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.Filter obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.Filter))
+        if (obj.GetType() != typeof (Protos.Filter))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.Filter), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.Filter Read(Protos.Filter obj, ProtoReader reader)
@@ -712,23 +712,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.Filter();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.Filter();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FinalizeFacebookAlliancesRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FinalizeFacebookAlliancesRequest))
+        if (obj.GetType() != typeof (Protos.FinalizeFacebookAlliancesRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FinalizeFacebookAlliancesRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FinalizeFacebookAlliancesRequest Read(Protos.FinalizeFacebookAlliancesRequest obj, ProtoReader reader)
@@ -739,23 +739,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FinalizeFacebookAlliancesRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FinalizeFacebookAlliancesRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FinalizeFacebookAlliancesResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FinalizeFacebookAlliancesResponse))
+        if (obj.GetType() != typeof (Protos.FinalizeFacebookAlliancesResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FinalizeFacebookAlliancesResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FinalizeFacebookAlliancesResponse Read(Protos.FinalizeFacebookAlliancesResponse obj, ProtoReader reader)
@@ -766,23 +766,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FinalizeFacebookAlliancesResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FinalizeFacebookAlliancesResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FlushSwrveCacheRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FlushSwrveCacheRequest))
+        if (obj.GetType() != typeof (Protos.FlushSwrveCacheRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FlushSwrveCacheRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FlushSwrveCacheRequest Read(Protos.FlushSwrveCacheRequest obj, ProtoReader reader)
@@ -793,23 +793,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FlushSwrveCacheRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FlushSwrveCacheRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FlushSwrveCacheResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FlushSwrveCacheResponse))
+        if (obj.GetType() != typeof (Protos.FlushSwrveCacheResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FlushSwrveCacheResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FlushSwrveCacheResponse Read(Protos.FlushSwrveCacheResponse obj, ProtoReader reader)
@@ -820,23 +820,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FlushSwrveCacheResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FlushSwrveCacheResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FortifyData obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FortifyData))
+        if (obj.GetType() != typeof (Protos.FortifyData))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifyData), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FortifyData Read(Protos.FortifyData obj, ProtoReader reader)
@@ -847,23 +847,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FortifyData();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FortifyData();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FortifyDataRarity obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FortifyDataRarity))
+        if (obj.GetType() != typeof (Protos.FortifyDataRarity))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifyDataRarity), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FortifyDataRarity Read(Protos.FortifyDataRarity obj, ProtoReader reader)
@@ -874,21 +874,21 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FortifyDataRarity();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FortifyDataRarity();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FortifySlot obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FortifySlot))
+        if (obj.GetType() != typeof (Protos.FortifySlot))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifySlot), obj.GetType());
         int index = obj.Index;
         if (index != 0)
@@ -902,7 +902,7 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(unitDefId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FortifySlot Read(Protos.FortifySlot obj, ProtoReader reader)
@@ -916,18 +916,18 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.FortifySlot();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    obj.Index = ((ProtoReader) reader).ReadInt32();
+                    obj.Index = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                     {
                         obj = new Protos.FortifySlot();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     Protos.FortifySlot fortifySlot2 = obj;
-                    string unitDefId = ((ProtoReader) reader).ReadString();
+                    string unitDefId = reader.ReadString();
                     if (unitDefId != null)
                     {
                         fortifySlot2.UnitDefId = unitDefId;
@@ -938,25 +938,25 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.FortifySlot();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             obj = new Protos.FortifySlot();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FortifySlotInput obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FortifySlotInput))
+        if (obj.GetType() != typeof (Protos.FortifySlotInput))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifySlotInput), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FortifySlotInput Read(Protos.FortifySlotInput obj, ProtoReader reader)
@@ -967,23 +967,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FortifySlotInput();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FortifySlotInput();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FortifyUnitRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FortifyUnitRequest))
+        if (obj.GetType() != typeof (Protos.FortifyUnitRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifyUnitRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FortifyUnitRequest Read(Protos.FortifyUnitRequest obj, ProtoReader reader)
@@ -994,23 +994,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FortifyUnitRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FortifyUnitRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.FortifyUnitResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.FortifyUnitResponse))
+        if (obj.GetType() != typeof (Protos.FortifyUnitResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.FortifyUnitResponse), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.FortifyUnitResponse Read(Protos.FortifyUnitResponse obj, ProtoReader reader)
@@ -1021,23 +1021,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.FortifyUnitResponse();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.FortifyUnitResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.Gallery obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.Gallery))
+        if (obj.GetType() != typeof (Protos.Gallery))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.Gallery), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.Gallery Read(Protos.Gallery obj, ProtoReader reader)
@@ -1048,23 +1048,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.Gallery();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.Gallery();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.GalleryEntry obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.GalleryEntry))
+        if (obj.GetType() != typeof (Protos.GalleryEntry))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GalleryEntry), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.GalleryEntry Read(Protos.GalleryEntry obj, ProtoReader reader)
@@ -1075,23 +1075,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.GalleryEntry();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.GalleryEntry();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.GameChanger obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.GameChanger))
+        if (obj.GetType() != typeof (Protos.GameChanger))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameChanger), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.GameChanger Read(Protos.GameChanger obj, ProtoReader reader)
@@ -1102,23 +1102,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.GameChanger();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.GameChanger();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.GameChangerEffect obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.GameChangerEffect))
+        if (obj.GetType() != typeof (Protos.GameChangerEffect))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameChangerEffect), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.GameChangerEffect Read(Protos.GameChangerEffect obj, ProtoReader reader)
@@ -1129,23 +1129,23 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.GameChangerEffect();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.GameChangerEffect();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.GameDataRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.GameDataRequest))
+        if (obj.GetType() != typeof (Protos.GameDataRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameDataRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.GameDataRequest Read(Protos.GameDataRequest obj, ProtoReader reader)
@@ -1156,14 +1156,14 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.GameDataRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.GameDataRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -1177,7 +1177,7 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Only the exact declared type is accepted. Any other runtime type throws before a byte is
         // written.
-        if ((object) obj.GetType() != typeof (Protos.GameDataResponse))
+        if (obj.GetType() != typeof (Protos.GameDataResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameDataResponse), obj.GetType());
         List<Protos.UnitDef> units = obj.Units;
         if (units != null)
@@ -1192,7 +1192,7 @@ public sealed partial class GameSerializer : TypeModel
                 // EndSubItem fills in once the element's size is known, so the two calls must stay
                 // paired around the nested Write.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1205,7 +1205,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.RuneDef current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1218,7 +1218,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.BattleEnvironment current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1231,7 +1231,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.XpTable current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1244,7 +1244,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.ConsumeProgressionTable current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1257,7 +1257,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.ArchetypeDef current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1267,7 +1267,7 @@ public sealed partial class GameSerializer : TypeModel
         if (fortifyData != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object) fortifyData, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(fortifyData, writer);
             GameSerializer.Write(fortifyData, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -1279,7 +1279,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.PveMap current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1292,7 +1292,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.TutorialMessage current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1305,7 +1305,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.Voucher current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1318,7 +1318,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.Key current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1331,7 +1331,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.GuildIcon current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1344,7 +1344,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.GearDef current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1385,7 +1385,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         // Unknown fields captured on an earlier read are re-emitted here, after all declared
         // fields.
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -1408,7 +1408,7 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.UnitDef> units = obj.Units;
                     if (units == null)
@@ -1431,13 +1431,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         unitDefList.Add(unitDef);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber1));
+                    while (reader.TryReadFieldHeader(fieldNumber1));
                     continue;
                 case 3:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.RuneDef> runes = obj.Runes;
                     if (runes == null)
@@ -1451,13 +1451,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         runeDefList.Add(runeDef);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber2));
+                    while (reader.TryReadFieldHeader(fieldNumber2));
                     continue;
                 case 4:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.BattleEnvironment> battleEnvironments = obj.BattleEnvironments;
                     if (battleEnvironments == null)
@@ -1471,13 +1471,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         environmentList.Add(battleEnvironment);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber3));
+                    while (reader.TryReadFieldHeader(fieldNumber3));
                     continue;
                 case 5:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.XpTable> xpTable = obj.XpTable;
                     if (xpTable == null)
@@ -1491,13 +1491,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         xpTableList.Add(xpTable1);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber4));
+                    while (reader.TryReadFieldHeader(fieldNumber4));
                     continue;
                 case 6:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.ConsumeProgressionTable> progressionTable = obj.ConsumeProgressionTable;
                     if (progressionTable == null)
@@ -1511,13 +1511,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         consumeProgressionTableList.Add(consumeProgressionTable);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber5));
+                    while (reader.TryReadFieldHeader(fieldNumber5));
                     continue;
                 case 7:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.ArchetypeDef> archetype = obj.Archetype;
                     if (archetype == null)
@@ -1531,13 +1531,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         archetypeDefList.Add(archetypeDef);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber6));
+                    while (reader.TryReadFieldHeader(fieldNumber6));
                     continue;
                 case 8:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // The current FortifyData is passed in, so a second field 8 is merged into the
                     // first rather than replacing it. A null result leaves the property untouched.
@@ -1556,7 +1556,7 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.PveMap> nexusMap = obj.NexusMap;
                     if (nexusMap == null)
@@ -1570,13 +1570,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token2, reader);
                         pveMapList.Add(pveMap);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber7));
+                    while (reader.TryReadFieldHeader(fieldNumber7));
                     continue;
                 case 10:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.TutorialMessage> tutorialMessage = obj.TutorialMessage;
                     if (tutorialMessage == null)
@@ -1590,13 +1590,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token2, reader);
                         tutorialMessageList.Add(tutorialMessage1);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber8));
+                    while (reader.TryReadFieldHeader(fieldNumber8));
                     continue;
                 case 11:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.Voucher> voucherDef = obj.VoucherDef;
                     if (voucherDef == null)
@@ -1610,13 +1610,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token2, reader);
                         voucherList.Add(voucher);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber9));
+                    while (reader.TryReadFieldHeader(fieldNumber9));
                     continue;
                 case 12:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.Key> keyDef = obj.KeyDef;
                     if (keyDef == null)
@@ -1630,13 +1630,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token2, reader);
                         keyList.Add(key);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber10));
+                    while (reader.TryReadFieldHeader(fieldNumber10));
                     continue;
                 case 13:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.GuildIcon> guildIcon = obj.GuildIcon;
                     if (guildIcon == null)
@@ -1650,13 +1650,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token2, reader);
                         guildIconList.Add(guildIcon1);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber11));
+                    while (reader.TryReadFieldHeader(fieldNumber11));
                     continue;
                 case 14:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.GearDef> gear = obj.Gear;
                     if (gear == null)
@@ -1670,13 +1670,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token2, reader);
                         gearDefList.Add(gearDef);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber12));
+                    while (reader.TryReadFieldHeader(fieldNumber12));
                     continue;
                 case 15:
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<int> valueGoldValue = obj.GearRarityGoldValue;
                     if (valueGoldValue == null)
@@ -1689,9 +1689,9 @@ public sealed partial class GameSerializer : TypeModel
                         int fieldNumber13 = reader.FieldNumber;
                         do
                         {
-                            valueGoldValue.Add(((ProtoReader) reader).ReadInt32());
+                            valueGoldValue.Add(reader.ReadInt32());
                         }
-                        while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber13));
+                        while (reader.TryReadFieldHeader(fieldNumber13));
                         continue;
                     }
                     SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -1699,7 +1699,7 @@ public sealed partial class GameSerializer : TypeModel
                     // example, a 3-byte block holding 5, 10 and 20 yields three entries.
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        valueGoldValue.Add(((ProtoReader) reader).ReadInt32());
+                        valueGoldValue.Add(reader.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token3, reader);
                     continue;
@@ -1707,7 +1707,7 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<int> costs = obj.PrestigeGearSlotGemCost;
                     if (costs == null)
@@ -1718,15 +1718,15 @@ public sealed partial class GameSerializer : TypeModel
                         int fieldNumber13 = reader.FieldNumber;
                         do
                         {
-                            costs.Add(((ProtoReader) reader).ReadInt32());
+                            costs.Add(reader.ReadInt32());
                         }
-                        while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber13));
+                        while (reader.TryReadFieldHeader(fieldNumber13));
                         continue;
                     }
                     SubItemToken token4 = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        costs.Add(((ProtoReader) reader).ReadInt32());
+                        costs.Add(reader.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token4, reader);
                     continue;
@@ -1734,11 +1734,11 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // If field 17 appears more than once, each occurrence overwrites the previous
                     // one, so the last value wins.
-                    obj.PrestigeRuneUnlockCost = ((ProtoReader) reader).ReadInt32();
+                    obj.PrestigeRuneUnlockCost = reader.ReadInt32();
                     continue;
                 // Unknown numbers, including 2, are stored on obj as extension data rather than
                 // skipped, so writing obj again reproduces them.
@@ -1746,9 +1746,9 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.GameDataResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -1757,16 +1757,16 @@ public sealed partial class GameSerializer : TypeModel
         if (obj == null)
         {
             obj = new Protos.GameDataResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.GameEventRequest obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.GameEventRequest))
+        if (obj.GetType() != typeof (Protos.GameEventRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameEventRequest), obj.GetType());
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -1781,21 +1781,21 @@ public sealed partial class GameSerializer : TypeModel
             if (obj == null)
             {
                 obj = new Protos.GameEventRequest();
-                ProtoReader.NoteObject((object) obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
-            ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             obj = new Protos.GameEventRequest();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.GameEventResponse obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.GameEventResponse))
+        if (obj.GetType() != typeof (Protos.GameEventResponse))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.GameEventResponse), obj.GetType());
         // PvpEvent entries are written before NexusMapEvent entries, and element order within each
         // list is kept.
@@ -1807,7 +1807,7 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.PVPEvent current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -1820,12 +1820,12 @@ public sealed partial class GameSerializer : TypeModel
             {
                 Protos.NexusMapEvent current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                 GameSerializer.Write(current, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -1843,7 +1843,7 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.GameEventResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.PVPEvent> pvpEvent = obj.PvpEvent;
                     if (pvpEvent == null)
@@ -1857,13 +1857,13 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         pvpEventList.Add(pvpEvent1);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber1));
+                    while (reader.TryReadFieldHeader(fieldNumber1));
                     continue;
                 case 2:
                     if (obj == null)
                     {
                         obj = new Protos.GameEventResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<Protos.NexusMapEvent> nexusMapEvent = obj.NexusMapEvent;
                     if (nexusMapEvent == null)
@@ -1877,30 +1877,30 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         nexusMapEventList.Add(nexusMapEvent1);
                     }
-                    while (((ProtoReader) reader).TryReadFieldHeader(fieldNumber2));
+                    while (reader.TryReadFieldHeader(fieldNumber2));
                     continue;
                 // Numbers other than 1 and 2 are kept as extension data on obj.
                 default:
                     if (obj == null)
                     {
                         obj = new Protos.GameEventResponse();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             obj = new Protos.GameEventResponse();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(Protos.Gear obj, ProtoWriter writer)
     {
-        if ((object) obj.GetType() != typeof (Protos.Gear))
+        if (obj.GetType() != typeof (Protos.Gear))
             TypeModel.ThrowUnexpectedSubtype(typeof (Protos.Gear), obj.GetType());
         // Null and "" are both skipped, so an empty id is read back as null.
         string gearId = obj.GearId;
@@ -1915,7 +1915,7 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(gearDefId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Protos.Gear Read(Protos.Gear obj, ProtoReader reader)
@@ -1929,12 +1929,12 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.Gear();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     Protos.Gear gear1 = obj;
                     // A present field overwrites any value already on obj, so a repeated field 1
                     // keeps the last one.
-                    string gearId = ((ProtoReader) reader).ReadString();
+                    string gearId = reader.ReadString();
                     if (gearId != null)
                     {
                         gear1.GearId = gearId;
@@ -1945,10 +1945,10 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.Gear();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     Protos.Gear gear2 = obj;
-                    string gearDefId = ((ProtoReader) reader).ReadString();
+                    string gearDefId = reader.ReadString();
                     if (gearDefId != null)
                     {
                         gear2.GearDefId = gearDefId;
@@ -1961,16 +1961,16 @@ public sealed partial class GameSerializer : TypeModel
                     if (obj == null)
                     {
                         obj = new Protos.Gear();
-                        ProtoReader.NoteObject((object) obj, reader);
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    ((ProtoReader) reader).AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             obj = new Protos.Gear();
-            ProtoReader.NoteObject((object) obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
