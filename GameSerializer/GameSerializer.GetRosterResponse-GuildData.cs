@@ -11,7 +11,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is written. A derived instance throws here, because this method
         // knows only the base members and would otherwise drop the extra ones silently.
-        if (((object)obj).GetType() != typeof(global::Protos.GetRosterResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRosterResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protos.GetRosterResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRosterResponse), obj.GetType());
         // A null list writes nothing, exactly like an empty one, so the reader cannot tell the two
         // apart.
         if (obj.Unit != null)
@@ -24,7 +24,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 // StartSubItem and EndSubItem frame the nested Unit as a length-prefixed body.
                 // Every token must be ended in reverse order of starting, or the prefix lengths
                 // come out wrong.
-                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)unit, writer);
+                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(unit, writer);
                 GameSerializer.Write(unit, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
             }
@@ -34,7 +34,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (global::Protos.Squad squad in obj.Squad)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)squad, writer);
+                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(squad, writer);
                 GameSerializer.Write(squad, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
             }
@@ -54,7 +54,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.Gallery != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)obj.Gallery, writer);
+            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(obj.Gallery, writer);
             GameSerializer.Write(obj.Gallery, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
         }
@@ -87,7 +87,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                 global::Protos.GetRosterResponse created = new global::Protos.GetRosterResponse();
                                 // The new instance is registered with the reader through
                                 // NoteObject before any of its content is read.
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 obj = created;
                             }
                             // Field numbers not known here are stored as extension data rather
@@ -99,7 +99,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             if (obj == null)
                             {
                                 global::Protos.GetRosterResponse created = new global::Protos.GetRosterResponse();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 obj = created;
                             }
                             global::Protos.GetRosterResponse target = obj;
@@ -124,7 +124,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             global::Protos.GetRosterResponse created = new global::Protos.GetRosterResponse();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
                         obj.SquadSlotsAvailable = reader.ReadInt32();
@@ -135,7 +135,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.GetRosterResponse created = new global::Protos.GetRosterResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Elements are appended to the existing Squad list when there is one, never
@@ -165,7 +165,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::Protos.GetRosterResponse created = new global::Protos.GetRosterResponse();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 // Same repeated-field pattern as Squad: elements are appended and never cleared,
@@ -189,7 +189,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Protos.GetRosterResponse created = new global::Protos.GetRosterResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -200,7 +200,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protos.GetRunesRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Protos.GetRunesRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRunesRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protos.GetRunesRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRunesRequest), obj.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
     private static global::Protos.GetRunesRequest Read(global::Protos.GetRunesRequest obj, global::ProtoBuf.ProtoReader reader)
@@ -211,7 +211,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 global::Protos.GetRunesRequest created = new global::Protos.GetRunesRequest();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             // Every field number is unknown to this type, so the whole body ends up in extension
@@ -221,7 +221,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Protos.GetRunesRequest created = new global::Protos.GetRunesRequest();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -232,13 +232,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protos.GetRunesResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Protos.GetRunesResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRunesResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protos.GetRunesResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRunesResponse), obj.GetType());
         if (obj.Rune != null)
         {
             foreach (global::Protos.Rune rune in obj.Rune)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)rune, writer);
+                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(rune, writer);
                 GameSerializer.Write(rune, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
             }
@@ -255,7 +255,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::Protos.GetRunesResponse created = new global::Protos.GetRunesResponse();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -265,7 +265,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::Protos.GetRunesResponse created = new global::Protos.GetRunesResponse();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 // Runes are appended to the current list and never cleared. Each is read from null
@@ -286,7 +286,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Protos.GetRunesResponse created = new global::Protos.GetRunesResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -297,7 +297,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protos.GetVouchersCheatRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Protos.GetVouchersCheatRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetVouchersCheatRequest), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protos.GetVouchersCheatRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetVouchersCheatRequest), obj.GetType());
         if (obj.VoucherId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -322,7 +322,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.GetVouchersCheatRequest created = new global::Protos.GetVouchersCheatRequest();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -332,7 +332,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.GetVouchersCheatRequest created = new global::Protos.GetVouchersCheatRequest();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Any int32 is accepted here, including zero or negative. No range check is
@@ -345,7 +345,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::Protos.GetVouchersCheatRequest created = new global::Protos.GetVouchersCheatRequest();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.VoucherId = reader.ReadInt32();
@@ -354,7 +354,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Protos.GetVouchersCheatRequest created = new global::Protos.GetVouchersCheatRequest();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -364,7 +364,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protos.GetVouchersCheatResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Protos.GetVouchersCheatResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetVouchersCheatResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protos.GetVouchersCheatResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetVouchersCheatResponse), obj.GetType());
         if (obj.VoucherId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -389,7 +389,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.GetVouchersCheatResponse created = new global::Protos.GetVouchersCheatResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -399,7 +399,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.GetVouchersCheatResponse created = new global::Protos.GetVouchersCheatResponse();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     obj.NumVouchers = reader.ReadInt32();
@@ -410,7 +410,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::Protos.GetVouchersCheatResponse created = new global::Protos.GetVouchersCheatResponse();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.VoucherId = reader.ReadInt32();
@@ -419,7 +419,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Protos.GetVouchersCheatResponse created = new global::Protos.GetVouchersCheatResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -430,7 +430,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protos.Gift obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Protos.Gift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.Gift), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protos.Gift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.Gift), obj.GetType());
         // Null and empty strings are both left off the wire, so the receiver cannot tell them
         // apart: for it the field is simply absent.
         if (obj.Id == null)
@@ -452,7 +452,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.InventoryDelta != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)obj.InventoryDelta, writer);
+            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(obj.InventoryDelta, writer);
             GameSerializer.Write(obj.InventoryDelta, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
         }
@@ -481,7 +481,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             if (obj == null)
                             {
                                 global::Protos.Gift created = new global::Protos.Gift();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 obj = created;
                             }
                             reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -491,7 +491,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             if (obj == null)
                             {
                                 global::Protos.Gift created = new global::Protos.Gift();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 obj = created;
                             }
                             // The raw int64 is stored as read. No unit or range is applied here.
@@ -503,7 +503,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             global::Protos.Gift created = new global::Protos.Gift();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
                         global::Protos.Gift target = obj;
@@ -524,7 +524,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.Gift created = new global::Protos.Gift();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     global::Protos.Gift target = obj;
@@ -542,7 +542,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::Protos.Gift created = new global::Protos.Gift();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 global::Protos.Gift target = obj;
@@ -556,14 +556,14 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Protos.Gift created = new global::Protos.Gift();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
     }
     private static void Write(global::Protos.GuaranteeMessage obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Protos.GuaranteeMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuaranteeMessage), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protos.GuaranteeMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuaranteeMessage), obj.GetType());
         // IconKey and IconDescriptionKey follow the same rule as Gift: null and empty are both
         // omitted and are indistinguishable after a round trip.
         if (obj.IconKey == null)
@@ -596,7 +596,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.GuaranteeMessage created = new global::Protos.GuaranteeMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -606,7 +606,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.GuaranteeMessage created = new global::Protos.GuaranteeMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     global::Protos.GuaranteeMessage target = obj;
@@ -622,7 +622,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::Protos.GuaranteeMessage created = new global::Protos.GuaranteeMessage();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 global::Protos.GuaranteeMessage target = obj;
@@ -636,7 +636,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Protos.GuaranteeMessage created = new global::Protos.GuaranteeMessage();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -648,7 +648,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Protos.GuildData obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::Protos.GuildData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuildData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protos.GuildData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuildData), obj.GetType());
         // Unlike Gift and GuaranteeMessage, GuildData checks its strings only for null. An empty
         // Id, Name, Description, MessageOfTheDay or Language is still written, as a tag followed
         // by a zero-length byte, so the receiver sees the field as present and empty.
@@ -703,7 +703,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
         default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj.Status);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.Status);
             break;
         }
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
@@ -718,7 +718,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 // Field 10 with wire type String gives the tag (10 << 3) | 2 = 82, still a single
                 // byte. Each member gets its own header and length prefix.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)member, writer);
+                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(member, writer);
                 GameSerializer.Write(member, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
             }
@@ -729,7 +729,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (global::Protos.GuildPendingJoinRequest pendingRequest in obj.PendingRequests)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem((object)pendingRequest, writer);
+                global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(pendingRequest, writer);
                 GameSerializer.Write(pendingRequest, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
             }
@@ -776,7 +776,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                                                 if (obj == null)
                                                                 {
                                                                     global::Protos.GuildData created = new global::Protos.GuildData();
-                                                                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                     obj = created;
                                                                 }
                                                                 reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -786,7 +786,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                                                 if (obj == null)
                                                                 {
                                                                     global::Protos.GuildData created = new global::Protos.GuildData();
-                                                                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                     obj = created;
                                                                 }
                                                                 obj.LastMessageTime = reader.ReadInt64();
@@ -797,7 +797,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                                             if (obj == null)
                                                             {
                                                                 global::Protos.GuildData created = new global::Protos.GuildData();
-                                                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                                 obj = created;
                                                             }
                                                             obj.MaxMembers = reader.ReadInt32();
@@ -808,7 +808,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                                         if (obj == null)
                                                         {
                                                             global::Protos.GuildData created = new global::Protos.GuildData();
-                                                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                             obj = created;
                                                         }
                                                         // Pending requests are appended to the current list
@@ -831,7 +831,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                                     if (obj == null)
                                                     {
                                                         global::Protos.GuildData created = new global::Protos.GuildData();
-                                                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                         obj = created;
                                                     }
                                                     // Members are appended the same way. Entries from
@@ -855,7 +855,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                                 if (obj == null)
                                                 {
                                                     global::Protos.GuildData created = new global::Protos.GuildData();
-                                                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                     obj = created;
                                                 }
                                                 obj.CreationDate = reader.ReadInt64();
@@ -866,7 +866,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                             if (obj == null)
                                             {
                                                 global::Protos.GuildData created = new global::Protos.GuildData();
-                                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                 obj = created;
                                             }
                                             obj.RequiredPlayerLevel = reader.ReadInt32();
@@ -877,7 +877,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                         if (obj == null)
                                         {
                                             global::Protos.GuildData created = new global::Protos.GuildData();
-                                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                             obj = created;
                                         }
                                         // Status starts at the enum default and is assigned only
@@ -915,7 +915,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                     if (obj == null)
                                     {
                                         global::Protos.GuildData created = new global::Protos.GuildData();
-                                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                         obj = created;
                                     }
                                     obj.Icon = reader.ReadInt32();
@@ -926,7 +926,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                                 if (obj == null)
                                 {
                                     global::Protos.GuildData created = new global::Protos.GuildData();
-                                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     obj = created;
                                 }
                                 global::Protos.GuildData target = obj;
@@ -942,7 +942,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             if (obj == null)
                             {
                                 global::Protos.GuildData created = new global::Protos.GuildData();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 obj = created;
                             }
                             global::Protos.GuildData target = obj;
@@ -958,7 +958,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             global::Protos.GuildData created = new global::Protos.GuildData();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
                         global::Protos.GuildData target = obj;
@@ -974,7 +974,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Protos.GuildData created = new global::Protos.GuildData();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     global::Protos.GuildData target = obj;
@@ -990,7 +990,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     global::Protos.GuildData created = new global::Protos.GuildData();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 global::Protos.GuildData target = obj;
@@ -1005,7 +1005,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Protos.GuildData created = new global::Protos.GuildData();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
