@@ -7,7 +7,7 @@ public sealed partial class GameSerializer : TypeModel {
 	private static void Write(Protos.GuildEventMessage obj, ProtoWriter writer){
 		// Only the exact type is accepted. A subclass would lose its extra members under this
 		// fixed layout, so it is rejected with an exception.
-		if((object)obj.GetType() != typeof(Protos.GuildEventMessage)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildEventMessage), obj.GetType()); }
+		if(obj.GetType() != typeof(Protos.GuildEventMessage)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildEventMessage), obj.GetType()); }
 		if(obj.Title!=null){
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(obj.Title, writer);
@@ -122,7 +122,7 @@ public sealed partial class GameSerializer : TypeModel {
 		return obj;
 	}
 	private static void Write(Protos.GuildEventMessageParam obj, ProtoWriter writer){
-		if((object)obj.GetType() != typeof(Protos.GuildEventMessageParam)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildEventMessageParam), obj.GetType()); }
+		if(obj.GetType() != typeof(Protos.GuildEventMessageParam)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildEventMessageParam), obj.GetType()); }
 		if(obj.Text!=null){
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(obj.Text, writer);
@@ -172,7 +172,7 @@ public sealed partial class GameSerializer : TypeModel {
 		return obj;
 	}
 	private static void Write(Protos.GuildIcon obj, ProtoWriter writer){
-		if((object)obj.GetType() != typeof(Protos.GuildIcon)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildIcon), obj.GetType()); }
+		if(obj.GetType() != typeof(Protos.GuildIcon)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildIcon), obj.GetType()); }
 		// Index is written even when it is 0.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(obj.Index, writer);
@@ -222,7 +222,7 @@ public sealed partial class GameSerializer : TypeModel {
 		return obj;
 	}
 	private static void Write(Protos.GuildInfoRequest obj, ProtoWriter writer){
-		if((object)obj.GetType() != typeof(Protos.GuildInfoRequest)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildInfoRequest), obj.GetType()); }
+		if(obj.GetType() != typeof(Protos.GuildInfoRequest)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildInfoRequest), obj.GetType()); }
 		// GuildInfoRequest has no fields of its own. Only extension data is written, so a request
 		// without any encodes to zero bytes.
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -246,7 +246,7 @@ public sealed partial class GameSerializer : TypeModel {
 		return obj;
 	}
 	private static void Write(Protos.GuildInfoResponse obj, ProtoWriter writer){
-		if((object)obj.GetType() != typeof(Protos.GuildInfoResponse)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildInfoResponse), obj.GetType()); }
+		if(obj.GetType() != typeof(Protos.GuildInfoResponse)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildInfoResponse), obj.GetType()); }
 		// Wire values are mapped case by case rather than cast, so the numbers here are the
 		// contract. For example, GUILD_RENAME_NOT_PERM always goes out as 12 whatever its underlying enum
 		// value is. An enum member with no case makes the write throw.
@@ -254,27 +254,27 @@ public sealed partial class GameSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(responseCode)
 		{
-			case Protos.GuildResponseCode.ACCEPTED: ProtoWriter.WriteInt32((int)0, writer); break;
-			case Protos.GuildResponseCode.REJECTED: ProtoWriter.WriteInt32((int)1, writer); break;
-			case Protos.GuildResponseCode.INVALID_ID: ProtoWriter.WriteInt32((int)2, writer); break;
-			case Protos.GuildResponseCode.GUILD_FULL: ProtoWriter.WriteInt32((int)3, writer); break;
-			case Protos.GuildResponseCode.PERM_DENIED: ProtoWriter.WriteInt32((int)4, writer); break;
-			case Protos.GuildResponseCode.CODE_EXISTS: ProtoWriter.WriteInt32((int)5, writer); break;
-			case Protos.GuildResponseCode.GOLD_TOO_LOW: ProtoWriter.WriteInt32((int)6, writer); break;
-			case Protos.GuildResponseCode.LEVEL_TOO_LOW: ProtoWriter.WriteInt32((int)7, writer); break;
-			case Protos.GuildResponseCode.GUILD_NOT_FOUND: ProtoWriter.WriteInt32((int)8, writer); break;
-			case Protos.GuildResponseCode.LEADER_NO_LOGOUT: ProtoWriter.WriteInt32((int)9, writer); break;
-			case Protos.GuildResponseCode.BAD_TEXT_CONTENT: ProtoWriter.WriteInt32((int)10, writer); break;
-			case Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE: ProtoWriter.WriteInt32((int)11, writer); break;
-			case Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM: ProtoWriter.WriteInt32((int)12, writer); break;
-			case Protos.GuildResponseCode.GUILD_ALREADY_MEMBER: ProtoWriter.WriteInt32((int)13, writer); break;
-			case Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT: ProtoWriter.WriteInt32((int)14, writer); break;
-			case Protos.GuildResponseCode.GUILD_CANT_KICK_SELF: ProtoWriter.WriteInt32((int)15, writer); break;
-			case Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS: ProtoWriter.WriteInt32((int)16, writer); break;
-			case Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF: ProtoWriter.WriteInt32((int)17, writer); break;
-			case Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER: ProtoWriter.WriteInt32((int)18, writer); break;
-			case Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH: ProtoWriter.WriteInt32((int)19, writer); break;
-			case Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW: ProtoWriter.WriteInt32((int)20, writer); break;
+			case Protos.GuildResponseCode.ACCEPTED: ProtoWriter.WriteInt32(0, writer); break;
+			case Protos.GuildResponseCode.REJECTED: ProtoWriter.WriteInt32(1, writer); break;
+			case Protos.GuildResponseCode.INVALID_ID: ProtoWriter.WriteInt32(2, writer); break;
+			case Protos.GuildResponseCode.GUILD_FULL: ProtoWriter.WriteInt32(3, writer); break;
+			case Protos.GuildResponseCode.PERM_DENIED: ProtoWriter.WriteInt32(4, writer); break;
+			case Protos.GuildResponseCode.CODE_EXISTS: ProtoWriter.WriteInt32(5, writer); break;
+			case Protos.GuildResponseCode.GOLD_TOO_LOW: ProtoWriter.WriteInt32(6, writer); break;
+			case Protos.GuildResponseCode.LEVEL_TOO_LOW: ProtoWriter.WriteInt32(7, writer); break;
+			case Protos.GuildResponseCode.GUILD_NOT_FOUND: ProtoWriter.WriteInt32(8, writer); break;
+			case Protos.GuildResponseCode.LEADER_NO_LOGOUT: ProtoWriter.WriteInt32(9, writer); break;
+			case Protos.GuildResponseCode.BAD_TEXT_CONTENT: ProtoWriter.WriteInt32(10, writer); break;
+			case Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE: ProtoWriter.WriteInt32(11, writer); break;
+			case Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM: ProtoWriter.WriteInt32(12, writer); break;
+			case Protos.GuildResponseCode.GUILD_ALREADY_MEMBER: ProtoWriter.WriteInt32(13, writer); break;
+			case Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT: ProtoWriter.WriteInt32(14, writer); break;
+			case Protos.GuildResponseCode.GUILD_CANT_KICK_SELF: ProtoWriter.WriteInt32(15, writer); break;
+			case Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS: ProtoWriter.WriteInt32(16, writer); break;
+			case Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF: ProtoWriter.WriteInt32(17, writer); break;
+			case Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER: ProtoWriter.WriteInt32(18, writer); break;
+			case Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH: ProtoWriter.WriteInt32(19, writer); break;
+			case Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW: ProtoWriter.WriteInt32(20, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, responseCode); break;
 		}
 		if(obj.GuildData!=null)
@@ -365,7 +365,7 @@ public sealed partial class GameSerializer : TypeModel {
 		return obj;
 	}
 	private static void Write(Protos.GuildMember obj, ProtoWriter writer){
-		if((object)obj.GetType() != typeof(Protos.GuildMember)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildMember), obj.GetType()); }
+		if(obj.GetType() != typeof(Protos.GuildMember)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildMember), obj.GetType()); }
 		if(obj.Id!=null){
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(obj.Id, writer);
@@ -379,9 +379,9 @@ public sealed partial class GameSerializer : TypeModel {
 		// Rank maps CHIEF, OFFICER and MEMBER to 0, 1 and 2. Any other value throws on write.
 		switch(rank)
 		{
-			case Protos.GuildRank.CHIEF: ProtoWriter.WriteInt32((int)0, writer); break;
-			case Protos.GuildRank.OFFICER: ProtoWriter.WriteInt32((int)1, writer); break;
-			case Protos.GuildRank.MEMBER: ProtoWriter.WriteInt32((int)2, writer); break;
+			case Protos.GuildRank.CHIEF: ProtoWriter.WriteInt32(0, writer); break;
+			case Protos.GuildRank.OFFICER: ProtoWriter.WriteInt32(1, writer); break;
+			case Protos.GuildRank.MEMBER: ProtoWriter.WriteInt32(2, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, rank); break;
 		}
 		// JoinDate, LastLoginDate and PlayerLevel are always written, zero included.
@@ -481,7 +481,7 @@ public sealed partial class GameSerializer : TypeModel {
 		return obj;
 	}
 	private static void Write(Protos.GuildMessagesRequest obj, ProtoWriter writer){
-		if((object)obj.GetType() != typeof(Protos.GuildMessagesRequest)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildMessagesRequest), obj.GetType()); }
+		if(obj.GetType() != typeof(Protos.GuildMessagesRequest)){ TypeModel.ThrowUnexpectedSubtype(typeof(Protos.GuildMessagesRequest), obj.GetType()); }
 		// Zero is skipped, so a reader cannot tell 0 from an absent field. The property then keeps
 		// whatever the new instance starts with.
 		if(obj.LastKnownMessageTime != (long)0){
