@@ -7,7 +7,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Protos.GuildMessagesResponse obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A derived instance throws here instead of being written
         // as its base type.
-        if ((object)obj.GetType() != (object)typeof(global::Protos.GuildMessagesResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuildMessagesResponse), obj.GetType());
+        if (obj.GetType() != typeof(global::Protos.GuildMessagesResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuildMessagesResponse), obj.GetType());
         global::Protos.GuildResponseCode responseCode = obj.ResponseCode;
         // The header goes out before the value is chosen. An unmapped ResponseCode therefore
         // throws from the default case with the header already written, and the message being
@@ -81,7 +81,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
             break;
             default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)responseCode);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, responseCode);
             break;
         }
         
@@ -101,7 +101,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                         // This header encodes as the single byte 18, that is (2 << 3) | 2 for the
                         // length-delimited wire type. One is written before every chat entry.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                        token = ProtoBuf.ProtoWriter.StartSubItem((object)chat, writer);
+                        token = ProtoBuf.ProtoWriter.StartSubItem(chat, writer);
                         Write(chat, writer);
                         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
@@ -125,7 +125,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                         // This header encodes as the byte 26, that is (3 << 3) | 2. It is repeated
                         // before every event entry.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                        token = ProtoBuf.ProtoWriter.StartSubItem((object)eventMessage, writer);
+                        token = ProtoBuf.ProtoWriter.StartSubItem(eventMessage, writer);
                         Write(eventMessage, writer);
                         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
@@ -139,7 +139,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         // Unknown fields captured by AppendExtensionData during Read are written back here, after
         // the known ones. A message passed through this code therefore keeps fields it does not
         // recognise.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// This merges into obj when it is non-null and creates an instance otherwise. Fields are
@@ -158,12 +158,12 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                         // obj is created lazily. A caller-supplied instance is filled in place,
                         // and a new one is registered with the reader through NoteObject before
                         // any of its fields are read.
-                        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildMessagesResponse()), reader);
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildMessagesResponse(), reader);
                         // Unrecognised field numbers are stored on obj rather than skipped, which
                         // lets Write emit them again.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     } else {
-                        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildMessagesResponse()), reader);
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildMessagesResponse(), reader);
                         // Elements are appended after any events already in obj.EventMessages
                         // rather than replacing them.
                         global::System.Collections.Generic.List<global::Protos.GuildEventMessage> eventMessages = obj.EventMessages;
@@ -187,7 +187,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                 } else {
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildMessagesResponse()), reader);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildMessagesResponse(), reader);
                     // Elements are appended after any chats already in obj.ChatMessages rather
                     // than replacing them.
                     global::System.Collections.Generic.List<global::Protos.GuildPlayerChat> chatMessages = obj.ChatMessages;
@@ -203,7 +203,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                     } while (reader.TryReadFieldHeader(fieldNumber));
                 }
             } else {
-                if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildMessagesResponse()), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildMessagesResponse(), reader);
                 global::Protos.GuildMessagesResponse target = obj;
                 int value = reader.ReadInt32();
                 if (value == 0) {
@@ -324,7 +324,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         
         // A message with no fields at all still yields a new instance, so this method never
         // returns null.
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildMessagesResponse()), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildMessagesResponse(), reader);
         return obj;
     }
     /// <summary>
@@ -332,7 +332,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     /// the same numbers.
     /// </summary>
     private static void Write(global::Protos.GuildPendingJoinRequest obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(global::Protos.GuildPendingJoinRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuildPendingJoinRequest), obj.GetType());
+        if (obj.GetType() != typeof(global::Protos.GuildPendingJoinRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuildPendingJoinRequest), obj.GetType());
         string id = obj.Id;
         // A null Id is omitted, but an empty string is still written as a zero-length field and
         // reads back as an empty string. ApplicationText below is handled differently.
@@ -366,7 +366,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(applicationText, writer);
         }
         
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// This merges into obj when it is non-null. A field missing from the wire leaves the matching
@@ -380,10 +380,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                     if (field != 3) {
                         if (field != 4) {
                             if (field != 5) {
-                                if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPendingJoinRequest()), reader);
-                                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPendingJoinRequest(), reader);
+                                reader.AppendExtensionData(obj);
                             } else {
-                                if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPendingJoinRequest()), reader);
+                                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPendingJoinRequest(), reader);
                                 global::Protos.GuildPendingJoinRequest target = obj;
                                 string applicationText = reader.ReadString();
                                 // Only a non-null result is assigned. Otherwise the property keeps
@@ -395,21 +395,21 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                             }
                             
                         } else {
-                            if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPendingJoinRequest()), reader);
+                            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPendingJoinRequest(), reader);
                             // A repeated field 4 overwrites the earlier value, so the last one on
                             // the wire wins.
                             obj.RequestDate = reader.ReadInt64();
                         }
                         
                     } else {
-                        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPendingJoinRequest()), reader);
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPendingJoinRequest(), reader);
                         // A repeated field 3 overwrites the earlier value, so the last one on the
                         // wire wins.
                         obj.PlayerLevel = reader.ReadInt32();
                     }
                     
                 } else {
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPendingJoinRequest()), reader);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPendingJoinRequest(), reader);
                     global::Protos.GuildPendingJoinRequest target = obj;
                     string name = reader.ReadString();
                     if (name != null) {
@@ -419,7 +419,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 
             } else {
-                if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPendingJoinRequest()), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPendingJoinRequest(), reader);
                 global::Protos.GuildPendingJoinRequest target = obj;
                 string id = reader.ReadString();
                 if (id != null) {
@@ -430,7 +430,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             
         }
         
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPendingJoinRequest()), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPendingJoinRequest(), reader);
         return obj;
     }
     /// <summary>
@@ -439,7 +439,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Protos.GuildPlayerChat obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A derived instance throws instead of being written as
         // its base type.
-        if ((object)obj.GetType() != (object)typeof(global::Protos.GuildPlayerChat)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuildPlayerChat), obj.GetType());
+        if (obj.GetType() != typeof(global::Protos.GuildPlayerChat)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GuildPlayerChat), obj.GetType());
         string text = obj.Text;
         if (text != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -477,11 +477,11 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
             default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)playerRank);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, playerRank);
             break;
         }
         
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// This merges into obj when it is non-null. Repeated occurrences of a scalar field overwrite
@@ -498,10 +498,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                     if (field != 3) {
                         if (field != 4) {
                             if (field != 5) {
-                                if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPlayerChat()), reader);
-                                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPlayerChat(), reader);
+                                reader.AppendExtensionData(obj);
                             } else {
-                                if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPlayerChat()), reader);
+                                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPlayerChat(), reader);
                                 global::Protos.GuildPlayerChat target = obj;
                                 int value = reader.ReadInt32();
                                 if (value == 0) {
@@ -525,12 +525,12 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                             }
                             
                         } else {
-                            if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPlayerChat()), reader);
+                            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPlayerChat(), reader);
                             obj.PlayerLevel = reader.ReadInt32();
                         }
                         
                     } else {
-                        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPlayerChat()), reader);
+                        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPlayerChat(), reader);
                         global::Protos.GuildPlayerChat target = obj;
                         string playerName = reader.ReadString();
                         if (playerName != null) {
@@ -540,12 +540,12 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     
                 } else {
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPlayerChat()), reader);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPlayerChat(), reader);
                     obj.Time = reader.ReadInt64();
                 }
                 
             } else {
-                if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPlayerChat()), reader);
+                if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPlayerChat(), reader);
                 global::Protos.GuildPlayerChat target = obj;
                 string text = reader.ReadString();
                 if (text != null) {
@@ -556,7 +556,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             
         }
         
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Protos.GuildPlayerChat()), reader);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Protos.GuildPlayerChat(), reader);
         return obj;
     }
     /// <summary>
@@ -576,7 +576,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
             default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
             break;
         }
         
@@ -679,7 +679,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
             break;
             default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
             break;
         }
         
@@ -820,7 +820,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
             default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
             break;
         }
         
@@ -863,7 +863,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Protos.HelpRequest obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A derived instance throws instead of being written as
         // its base type.
-        if ((object)obj.GetType() != (object)typeof(global::Protos.HelpRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.HelpRequest), obj.GetType());
+        if (obj.GetType() != typeof(global::Protos.HelpRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.HelpRequest), obj.GetType());
         string email = obj.Email;
         // Email, Description and IssueType skip both null and empty strings. A reader therefore
         // cannot tell an empty value from an unset one.
@@ -883,7 +883,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         // sub-item under the header byte 26, that is (3 << 3) | 2.
         if (clientSpecs != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)clientSpecs, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clientSpecs, writer);
             Write(clientSpecs, writer);
             // EndSubItem fills in the length of the nested ClientSpecs bytes, so it must follow
             // the nested Write.
@@ -897,6 +897,6 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         }
         
         // Unknown fields captured during a read are re-emitted after the known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
