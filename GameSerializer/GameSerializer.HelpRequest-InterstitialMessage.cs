@@ -31,7 +31,7 @@ using ProtoBuf.Meta;
                   ProtoReader.NoteObject(instance = new Protos.HelpRequest(), source);
                 // Unknown fields are copied into the instance's extension data so Write can emit
                 // them again with AppendExtensionData.
-                source.AppendExtensionData((IExtensible) instance);
+                source.AppendExtensionData(instance);
               }
               else
               {
@@ -113,7 +113,7 @@ using ProtoBuf.Meta;
         TypeModel.ThrowUnexpectedSubtype(typeof (Protos.HelpResponse), instance.GetType());
       // HelpResponse declares no fields of its own. Only captured extension data is written, so an
       // empty response encodes to zero bytes.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protos.HelpResponse Read(Protos.HelpResponse instance, ProtoReader source)
@@ -124,7 +124,7 @@ using ProtoBuf.Meta;
       {
         if (instance == null)
           ProtoReader.NoteObject(instance = new Protos.HelpResponse(), source);
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
       if (instance == null)
         ProtoReader.NoteObject(instance = new Protos.HelpResponse(), source);
@@ -166,7 +166,7 @@ using ProtoBuf.Meta;
       else
       {
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protos.HighlightColor Read(Protos.HighlightColor instance, ProtoReader source)
@@ -182,7 +182,7 @@ using ProtoBuf.Meta;
             {
               if (instance == null)
                 ProtoReader.NoteObject(instance = new Protos.HighlightColor(), source);
-              source.AppendExtensionData((IExtensible) instance);
+              source.AppendExtensionData(instance);
             }
             else
             {
@@ -230,7 +230,7 @@ using ProtoBuf.Meta;
       else
       {
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protos.IncreaseSquadLevelRequest Read(
@@ -244,7 +244,7 @@ using ProtoBuf.Meta;
         {
           if (instance == null)
             ProtoReader.NoteObject(instance = new Protos.IncreaseSquadLevelRequest(), source);
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
         else
         {
@@ -276,7 +276,7 @@ using ProtoBuf.Meta;
       else if (instance == Protos.Initiative.Military)
         ProtoWriter.WriteInt32(2, dest);
       else
-        ProtoWriter.ThrowEnumException(dest, (object) instance);
+        ProtoWriter.ThrowEnumException(dest, instance);
     }
 
     private static Protos.Initiative Read(Protos.Initiative instance, ProtoReader source)
@@ -368,7 +368,7 @@ using ProtoBuf.Meta;
       else
       {
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Protos.InterstitialAnnouncementContent Read(
@@ -388,7 +388,7 @@ using ProtoBuf.Meta;
               {
                 if (instance == null)
                   ProtoReader.NoteObject(instance = new Protos.InterstitialAnnouncementContent(), source);
-                source.AppendExtensionData((IExtensible) instance);
+                source.AppendExtensionData(instance);
               }
               else
               {
@@ -467,7 +467,7 @@ using ProtoBuf.Meta;
       else if (instance == Protos.InterstitialLinkTyped.Invitation)
         ProtoWriter.WriteInt32(3, dest);
       else
-        ProtoWriter.ThrowEnumException(dest, (object) instance);
+        ProtoWriter.ThrowEnumException(dest, instance);
     }
 
     private static Protos.InterstitialLinkTyped Read(
@@ -564,7 +564,7 @@ using ProtoBuf.Meta;
         else if (interstitialLinkTyped == Protos.InterstitialLinkTyped.Invitation)
           ProtoWriter.WriteInt32(3, dest);
         else
-          ProtoWriter.ThrowEnumException(dest, (object) interstitialLinkTyped);
+          ProtoWriter.ThrowEnumException(dest, interstitialLinkTyped);
       }
       List<Protos.InterstitialParam> param = instance.Param;
       if (param != null)
@@ -580,7 +580,7 @@ using ProtoBuf.Meta;
             // Nested messages use the length-delimited wire type. StartSubItem reserves the
             // length, and EndSubItem fills it in once the child is written.
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            token = ProtoWriter.StartSubItem((object) instance1, dest);
+            token = ProtoWriter.StartSubItem(instance1, dest);
             Write(instance1, dest);
             ProtoWriter.EndSubItem(token, dest);
           }
@@ -757,7 +757,7 @@ using ProtoBuf.Meta;
           {
             instance1 = enumerator.Current;
             ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
-            token = ProtoWriter.StartSubItem((object) instance1, dest);
+            token = ProtoWriter.StartSubItem(instance1, dest);
             Write(instance1, dest);
             ProtoWriter.EndSubItem(token, dest);
           }
@@ -785,7 +785,7 @@ using ProtoBuf.Meta;
       if (award != null)
       {
         ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) award, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(award, dest);
         Write(award, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -840,7 +840,7 @@ using ProtoBuf.Meta;
           {
             instance1 = enumerator.Current;
             ProtoWriter.WriteFieldHeader(28, WireType.String, dest);
-            token = ProtoWriter.StartSubItem((object) instance1, dest);
+            token = ProtoWriter.StartSubItem(instance1, dest);
             Write(instance1, dest);
             ProtoWriter.EndSubItem(token, dest);
           }
@@ -898,7 +898,7 @@ using ProtoBuf.Meta;
           {
             instance1 = enumerator.Current;
             ProtoWriter.WriteFieldHeader(33, WireType.String, dest);
-            token = ProtoWriter.StartSubItem((object) instance1, dest);
+            token = ProtoWriter.StartSubItem(instance1, dest);
             Write(instance1, dest);
             ProtoWriter.EndSubItem(token, dest);
           }
@@ -910,6 +910,6 @@ using ProtoBuf.Meta;
       }
       // Extension data goes last, after all known fields, so unknown fields picked up on read are
       // re-emitted unchanged.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
