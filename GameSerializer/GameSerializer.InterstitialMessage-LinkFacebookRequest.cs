@@ -25,8 +25,8 @@ public sealed partial class GameSerializer : TypeModel
         case 1:
           // The instance is created on the first field seen and registered with NoteObject before
           // any nested read, so the reader's object tracking already knows it.
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           // Only a non-null result replaces TitleKey, so an earlier value stays otherwise. Every
           // string field below follows the same rule.
           string titleKey = source.ReadString();
@@ -34,15 +34,15 @@ public sealed partial class GameSerializer : TypeModel
             (instance).TitleKey = titleKey;
           break;
         case 2:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string messageKey = source.ReadString();
           if (messageKey != null)
             (instance).MessageKey = messageKey;
           break;
         case 3:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           List<string> collection1;
           // Values are added to the list already on the instance, so reading into a populated
           // message adds to its entries instead of replacing them.
@@ -59,8 +59,8 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber));
           break;
         case 4:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           int num1 = source.ReadInt32();
           // Any number outside 0 to 3 throws instead of being stored as an unnamed enum value.
           switch (num1)
@@ -84,8 +84,8 @@ public sealed partial class GameSerializer : TypeModel
           (instance).LinkTyped = ilt;
           break;
         case 5:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           List<Protos.InterstitialParam> collection2;
           if ((collection2 = (instance).Param) == null)
             collection2 = new List<Protos.InterstitialParam>();
@@ -104,13 +104,13 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber1));
           break;
         case 6:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           (instance).ExpireTime = source.ReadInt64();
           break;
         case 7:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           List<string> collection3;
           if ((collection3 = (instance).Data) == null)
             collection3 = new List<string>();
@@ -122,86 +122,86 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber2));
           break;
         case 10:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string id = source.ReadString();
           if (id != null)
             (instance).Id = id;
           break;
         case 11:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           (instance).MaxViewCount = source.ReadInt32();
           break;
         case 12:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string link = source.ReadString();
           if (link != null)
             (instance).Link = link;
           break;
         case 13:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string summaryKey = source.ReadString();
           if (summaryKey != null)
             (instance).SummaryKey = summaryKey;
           break;
         case 14:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string summaryThumb = source.ReadString();
           if (summaryThumb != null)
             (instance).SummaryThumb = summaryThumb;
           break;
         case 15:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string packId = source.ReadString();
           if (packId != null)
             (instance).PackId = packId;
           break;
         case 16:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           (instance).LoadingScreenWeight = source.ReadInt32();
           break;
         case 17:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           (instance).StartTime = source.ReadInt64();
           break;
         case 18:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string loadingScreenTextKey = source.ReadString();
           if (loadingScreenTextKey != null)
             (instance).LoadingScreenTextKey = loadingScreenTextKey;
           break;
         case 19:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string loadingScreenSubtextKey = source.ReadString();
           if (loadingScreenSubtextKey != null)
             (instance).LoadingScreenSubtextKey = loadingScreenSubtextKey;
           break;
         case 20:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string messageType = source.ReadString();
           if (messageType != null)
             (instance).MessageType = messageType;
           break;
         case 21:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string subtitleKey = source.ReadString();
           if (subtitleKey != null)
             (instance).SubtitleKey = subtitleKey;
           break;
         case 22:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           List<Protos.GuaranteeMessage> collection4;
           if ((collection4 = (instance).GuaranteeMessage) == null)
             collection4 = new List<Protos.GuaranteeMessage>();
@@ -217,15 +217,15 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber3));
           break;
         case 23:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string bulkPackId = source.ReadString();
           if (bulkPackId != null)
             (instance).BulkPackId = bulkPackId;
           break;
         case 24:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           // Unlike the repeated message fields, the existing Award is passed in. A second field 24
           // therefore merges into the first instead of replacing it.
           Protos.InventoryDelta field1 = (instance).Award;
@@ -236,8 +236,8 @@ public sealed partial class GameSerializer : TypeModel
             (instance).Award = award;
           break;
         case 25:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           List<int> collection5;
           if ((collection5 = (instance).InterstitialType) == null)
             collection5 = new List<int>();
@@ -264,20 +264,20 @@ public sealed partial class GameSerializer : TypeModel
           }
           break;
         case 26:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string urlLink = source.ReadString();
           if (urlLink != null)
             (instance).UrlLink = urlLink;
           break;
         case 27:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           (instance).Featured = source.ReadBoolean();
           break;
         case 28:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           List<Protos.InterstitialAnnouncementContent> collection6;
           if ((collection6 = (instance).AnnouncementContent) == null)
             collection6 = new List<Protos.InterstitialAnnouncementContent>();
@@ -293,32 +293,32 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber5));
           break;
         case 29:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string announcementButtonText = source.ReadString();
           if (announcementButtonText != null)
             (instance).AnnouncementButtonText = announcementButtonText;
           break;
         case 30:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           string announcementFooterText = source.ReadString();
           if (announcementFooterText != null)
             (instance).AnnouncementFooterText = announcementFooterText;
           break;
         case 31:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           (instance).HiddenUntil = source.ReadInt64();
           break;
         case 32:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           (instance).HiddenAfter = source.ReadInt64();
           break;
         case 33:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
           List<Protos.Claim> collection7;
           if ((collection7 = (instance).Claim) == null)
             collection7 = new List<Protos.Claim>();
@@ -336,16 +336,16 @@ public sealed partial class GameSerializer : TypeModel
         // Field numbers without a case, including gaps such as 8 and 9, are kept as extension data
         // so a later write can emit them again.
         default:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
+          source.AppendExtensionData(instance);
           break;
       }
       start = source.ReadFieldHeader() > 0;
     }
     // Instance is still null here only when the message had no fields at all.
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessage()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessage(), source);
     return instance;
   }
 
@@ -357,7 +357,7 @@ public sealed partial class GameSerializer : TypeModel
     // Only the exact type is accepted. A derived type throws instead of being written as its base.
     if (instance.GetType() != typeof (Protos.InterstitialMessageRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (Protos.InterstitialMessageRequest), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -368,13 +368,13 @@ public sealed partial class GameSerializer : TypeModel
     bool start = source.ReadFieldHeader() > 0;
     while (start)
     {
-      if ((object) instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageRequest()), source);
-      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      if (instance == null)
+        ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessageRequest(), source);
+      source.AppendExtensionData(instance);
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageRequest()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessageRequest(), source);
     return instance;
   }
 
@@ -394,13 +394,13 @@ public sealed partial class GameSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         // StartSubItem and EndSubItem bracket the nested Write so the length prefix covers exactly
         // that message's bytes.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) interstitialMessage, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(interstitialMessage, dest);
         GameSerializer.Write(interstitialMessage, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     // Extension data goes after the known fields, so unknown fields read earlier reach the output.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.InterstitialMessageResponse Read(Protos.InterstitialMessageResponse instance, ProtoBuf.ProtoReader source)
@@ -411,8 +411,8 @@ public sealed partial class GameSerializer : TypeModel
       // Field 1 is the only known field. Anything else is kept as extension data.
       if (source.FieldNumber == 1)
       {
-        if ((object) instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageResponse()), source);
+        if (instance == null)
+          ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessageResponse(), source);
         List<Protos.InterstitialMessage> collection;
         if ((collection = instance.Messages) == null)
           collection = new List<Protos.InterstitialMessage>();
@@ -429,14 +429,14 @@ public sealed partial class GameSerializer : TypeModel
       }
       else
       {
-        if ((object) instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageResponse()), source);
-        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        if (instance == null)
+          ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessageResponse(), source);
+        source.AppendExtensionData(instance);
       }
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialMessageResponse()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialMessageResponse(), source);
     return instance;
   }
 
@@ -464,7 +464,7 @@ public sealed partial class GameSerializer : TypeModel
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) paramKeyTyped);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, paramKeyTyped);
           break;
       }
     }
@@ -482,7 +482,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(str2, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -500,8 +500,8 @@ public sealed partial class GameSerializer : TypeModel
       switch (field)
       {
         case 1:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialParam(), source);
           int num = source.ReadInt32();
           // Only 0 (NUMBER) and 1 (LABEL) are accepted, and any other number throws.
           switch (num)
@@ -519,29 +519,29 @@ public sealed partial class GameSerializer : TypeModel
           (instance).KeyTyped = ipt;
           break;
         case 2:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialParam(), source);
           string value = source.ReadString();
           if (value != null)
             (instance).Value = value;
           break;
         case 3:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialParam(), source);
           string key = source.ReadString();
           if (key != null)
             (instance).Key = key;
           break;
         default:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialParam(), source);
+          source.AppendExtensionData(instance);
           break;
       }
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InterstitialParam()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InterstitialParam(), source);
     return instance;
   }
 
@@ -561,7 +561,7 @@ public sealed partial class GameSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
         break;
     }
   }
@@ -604,7 +604,7 @@ public sealed partial class GameSerializer : TypeModel
       foreach (Protos.InventoryItem inventoryItem in itemList1)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) inventoryItem, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(inventoryItem, dest);
         GameSerializer.Write(inventoryItem, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -615,7 +615,7 @@ public sealed partial class GameSerializer : TypeModel
       foreach (Protos.PurchasedItem purchasedItem in purchasedItemList1)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) purchasedItem, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(purchasedItem, dest);
         GameSerializer.Write(purchasedItem, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -659,7 +659,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
     }
     // Unknown fields from an earlier read are appended after all known fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.Inventory Read(Protos.Inventory instance, ProtoBuf.ProtoReader source)
@@ -672,8 +672,8 @@ public sealed partial class GameSerializer : TypeModel
       switch (field)
       {
         case 1:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
           List<Protos.InventoryItem> collection1;
           if ((collection1 = (instance).Item) == null)
             collection1 = new List<Protos.InventoryItem>();
@@ -689,8 +689,8 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber1));
           break;
         case 2:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
           List<Protos.PurchasedItem> collection2;
           if ((collection2 = (instance).Purchased) == null)
             collection2 = new List<Protos.PurchasedItem>();
@@ -706,45 +706,45 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber2));
           break;
         case 3:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
           (instance).VipBronzeEnd = source.ReadInt64();
           break;
         case 4:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
           (instance).VipBronzeDaysToClaim = source.ReadInt32();
           break;
         case 5:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
           (instance).VipSilverEnd = source.ReadInt64();
           break;
         case 6:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
           (instance).VipSilverDaysToClaim = source.ReadInt32();
           break;
         case 7:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
           (instance).VipGoldEnd = source.ReadInt64();
           break;
         case 8:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
           (instance).VipGoldDaysToClaim = source.ReadInt32();
           break;
         default:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
+          source.AppendExtensionData(instance);
           break;
       }
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Inventory()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Inventory(), source);
     return instance;
   }
 
@@ -758,7 +758,7 @@ public sealed partial class GameSerializer : TypeModel
       foreach (Protos.InventoryItem inventoryItem in itemList1)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) inventoryItem, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(inventoryItem, dest);
         GameSerializer.Write(inventoryItem, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -769,7 +769,7 @@ public sealed partial class GameSerializer : TypeModel
       foreach (Protos.Unit unit in unitList1)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) unit, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(unit, dest);
         GameSerializer.Write(unit, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -786,7 +786,7 @@ public sealed partial class GameSerializer : TypeModel
       foreach (Protos.Rune rune in runeList1)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) rune, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rune, dest);
         GameSerializer.Write(rune, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -827,7 +827,7 @@ public sealed partial class GameSerializer : TypeModel
       foreach (Protos.Gear gear in gearList1)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) gear, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gear, dest);
         GameSerializer.Write(gear, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -883,7 +883,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.InventoryDelta Read(Protos.InventoryDelta instance, ProtoBuf.ProtoReader source)
@@ -896,8 +896,8 @@ public sealed partial class GameSerializer : TypeModel
       switch (field)
       {
         case 1:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           List<Protos.InventoryItem> collection1;
           if ((collection1 = (instance).Item) == null)
             collection1 = new List<Protos.InventoryItem>();
@@ -913,8 +913,8 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber1));
           break;
         case 2:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           List<Protos.Unit> collection2;
           if ((collection2 = (instance).Unit) == null)
             collection2 = new List<Protos.Unit>();
@@ -930,15 +930,15 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber2));
           break;
         case 3:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           string reasonCode = source.ReadString();
           if (reasonCode != null)
             (instance).ReasonCode = reasonCode;
           break;
         case 4:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           List<Protos.Rune> collection3;
           if ((collection3 = (instance).Rune) == null)
             collection3 = new List<Protos.Rune>();
@@ -954,15 +954,15 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber3));
           break;
         case 5:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           string reasonDetail = source.ReadString();
           if (reasonDetail != null)
             (instance).ReasonDetail = reasonDetail;
           break;
         case 6:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           List<int> collection4;
           if ((collection4 = (instance).UnitRarityPreview) == null)
             collection4 = new List<int>();
@@ -984,8 +984,8 @@ public sealed partial class GameSerializer : TypeModel
           }
           break;
         case 7:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           List<int> collection5;
           if ((collection5 = (instance).RuneRarityPreview) == null)
             collection5 = new List<int>();
@@ -1007,13 +1007,13 @@ public sealed partial class GameSerializer : TypeModel
           }
           break;
         case 8:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           (instance).Delayed = source.ReadBoolean();
           break;
         case 9:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           List<Protos.Gear> collection6;
           if ((collection6 = (instance).Gear) == null)
             collection6 = new List<Protos.Gear>();
@@ -1029,8 +1029,8 @@ public sealed partial class GameSerializer : TypeModel
           while (source.TryReadFieldHeader(fieldNumber6));
           break;
         case 10:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           List<int> collection7;
           if ((collection7 = (instance).GearRarityPreview) == null)
             collection7 = new List<int>();
@@ -1052,50 +1052,50 @@ public sealed partial class GameSerializer : TypeModel
           }
           break;
         case 11:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           (instance).TomePreview = source.ReadBoolean();
           break;
         case 12:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           (instance).VipBronze = source.ReadInt32();
           break;
         case 13:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           (instance).VipBronzeEnd = source.ReadInt64();
           break;
         case 14:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           (instance).VipSilver = source.ReadInt32();
           break;
         case 15:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           (instance).VipSilverEnd = source.ReadInt64();
           break;
         case 16:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           (instance).VipGold = source.ReadInt32();
           break;
         case 17:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
           (instance).VipGoldEnd = source.ReadInt64();
           break;
         default:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
+          source.AppendExtensionData(instance);
           break;
       }
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryDelta()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryDelta(), source);
     return instance;
   }
 
@@ -1115,7 +1115,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.InventoryItem Read(Protos.InventoryItem instance, ProtoBuf.ProtoReader source)
@@ -1128,25 +1128,25 @@ public sealed partial class GameSerializer : TypeModel
       switch (field)
       {
         case 1:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryItem()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryItem(), source);
           (instance).Id = source.ReadInt32();
           break;
         case 2:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryItem()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryItem(), source);
           (instance).Quantity = source.ReadInt32();
           break;
         default:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryItem()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryItem(), source);
+          source.AppendExtensionData(instance);
           break;
       }
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.InventoryItem()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.InventoryItem(), source);
     return instance;
   }
 
@@ -1163,7 +1163,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(str2, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.JoinGuildRequest Read(Protos.JoinGuildRequest instance, ProtoBuf.ProtoReader source)
@@ -1176,29 +1176,29 @@ public sealed partial class GameSerializer : TypeModel
       switch (field)
       {
         case 1:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildRequest()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.JoinGuildRequest(), source);
           string guildId = source.ReadString();
           if (guildId != null)
             (instance).GuildId = guildId;
           break;
         case 2:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildRequest()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.JoinGuildRequest(), source);
           string applicationText = source.ReadString();
           if (applicationText != null)
             (instance).ApplicationText = applicationText;
           break;
         default:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildRequest()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.JoinGuildRequest(), source);
+          source.AppendExtensionData(instance);
           break;
       }
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildRequest()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.JoinGuildRequest(), source);
     return instance;
   }
 
@@ -1274,18 +1274,18 @@ public sealed partial class GameSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(20, dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) responseCode);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, responseCode);
         break;
     }
     Protos.GuildData guildData = instance.GuildData;
     if (guildData != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) guildData, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(guildData, dest);
       GameSerializer.Write(guildData, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.JoinGuildResponse Read(Protos.JoinGuildResponse instance, ProtoBuf.ProtoReader source)
@@ -1299,8 +1299,8 @@ public sealed partial class GameSerializer : TypeModel
       switch (field)
       {
         case 1:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildResponse()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.JoinGuildResponse(), source);
           int num = source.ReadInt32();
           switch (num)
           {
@@ -1374,8 +1374,8 @@ public sealed partial class GameSerializer : TypeModel
           (instance).ResponseCode = grc;
           break;
         case 2:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildResponse()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.JoinGuildResponse(), source);
           Protos.GuildData field1 = (instance).GuildData;
           ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
           Protos.GuildData guildData = GameSerializer.Read(field1, source);
@@ -1384,15 +1384,15 @@ public sealed partial class GameSerializer : TypeModel
             (instance).GuildData = guildData;
           break;
         default:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildResponse()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.JoinGuildResponse(), source);
+          source.AppendExtensionData(instance);
           break;
       }
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.JoinGuildResponse()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.JoinGuildResponse(), source);
     return instance;
   }
 
@@ -1428,7 +1428,7 @@ public sealed partial class GameSerializer : TypeModel
     if (highlightColor != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) highlightColor, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(highlightColor, dest);
       GameSerializer.Write(highlightColor, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -1438,7 +1438,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.Key Read(Protos.Key instance, ProtoBuf.ProtoReader source)
@@ -1451,34 +1451,34 @@ public sealed partial class GameSerializer : TypeModel
       switch (field)
       {
         case 1:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Key(), source);
           (instance).InventoryId = source.ReadInt32();
           break;
         case 2:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Key(), source);
           string largeIcon = source.ReadString();
           if (largeIcon != null)
             (instance).LargeIcon = largeIcon;
           break;
         case 3:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Key(), source);
           string smallIcon = source.ReadString();
           if (smallIcon != null)
             (instance).SmallIcon = smallIcon;
           break;
         case 4:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Key(), source);
           string name = source.ReadString();
           if (name != null)
             (instance).Name = name;
           break;
         case 5:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Key(), source);
           Protos.HighlightColor field1 = (instance).HighlightColor;
           ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
           Protos.HighlightColor highlightColor = GameSerializer.Read(field1, source);
@@ -1487,20 +1487,20 @@ public sealed partial class GameSerializer : TypeModel
             (instance).HighlightColor = highlightColor;
           break;
         case 6:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Key(), source);
           (instance).MaxQuantity = source.ReadInt32();
           break;
         default:
-          if ((object) instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Key(), source);
+          source.AppendExtensionData(instance);
           break;
       }
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.Key()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.Key(), source);
     return instance;
   }
 
@@ -1519,7 +1519,7 @@ public sealed partial class GameSerializer : TypeModel
   {
     if (instance.GetType() != typeof (Protos.LeaderboardPlayer))
       TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaderboardPlayer), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.LeaderboardPlayer Read(Protos.LeaderboardPlayer instance, ProtoBuf.ProtoReader source)
@@ -1527,13 +1527,13 @@ public sealed partial class GameSerializer : TypeModel
     bool start = source.ReadFieldHeader() > 0;
     while (start)
     {
-      if ((object) instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardPlayer()), source);
-      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      if (instance == null)
+        ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaderboardPlayer(), source);
+      source.AppendExtensionData(instance);
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardPlayer()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaderboardPlayer(), source);
     return instance;
   }
 
@@ -1541,7 +1541,7 @@ public sealed partial class GameSerializer : TypeModel
   {
     if (instance.GetType() != typeof (Protos.LeaderboardRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaderboardRequest), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.LeaderboardRequest Read(Protos.LeaderboardRequest instance, ProtoBuf.ProtoReader source)
@@ -1549,13 +1549,13 @@ public sealed partial class GameSerializer : TypeModel
     bool start = source.ReadFieldHeader() > 0;
     while (start)
     {
-      if ((object) instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardRequest()), source);
-      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      if (instance == null)
+        ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaderboardRequest(), source);
+      source.AppendExtensionData(instance);
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardRequest()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaderboardRequest(), source);
     return instance;
   }
 
@@ -1563,7 +1563,7 @@ public sealed partial class GameSerializer : TypeModel
   {
     if (instance.GetType() != typeof (Protos.LeaderboardResponse))
       TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaderboardResponse), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.LeaderboardResponse Read(Protos.LeaderboardResponse instance, ProtoBuf.ProtoReader source)
@@ -1571,13 +1571,13 @@ public sealed partial class GameSerializer : TypeModel
     bool start = source.ReadFieldHeader() > 0;
     while (start)
     {
-      if ((object) instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardResponse()), source);
-      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      if (instance == null)
+        ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaderboardResponse(), source);
+      source.AppendExtensionData(instance);
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaderboardResponse()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaderboardResponse(), source);
     return instance;
   }
 
@@ -1585,7 +1585,7 @@ public sealed partial class GameSerializer : TypeModel
   {
     if (instance.GetType() != typeof (Protos.LeaveGuildRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaveGuildRequest), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.LeaveGuildRequest Read(Protos.LeaveGuildRequest instance, ProtoBuf.ProtoReader source)
@@ -1593,13 +1593,13 @@ public sealed partial class GameSerializer : TypeModel
     bool start = source.ReadFieldHeader() > 0;
     while (start)
     {
-      if ((object) instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaveGuildRequest()), source);
-      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      if (instance == null)
+        ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaveGuildRequest(), source);
+      source.AppendExtensionData(instance);
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaveGuildRequest()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaveGuildRequest(), source);
     return instance;
   }
 
@@ -1607,7 +1607,7 @@ public sealed partial class GameSerializer : TypeModel
   {
     if (instance.GetType() != typeof (Protos.LeaveGuildResponse))
       TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LeaveGuildResponse), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.LeaveGuildResponse Read(Protos.LeaveGuildResponse instance, ProtoBuf.ProtoReader source)
@@ -1615,13 +1615,13 @@ public sealed partial class GameSerializer : TypeModel
     bool start = source.ReadFieldHeader() > 0;
     while (start)
     {
-      if ((object) instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaveGuildResponse()), source);
-      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      if (instance == null)
+        ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaveGuildResponse(), source);
+      source.AppendExtensionData(instance);
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LeaveGuildResponse()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LeaveGuildResponse(), source);
     return instance;
   }
 
@@ -1629,7 +1629,7 @@ public sealed partial class GameSerializer : TypeModel
   {
     if (instance.GetType() != typeof (Protos.LinkFacebookRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (Protos.LinkFacebookRequest), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Protos.LinkFacebookRequest Read(Protos.LinkFacebookRequest instance, ProtoBuf.ProtoReader source)
@@ -1637,13 +1637,13 @@ public sealed partial class GameSerializer : TypeModel
     bool start = source.ReadFieldHeader() > 0;
     while (start)
     {
-      if ((object) instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LinkFacebookRequest()), source);
-      source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      if (instance == null)
+        ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LinkFacebookRequest(), source);
+      source.AppendExtensionData(instance);
       start = source.ReadFieldHeader() > 0;
     }
-    if ((object) instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new Protos.LinkFacebookRequest()), source);
+    if (instance == null)
+      ProtoBuf.ProtoReader.NoteObject(instance = new Protos.LinkFacebookRequest(), source);
     return instance;
   }
 }
