@@ -92,14 +92,13 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber1 = source.FieldNumber;
           do
           {
-            List<Protos.InterstitialParam> interstitialParamList = collection2;
             // Each element is a length-delimited sub-message. StartSubItem bounds the nested Read
             // to that length, and EndSubItem must pair with it before the next header is read.
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             // Passing null makes every element a fresh object.
             Protos.InterstitialParam param = GameSerializer.Read((Protos.InterstitialParam) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            interstitialParamList.Add(param);
+            collection2.Add(param);
           }
           while (source.TryReadFieldHeader(fieldNumber1));
           break;
@@ -208,11 +207,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber3 = source.FieldNumber;
           do
           {
-            List<Protos.GuaranteeMessage> guaranteeMessageList = collection4;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.GuaranteeMessage guaranteeMessage = GameSerializer.Read((Protos.GuaranteeMessage) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            guaranteeMessageList.Add(guaranteeMessage);
+            collection4.Add(guaranteeMessage);
           }
           while (source.TryReadFieldHeader(fieldNumber3));
           break;
@@ -284,11 +282,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber5 = source.FieldNumber;
           do
           {
-            List<Protos.InterstitialAnnouncementContent> announcementContentList = collection6;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.InterstitialAnnouncementContent announcementContent = GameSerializer.Read((Protos.InterstitialAnnouncementContent) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            announcementContentList.Add(announcementContent);
+            collection6.Add(announcementContent);
           }
           while (source.TryReadFieldHeader(fieldNumber5));
           break;
@@ -325,11 +322,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber6 = source.FieldNumber;
           do
           {
-            List<Protos.Claim> claimList = collection7;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.Claim claim = GameSerializer.Read((Protos.Claim) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            claimList.Add(claim);
+            collection7.Add(claim);
           }
           while (source.TryReadFieldHeader(fieldNumber6));
           break;
@@ -419,11 +415,10 @@ public sealed partial class GameSerializer : TypeModel
         int fieldNumber = source.FieldNumber;
         do
         {
-          List<Protos.InterstitialMessage> interstitialMessageList = collection;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           Protos.InterstitialMessage message = GameSerializer.Read((Protos.InterstitialMessage) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          interstitialMessageList.Add(message);
+          collection.Add(message);
         }
         while (source.TryReadFieldHeader(fieldNumber));
       }
@@ -680,11 +675,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber1 = source.FieldNumber;
           do
           {
-            List<Protos.InventoryItem> inventoryItemList = collection1;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.InventoryItem inventoryItem = GameSerializer.Read((Protos.InventoryItem) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            inventoryItemList.Add(inventoryItem);
+            collection1.Add(inventoryItem);
           }
           while (source.TryReadFieldHeader(fieldNumber1));
           break;
@@ -697,11 +691,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber2 = source.FieldNumber;
           do
           {
-            List<Protos.PurchasedItem> purchasedItemList = collection2;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.PurchasedItem purchasedItem = GameSerializer.Read((Protos.PurchasedItem) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            purchasedItemList.Add(purchasedItem);
+            collection2.Add(purchasedItem);
           }
           while (source.TryReadFieldHeader(fieldNumber2));
           break;
@@ -904,11 +897,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber1 = source.FieldNumber;
           do
           {
-            List<Protos.InventoryItem> inventoryItemList = collection1;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.InventoryItem inventoryItem = GameSerializer.Read((Protos.InventoryItem) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            inventoryItemList.Add(inventoryItem);
+            collection1.Add(inventoryItem);
           }
           while (source.TryReadFieldHeader(fieldNumber1));
           break;
@@ -921,11 +913,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber2 = source.FieldNumber;
           do
           {
-            List<Protos.Unit> unitList = collection2;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.Unit unit = GameSerializer.Read((Protos.Unit) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            unitList.Add(unit);
+            collection2.Add(unit);
           }
           while (source.TryReadFieldHeader(fieldNumber2));
           break;
@@ -945,11 +936,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber3 = source.FieldNumber;
           do
           {
-            List<Protos.Rune> runeList = collection3;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.Rune rune = GameSerializer.Read((Protos.Rune) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            runeList.Add(rune);
+            collection3.Add(rune);
           }
           while (source.TryReadFieldHeader(fieldNumber3));
           break;
@@ -1020,11 +1010,10 @@ public sealed partial class GameSerializer : TypeModel
           int fieldNumber6 = source.FieldNumber;
           do
           {
-            List<Protos.Gear> gearList = collection6;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Protos.Gear gear = GameSerializer.Read((Protos.Gear) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            gearList.Add(gear);
+            collection6.Add(gear);
           }
           while (source.TryReadFieldHeader(fieldNumber6));
           break;
