@@ -7,9 +7,9 @@ public sealed partial class GameSerializer : TypeModel
 {
   private static void Write(global::Protos.PlayerBuyInEvent instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerBuyInEvent))
+    if (instance.GetType() != typeof (global::Protos.PlayerBuyInEvent))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerBuyInEvent), instance.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerBuyInEvent Read(
@@ -25,25 +25,25 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerBuyInEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerBuyInEvent();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
 
   private static void Write(global::Protos.PlayerConsumedUnitsEvent instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerConsumedUnitsEvent))
+    if (instance.GetType() != typeof (global::Protos.PlayerConsumedUnitsEvent))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerConsumedUnitsEvent), instance.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerConsumedUnitsEvent Read(
@@ -59,25 +59,25 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerConsumedUnitsEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerConsumedUnitsEvent();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
 
   private static void Write(global::Protos.PlayerCurrencyGivenEvent instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerCurrencyGivenEvent))
+    if (instance.GetType() != typeof (global::Protos.PlayerCurrencyGivenEvent))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerCurrencyGivenEvent), instance.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerCurrencyGivenEvent Read(
@@ -93,25 +93,25 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerCurrencyGivenEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerCurrencyGivenEvent();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
 
   private static void Write(global::Protos.PlayerDetailChangedEvent instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerDetailChangedEvent))
+    if (instance.GetType() != typeof (global::Protos.PlayerDetailChangedEvent))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerDetailChangedEvent), instance.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerDetailChangedEvent Read(
@@ -127,25 +127,25 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerDetailChangedEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerDetailChangedEvent();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
 
   private static void Write(global::Protos.PlayerFortifiedUnitEvent instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerFortifiedUnitEvent))
+    if (instance.GetType() != typeof (global::Protos.PlayerFortifiedUnitEvent))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerFortifiedUnitEvent), instance.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerFortifiedUnitEvent Read(
@@ -161,25 +161,25 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerFortifiedUnitEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerFortifiedUnitEvent();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
 
   private static void Write(global::Protos.PlayerGameEvent instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerGameEvent))
+    if (instance.GetType() != typeof (global::Protos.PlayerGameEvent))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerGameEvent), instance.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerGameEvent Read(
@@ -195,16 +195,16 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerGameEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerGameEvent();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -213,7 +213,7 @@ public sealed partial class GameSerializer : TypeModel
   {
     // Only the exact type is accepted, since this method writes only this type's fields. A
     // subclass instance throws instead of silently losing its extra members.
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerLevelUpRequest))
+    if (instance.GetType() != typeof (global::Protos.PlayerLevelUpRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerLevelUpRequest), instance.GetType());
     // False and zero are treated as defaults and left off the wire. A reader that finds no field 1
     // or 2 keeps whatever value the instance already holds.
@@ -229,7 +229,7 @@ public sealed partial class GameSerializer : TypeModel
     }
     // Unknown fields captured during Read are written back after the known ones, so a message
     // passes through this client without losing fields it does not understand.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerLevelUpRequest Read(
@@ -251,7 +251,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.LevelUpNextXp = reader.ReadBoolean();
           continue;
@@ -259,7 +259,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.Level = reader.ReadInt32();
           continue;
@@ -269,9 +269,9 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
@@ -279,14 +279,14 @@ public sealed partial class GameSerializer : TypeModel
     if (instance == null)
     {
       instance = new global::Protos.PlayerLevelUpRequest();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
 
   private static void Write(global::Protos.PlayerLevelUpResponse instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerLevelUpResponse))
+    if (instance.GetType() != typeof (global::Protos.PlayerLevelUpResponse))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerLevelUpResponse), instance.GetType());
     if (instance.PlayerLevel != 0)
     {
@@ -318,7 +318,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(instance.MaxEnergy, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerLevelUpResponse Read(
@@ -334,7 +334,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.PlayerLevel = reader.ReadInt32();
           continue;
@@ -342,7 +342,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.PlayerXp = reader.ReadInt32();
           continue;
@@ -350,7 +350,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.CurrentLevelXp = reader.ReadInt32();
           continue;
@@ -358,7 +358,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.NextLevelXp = reader.ReadInt32();
           continue;
@@ -366,7 +366,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.MaxStamina = reader.ReadInt32();
           continue;
@@ -374,7 +374,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.MaxEnergy = reader.ReadInt32();
           continue;
@@ -382,23 +382,23 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerLevelUpResponse();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerLevelUpResponse();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
 
   private static void Write(global::Protos.PlayerPurchaseEvent instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerPurchaseEvent))
+    if (instance.GetType() != typeof (global::Protos.PlayerPurchaseEvent))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerPurchaseEvent), instance.GetType());
     if (instance.Player != null)
     {
@@ -406,7 +406,7 @@ public sealed partial class GameSerializer : TypeModel
       // Sub-messages use the length-delimited wire type. StartSubItem and EndSubItem must bracket
       // the nested Write so its length prefix is filled in.
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) player, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(player, writer);
       GameSerializer.Write(player, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -445,7 +445,7 @@ public sealed partial class GameSerializer : TypeModel
       foreach (global::Protos.RewardedItem instance1 in rewardedItem)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance1, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(instance1, writer);
         GameSerializer.Write(instance1, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -460,7 +460,7 @@ public sealed partial class GameSerializer : TypeModel
     {
       global::Protos.Unit targetUnit = instance.TargetUnit;
       ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) targetUnit, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(targetUnit, writer);
       GameSerializer.Write(targetUnit, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -469,7 +469,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
       ProtoWriter.WriteString(instance.Message, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerPurchaseEvent Read(
@@ -485,7 +485,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           // StartSubItem limits reading to this sub-message's length. EndSubItem must follow so
           // the outer loop resumes at the next field.
@@ -502,7 +502,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           string appVersion = reader.ReadString();
           // A null string leaves the field's current value in place.
@@ -513,7 +513,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           string itemId = reader.ReadString();
           if (itemId != null)
@@ -523,7 +523,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.Cost = reader.ReadInt32();
           continue;
@@ -531,7 +531,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.Quantity = reader.ReadInt32();
           continue;
@@ -539,7 +539,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.Currency = reader.ReadInt32();
           continue;
@@ -547,7 +547,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           List<global::Protos.RewardedItem> rewardedItems = instance.RewardedItem;
           if (rewardedItems == null)
@@ -572,7 +572,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.Timestamp = reader.ReadInt64();
           continue;
@@ -580,7 +580,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           SubItemToken unitToken = ProtoReader.StartSubItem(reader);
           // As with Player, an existing TargetUnit is merged into rather than replaced.
@@ -593,7 +593,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           string message = reader.ReadString();
           if (message != null)
@@ -603,23 +603,23 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerPurchaseEvent();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerPurchaseEvent();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
 
   private static void Write(global::Protos.PlayerRequest instance, ProtoWriter writer)
   {
-    if ((object) instance.GetType() != typeof (global::Protos.PlayerRequest))
+    if (instance.GetType() != typeof (global::Protos.PlayerRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protos.PlayerRequest), instance.GetType());
     if (instance.SupportPveGrind)
     {
@@ -669,7 +669,7 @@ public sealed partial class GameSerializer : TypeModel
         default:
           // Any value outside the six named members throws rather than writing an arbitrary
           // number.
-          ProtoWriter.ThrowEnumException(writer, (object) instance.StorePlatform);
+          ProtoWriter.ThrowEnumException(writer, instance.StorePlatform);
           break;
       }
     }
@@ -678,7 +678,7 @@ public sealed partial class GameSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(instance.Combined, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
+    ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   private static global::Protos.PlayerRequest Read(
@@ -694,7 +694,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.SupportPveGrind = reader.ReadBoolean();
           continue;
@@ -702,7 +702,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.HardReset = reader.ReadBoolean();
           continue;
@@ -710,7 +710,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           string unitDefList = reader.ReadString();
           if (unitDefList != null)
@@ -720,7 +720,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           int storePlatform = reader.ReadInt32();
           // Wire numbers 1 to 6 are translated back to members explicitly. Any other number
@@ -754,7 +754,7 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
           instance.Combined = reader.ReadBoolean();
           continue;
@@ -763,16 +763,16 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
           {
             instance = new global::Protos.PlayerRequest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       instance = new global::Protos.PlayerRequest();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
