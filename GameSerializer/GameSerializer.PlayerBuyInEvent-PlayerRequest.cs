@@ -439,10 +439,9 @@ public sealed partial class GameSerializer : TypeModel
     }
     if (instance.RewardedItem != null)
     {
-      List<global::Protos.RewardedItem> rewardedItem = instance.RewardedItem;
       // Each rewarded item is written as its own field-7 entry rather than as a packed block. An
       // empty list writes nothing.
-      foreach (global::Protos.RewardedItem instance1 in rewardedItem)
+      foreach (global::Protos.RewardedItem instance1 in instance.RewardedItem)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem(instance1, writer);
