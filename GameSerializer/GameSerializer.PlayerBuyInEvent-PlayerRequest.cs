@@ -441,11 +441,11 @@ public sealed partial class GameSerializer : TypeModel
     {
       // Each rewarded item is written as its own field-7 entry rather than as a packed block. An
       // empty list writes nothing.
-      foreach (global::Protos.RewardedItem instance1 in instance.RewardedItem)
+      foreach (global::Protos.RewardedItem rewardedItem in instance.RewardedItem)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem(instance1, writer);
-        GameSerializer.Write(instance1, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(rewardedItem, writer);
+        GameSerializer.Write(rewardedItem, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
@@ -554,7 +554,7 @@ public sealed partial class GameSerializer : TypeModel
           // The field number is kept so that consecutive field-7 entries are consumed in one pass.
           // For example, three back-to-back items are read here before the outer loop sees the
           // next header.
-          int fieldNumber1 = reader.FieldNumber;
+          int field = reader.FieldNumber;
           do
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -565,7 +565,7 @@ public sealed partial class GameSerializer : TypeModel
             // populated instance adds to its earlier items.
             rewardedItems.Add(rewardedItem);
           }
-          while (reader.TryReadFieldHeader(fieldNumber1));
+          while (reader.TryReadFieldHeader(field));
           continue;
         case 8:
           if (instance == null)
