@@ -160,15 +160,13 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.InterstitialMessages;
-            var val = lstValTmp;
+            var val = obj.InterstitialMessages;
             // A null list and an empty list both produce nothing on the wire, so the reader cannot
             // tell them apart.
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         // Elements are written unpacked, each with its own header, in list order.
                         // The reader rebuilds the list by appending them in that same order.
@@ -332,13 +330,11 @@ public sealed partial class GameSerializer : TypeModel
         {
             // These entries are plain strings, not sub-messages, so no StartSubItem is needed;
             // each entry gets its own field-33 header.
-            var lstValTmp = obj.SwrveAbVariants;
-            var val = lstValTmp;
+            var val = obj.SwrveAbVariants;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 33; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         // Strings inside the list are not filtered. An empty entry is still
@@ -459,13 +455,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.Unit;
-            var val = lstValTmp;
+            var val = obj.Unit;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         // The header for field 50 as length-delimited is (50 << 3) | 2 = 402,
                         // which takes two bytes.
@@ -478,13 +472,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.Squad;
-            var val = lstValTmp;
+            var val = obj.Squad;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 51; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         var token = ProtoWriter.StartSubItem(item, writer);
@@ -513,13 +505,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.PvpEvent;
-            var val = lstValTmp;
+            var val = obj.PvpEvent;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 54; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         var token = ProtoWriter.StartSubItem(item, writer);
@@ -530,13 +520,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.Rune;
-            var val = lstValTmp;
+            var val = obj.Rune;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 55; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         var token = ProtoWriter.StartSubItem(item, writer);
@@ -557,13 +545,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.Achievement;
-            var val = lstValTmp;
+            var val = obj.Achievement;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 57; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         var token = ProtoWriter.StartSubItem(item, writer);
@@ -574,13 +560,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.AchievementGalleryEntry;
-            var val = lstValTmp;
+            var val = obj.AchievementGalleryEntry;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 58; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         var token = ProtoWriter.StartSubItem(item, writer);
@@ -649,13 +633,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.NexusMapEvent;
-            var val = lstValTmp;
+            var val = obj.NexusMapEvent;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 66; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         var token = ProtoWriter.StartSubItem(item, writer);
@@ -784,13 +766,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.ProvingGroundsWeek;
-            var val = lstValTmp;
+            var val = obj.ProvingGroundsWeek;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 81; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         var token = ProtoWriter.StartSubItem(item, writer);
@@ -809,13 +789,11 @@ public sealed partial class GameSerializer : TypeModel
             }
         }
         {
-            var lstValTmp = obj.Gear;
-            var val = lstValTmp;
+            var val = obj.Gear;
             if ((val != null))
             {
                 {
-                    var arr = val;
-                    foreach (var item in arr)
+                    foreach (var item in val)
                     {
                         field = 83; ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, writer);
                         var token = ProtoWriter.StartSubItem(item, writer);
