@@ -28,19 +28,17 @@ public sealed partial class GameSerializer : TypeModel
                     // soon as it exists. Every case repeats this guard, so whichever field comes
                     // first creates the instance.
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_0;
                     // A null result leaves the previous Id in place. Otherwise the last occurrence
                     // of field 1 wins.
-                    if ((__if_not_null_0 = reader.ReadString()) != null) { typedObj.Id = __if_not_null_0; }
+                    if ((__if_not_null_0 = reader.ReadString()) != null) { obj.Id = __if_not_null_0; }
                     break;
                 }
                 case 2:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_1;
-                    if ((__if_not_null_1 = reader.ReadString()) != null) { typedObj.Name = __if_not_null_1; }
+                    if ((__if_not_null_1 = reader.ReadString()) != null) { obj.Name = __if_not_null_1; }
                     break;
                 }
                 case 3:
@@ -92,9 +90,8 @@ public sealed partial class GameSerializer : TypeModel
                 case 10:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
-                    var oldValue = typedObj.Inventory;
+                    var oldValue = obj.Inventory;
                     // StartSubItem and EndSubItem must stay paired around the nested Read, with
                     // this token. The nested loop sees the end of the sub-item as a zero header
                     // and returns there. EndSubItem then hands the outer message back to this
@@ -107,7 +104,7 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoReader.EndSubItem(subItemToken, reader);
                     // Assigned only when non-null, so this step never clears an Inventory that is
                     // already set.
-                    if (newValue != null) { typedObj.Inventory = newValue; }
+                    if (newValue != null) { obj.Inventory = newValue; }
                     break;
                 }
                 case 11:
@@ -169,29 +166,26 @@ public sealed partial class GameSerializer : TypeModel
                 case 18:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_2;
-                    if ((__if_not_null_2 = reader.ReadString()) != null) { typedObj.SynergyId = __if_not_null_2; }
+                    if ((__if_not_null_2 = reader.ReadString()) != null) { obj.SynergyId = __if_not_null_2; }
                     break;
                 }
                 case 19:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_3;
-                    if ((__if_not_null_3 = reader.ReadString()) != null) { typedObj.SynergySellId = __if_not_null_3; }
+                    if ((__if_not_null_3 = reader.ReadString()) != null) { obj.SynergySellId = __if_not_null_3; }
                     break;
                 }
                 case 20:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
-                    var oldValue = typedObj.ShareIncentive;
+                    var oldValue = obj.ShareIncentive;
                     subItemToken = ProtoReader.StartSubItem(reader);
                     var newValue = Read(oldValue, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    if (newValue != null) { typedObj.ShareIncentive = newValue; }
+                    if (newValue != null) { obj.ShareIncentive = newValue; }
                     break;
                 }
                 case 21:
@@ -251,11 +245,10 @@ public sealed partial class GameSerializer : TypeModel
                 case 30:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_4;
                     // Kept as the raw string exactly as received. No splitting or parsing happens
                     // here.
-                    if ((__if_not_null_4 = reader.ReadString()) != null) { typedObj.SquadSlotsCosts = __if_not_null_4; }
+                    if ((__if_not_null_4 = reader.ReadString()) != null) { obj.SquadSlotsCosts = __if_not_null_4; }
                     break;
                 }
                 case 31:
@@ -286,9 +279,8 @@ public sealed partial class GameSerializer : TypeModel
                 case 34:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_5;
-                    if ((__if_not_null_5 = reader.ReadString()) != null) { typedObj.SquadSlotsLevels = __if_not_null_5; }
+                    if ((__if_not_null_5 = reader.ReadString()) != null) { obj.SquadSlotsLevels = __if_not_null_5; }
                     break;
                 }
                 case 35:
@@ -300,17 +292,15 @@ public sealed partial class GameSerializer : TypeModel
                 case 36:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_6;
-                    if ((__if_not_null_6 = reader.ReadString()) != null) { typedObj.ConsumeXpBaseWorthsStandard = __if_not_null_6; }
+                    if ((__if_not_null_6 = reader.ReadString()) != null) { obj.ConsumeXpBaseWorthsStandard = __if_not_null_6; }
                     break;
                 }
                 case 37:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_7;
-                    if ((__if_not_null_7 = reader.ReadString()) != null) { typedObj.ConsumeXpBaseWorthsGiant = __if_not_null_7; }
+                    if ((__if_not_null_7 = reader.ReadString()) != null) { obj.ConsumeXpBaseWorthsGiant = __if_not_null_7; }
                     break;
                 }
                 case 40:
@@ -329,17 +319,15 @@ public sealed partial class GameSerializer : TypeModel
                 case 43:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_8;
-                    if ((__if_not_null_8 = reader.ReadString()) != null) { typedObj.ConsumeLevelXpBonusWorthsStandard = __if_not_null_8; }
+                    if ((__if_not_null_8 = reader.ReadString()) != null) { obj.ConsumeLevelXpBonusWorthsStandard = __if_not_null_8; }
                     break;
                 }
                 case 44:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     string __if_not_null_9;
-                    if ((__if_not_null_9 = reader.ReadString()) != null) { typedObj.ConsumeLevelXpBonusWorthsGiant = __if_not_null_9; }
+                    if ((__if_not_null_9 = reader.ReadString()) != null) { obj.ConsumeLevelXpBonusWorthsGiant = __if_not_null_9; }
                     break;
                 }
                 case 45:
@@ -395,15 +383,14 @@ public sealed partial class GameSerializer : TypeModel
                 case 53:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
                     // Same merge rule as Inventory: an existing Gallery is passed in and read
                     // into, not replaced.
-                    var oldValue = typedObj.Gallery;
+                    var oldValue = obj.Gallery;
                     subItemToken = ProtoReader.StartSubItem(reader);
                     var newValue = Read(oldValue, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    if (newValue != null) { typedObj.Gallery = newValue; }
+                    if (newValue != null) { obj.Gallery = newValue; }
                     break;
                 }
                 case 54:
@@ -431,14 +418,13 @@ public sealed partial class GameSerializer : TypeModel
                 case 56:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
                     // A repeated field 56 merges into the existing PveStatus object.
-                    var oldValue = typedObj.PveStatus;
+                    var oldValue = obj.PveStatus;
                     subItemToken = ProtoReader.StartSubItem(reader);
                     var newValue = Read(oldValue, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    if (newValue != null) { typedObj.PveStatus = newValue; }
+                    if (newValue != null) { obj.PveStatus = newValue; }
                     break;
                 }
                 case 57:
@@ -466,15 +452,14 @@ public sealed partial class GameSerializer : TypeModel
                 case 59:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
                     // The nested Read fills the existing Store when there is one. Otherwise it
                     // returns a new instance.
-                    var oldValue = typedObj.Store;
+                    var oldValue = obj.Store;
                     subItemToken = ProtoReader.StartSubItem(reader);
                     var newValue = Read(oldValue, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    if (newValue != null) { typedObj.Store = newValue; }
+                    if (newValue != null) { obj.Store = newValue; }
                     break;
                 }
                 case 60:
@@ -533,15 +518,14 @@ public sealed partial class GameSerializer : TypeModel
                 case 68:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
                     // ConnectedPlatforms follows the same read-into-existing rule as the other
                     // single sub-messages.
-                    var oldValue = typedObj.ConnectedPlatforms;
+                    var oldValue = obj.ConnectedPlatforms;
                     subItemToken = ProtoReader.StartSubItem(reader);
                     var newValue = Read(oldValue, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    if (newValue != null) { typedObj.ConnectedPlatforms = newValue; }
+                    if (newValue != null) { obj.ConnectedPlatforms = newValue; }
                     break;
                 }
                 case 69:
@@ -607,27 +591,25 @@ public sealed partial class GameSerializer : TypeModel
                 case 79:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
                     // GuildData and GuildMessages, fields 79 and 80, are separate sub-messages.
                     // Each one merges only into its own existing value.
-                    var oldValue = typedObj.GuildData;
+                    var oldValue = obj.GuildData;
                     subItemToken = ProtoReader.StartSubItem(reader);
                     var newValue = Read(oldValue, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    if (newValue != null) { typedObj.GuildData = newValue; }
+                    if (newValue != null) { obj.GuildData = newValue; }
                     break;
                 }
                 case 80:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
-                    var oldValue = typedObj.GuildMessages;
+                    var oldValue = obj.GuildMessages;
                     subItemToken = ProtoReader.StartSubItem(reader);
                     var newValue = Read(oldValue, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    if (newValue != null) { typedObj.GuildMessages = newValue; }
+                    if (newValue != null) { obj.GuildMessages = newValue; }
                     break;
                 }
                 case 81:
@@ -661,15 +643,14 @@ public sealed partial class GameSerializer : TypeModel
                 case 84:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    var typedObj = obj;
                     SubItemToken subItemToken;
                     // Field 84 is the highest number with a case. Anything above it goes to
                     // default.
-                    var oldValue = typedObj.PlayerStats;
+                    var oldValue = obj.PlayerStats;
                     subItemToken = ProtoReader.StartSubItem(reader);
                     var newValue = Read(oldValue, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    if (newValue != null) { typedObj.PlayerStats = newValue; }
+                    if (newValue != null) { obj.PlayerStats = newValue; }
                     break;
                 }
                 default:
