@@ -28,17 +28,17 @@ public sealed partial class GameSerializer : TypeModel
                     // soon as it exists. Every case repeats this guard, so whichever field comes
                     // first creates the instance.
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_0;
+                    string value;
                     // A null result leaves the previous Id in place. Otherwise the last occurrence
                     // of field 1 wins.
-                    if ((__if_not_null_0 = reader.ReadString()) != null) { obj.Id = __if_not_null_0; }
+                    if ((value = reader.ReadString()) != null) { obj.Id = value; }
                     break;
                 }
                 case 2:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_1;
-                    if ((__if_not_null_1 = reader.ReadString()) != null) { obj.Name = __if_not_null_1; }
+                    string value;
+                    if ((value = reader.ReadString()) != null) { obj.Name = value; }
                     break;
                 }
                 case 3:
@@ -166,15 +166,15 @@ public sealed partial class GameSerializer : TypeModel
                 case 18:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_2;
-                    if ((__if_not_null_2 = reader.ReadString()) != null) { obj.SynergyId = __if_not_null_2; }
+                    string value;
+                    if ((value = reader.ReadString()) != null) { obj.SynergyId = value; }
                     break;
                 }
                 case 19:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_3;
-                    if ((__if_not_null_3 = reader.ReadString()) != null) { obj.SynergySellId = __if_not_null_3; }
+                    string value;
+                    if ((value = reader.ReadString()) != null) { obj.SynergySellId = value; }
                     break;
                 }
                 case 20:
@@ -245,10 +245,10 @@ public sealed partial class GameSerializer : TypeModel
                 case 30:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_4;
+                    string value;
                     // Kept as the raw string exactly as received. No splitting or parsing happens
                     // here.
-                    if ((__if_not_null_4 = reader.ReadString()) != null) { obj.SquadSlotsCosts = __if_not_null_4; }
+                    if ((value = reader.ReadString()) != null) { obj.SquadSlotsCosts = value; }
                     break;
                 }
                 case 31:
@@ -279,8 +279,8 @@ public sealed partial class GameSerializer : TypeModel
                 case 34:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_5;
-                    if ((__if_not_null_5 = reader.ReadString()) != null) { obj.SquadSlotsLevels = __if_not_null_5; }
+                    string value;
+                    if ((value = reader.ReadString()) != null) { obj.SquadSlotsLevels = value; }
                     break;
                 }
                 case 35:
@@ -292,15 +292,15 @@ public sealed partial class GameSerializer : TypeModel
                 case 36:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_6;
-                    if ((__if_not_null_6 = reader.ReadString()) != null) { obj.ConsumeXpBaseWorthsStandard = __if_not_null_6; }
+                    string value;
+                    if ((value = reader.ReadString()) != null) { obj.ConsumeXpBaseWorthsStandard = value; }
                     break;
                 }
                 case 37:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_7;
-                    if ((__if_not_null_7 = reader.ReadString()) != null) { obj.ConsumeXpBaseWorthsGiant = __if_not_null_7; }
+                    string value;
+                    if ((value = reader.ReadString()) != null) { obj.ConsumeXpBaseWorthsGiant = value; }
                     break;
                 }
                 case 40:
@@ -319,15 +319,15 @@ public sealed partial class GameSerializer : TypeModel
                 case 43:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_8;
-                    if ((__if_not_null_8 = reader.ReadString()) != null) { obj.ConsumeLevelXpBonusWorthsStandard = __if_not_null_8; }
+                    string value;
+                    if ((value = reader.ReadString()) != null) { obj.ConsumeLevelXpBonusWorthsStandard = value; }
                     break;
                 }
                 case 44:
                 {
                     if (obj is null) { obj = new Protos.PlayerResponse(); ProtoReader.NoteObject(obj, reader); }
-                    string __if_not_null_9;
-                    if ((__if_not_null_9 = reader.ReadString()) != null) { obj.ConsumeLevelXpBonusWorthsGiant = __if_not_null_9; }
+                    string value;
+                    if ((value = reader.ReadString()) != null) { obj.ConsumeLevelXpBonusWorthsGiant = value; }
                     break;
                 }
                 case 45:
