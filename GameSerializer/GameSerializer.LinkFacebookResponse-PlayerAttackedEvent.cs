@@ -890,13 +890,12 @@ public sealed partial class GameSerializer : TypeModel {
 									// through the outer loop.
 									int fieldNumber = reader.FieldNumber;
 									do {
-										List<NexusMapStatus> statusList = nexusMapStatus;
 										SubItemToken token2 = ProtoReader.StartSubItem(reader);
 										// A null seed is passed so every entry becomes a fresh
 										// NexusMapStatus. An earlier element is never reused.
 										NexusMapStatus item = Read((NexusMapStatus)null, reader);
 										ProtoReader.EndSubItem(token2, reader);
-										statusList.Add(item);
+										nexusMapStatus.Add(item);
 									} while (reader.TryReadFieldHeader(fieldNumber));
 								}
 							} else {
@@ -1130,11 +1129,10 @@ public sealed partial class GameSerializer : TypeModel {
 																}
 																int fieldNumber = reader.FieldNumber;
 																do {
-																	List<NexusNodeStatus> nodeList = nexusNodeStatus;
 																	SubItemToken token = ProtoReader.StartSubItem(reader);
 																	NexusNodeStatus item = Read((NexusNodeStatus)null, reader);
 																	ProtoReader.EndSubItem(token, reader);
-																	nodeList.Add(item);
+																	nexusNodeStatus.Add(item);
 																} while (reader.TryReadFieldHeader(fieldNumber));
 															}
 														} else {
