@@ -24,17 +24,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PlayerRewardedEvent playerRewardedEvent;
-                ProtoReader.NoteObject(playerRewardedEvent = new Protos.PlayerRewardedEvent(), reader);
-                message = playerRewardedEvent;
+                ProtoReader.NoteObject(message = new Protos.PlayerRewardedEvent(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PlayerRewardedEvent playerRewardedEvent;
-            ProtoReader.NoteObject(playerRewardedEvent = new Protos.PlayerRewardedEvent(), reader);
-            message = playerRewardedEvent;
+            ProtoReader.NoteObject(message = new Protos.PlayerRewardedEvent(), reader);
         }
         return message;
     }
@@ -59,17 +55,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PlayerSessionEndEvent playerSessionEndEvent;
-                ProtoReader.NoteObject(playerSessionEndEvent = new Protos.PlayerSessionEndEvent(), reader);
-                message = playerSessionEndEvent;
+                ProtoReader.NoteObject(message = new Protos.PlayerSessionEndEvent(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PlayerSessionEndEvent playerSessionEndEvent;
-            ProtoReader.NoteObject(playerSessionEndEvent = new Protos.PlayerSessionEndEvent(), reader);
-            message = playerSessionEndEvent;
+            ProtoReader.NoteObject(message = new Protos.PlayerSessionEndEvent(), reader);
         }
         return message;
     }
@@ -94,17 +86,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PlayerSessionStartEvent playerSessionStartEvent;
-                ProtoReader.NoteObject(playerSessionStartEvent = new Protos.PlayerSessionStartEvent(), reader);
-                message = playerSessionStartEvent;
+                ProtoReader.NoteObject(message = new Protos.PlayerSessionStartEvent(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PlayerSessionStartEvent playerSessionStartEvent;
-            ProtoReader.NoteObject(playerSessionStartEvent = new Protos.PlayerSessionStartEvent(), reader);
-            message = playerSessionStartEvent;
+            ProtoReader.NoteObject(message = new Protos.PlayerSessionStartEvent(), reader);
         }
         return message;
     }
@@ -187,9 +175,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.AscendancyRank = reader.ReadInt32();
             }
@@ -197,9 +183,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.BestTrophyCount = reader.ReadInt32();
             }
@@ -207,9 +191,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.CurrentPvpStreak = reader.ReadInt32();
             }
@@ -217,9 +199,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.PvpWins = reader.ReadInt32();
             }
@@ -227,9 +207,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.PvpLosses = reader.ReadInt32();
             }
@@ -237,9 +215,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.PvpEventWins = reader.ReadInt32();
             }
@@ -247,9 +223,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.PvpEventLosses = reader.ReadInt32();
             }
@@ -257,9 +231,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.BestBannerCount = reader.ReadInt32();
             }
@@ -267,9 +239,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 message.JoinDate = reader.ReadInt64();
             }
@@ -277,18 +247,14 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PlayerStats playerStats;
-                    ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-                    message = playerStats;
+                    ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
                 }
                 reader.AppendExtensionData(message);
             }
         }
         if(message == null)
         {
-            Protos.PlayerStats playerStats;
-            ProtoReader.NoteObject(playerStats = new Protos.PlayerStats(), reader);
-            message = playerStats;
+            ProtoReader.NoteObject(message = new Protos.PlayerStats(), reader);
         }
         return message;
     }
@@ -313,17 +279,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PlayerUpdateRequest playerUpdateRequest;
-                ProtoReader.NoteObject(playerUpdateRequest = new Protos.PlayerUpdateRequest(), reader);
-                message = playerUpdateRequest;
+                ProtoReader.NoteObject(message = new Protos.PlayerUpdateRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PlayerUpdateRequest playerUpdateRequest;
-            ProtoReader.NoteObject(playerUpdateRequest = new Protos.PlayerUpdateRequest(), reader);
-            message = playerUpdateRequest;
+            ProtoReader.NoteObject(message = new Protos.PlayerUpdateRequest(), reader);
         }
         return message;
     }
@@ -348,17 +310,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PlayerUpdateResponse playerUpdateResponse;
-                ProtoReader.NoteObject(playerUpdateResponse = new Protos.PlayerUpdateResponse(), reader);
-                message = playerUpdateResponse;
+                ProtoReader.NoteObject(message = new Protos.PlayerUpdateResponse(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PlayerUpdateResponse playerUpdateResponse;
-            ProtoReader.NoteObject(playerUpdateResponse = new Protos.PlayerUpdateResponse(), reader);
-            message = playerUpdateResponse;
+            ProtoReader.NoteObject(message = new Protos.PlayerUpdateResponse(), reader);
         }
         return message;
     }
@@ -383,17 +341,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PlaynomicsRewardRequest playnomicsRewardRequest;
-                ProtoReader.NoteObject(playnomicsRewardRequest = new Protos.PlaynomicsRewardRequest(), reader);
-                message = playnomicsRewardRequest;
+                ProtoReader.NoteObject(message = new Protos.PlaynomicsRewardRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PlaynomicsRewardRequest playnomicsRewardRequest;
-            ProtoReader.NoteObject(playnomicsRewardRequest = new Protos.PlaynomicsRewardRequest(), reader);
-            message = playnomicsRewardRequest;
+            ProtoReader.NoteObject(message = new Protos.PlaynomicsRewardRequest(), reader);
         }
         return message;
     }
@@ -418,17 +372,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PlaynomicsRewardResponse playnomicsRewardResponse;
-                ProtoReader.NoteObject(playnomicsRewardResponse = new Protos.PlaynomicsRewardResponse(), reader);
-                message = playnomicsRewardResponse;
+                ProtoReader.NoteObject(message = new Protos.PlaynomicsRewardResponse(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PlaynomicsRewardResponse playnomicsRewardResponse;
-            ProtoReader.NoteObject(playnomicsRewardResponse = new Protos.PlaynomicsRewardResponse(), reader);
-            message = playnomicsRewardResponse;
+            ProtoReader.NoteObject(message = new Protos.PlaynomicsRewardResponse(), reader);
         }
         return message;
     }
@@ -515,17 +465,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.ProvingGroundsEvent provingGroundsEvent;
-                ProtoReader.NoteObject(provingGroundsEvent = new Protos.ProvingGroundsEvent(), reader);
-                message = provingGroundsEvent;
+                ProtoReader.NoteObject(message = new Protos.ProvingGroundsEvent(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.ProvingGroundsEvent provingGroundsEvent;
-            ProtoReader.NoteObject(provingGroundsEvent = new Protos.ProvingGroundsEvent(), reader);
-            message = provingGroundsEvent;
+            ProtoReader.NoteObject(message = new Protos.ProvingGroundsEvent(), reader);
         }
         return message;
     }
@@ -565,9 +511,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PurchasedItem purchasedItem;
-                    ProtoReader.NoteObject(purchasedItem = new Protos.PurchasedItem(), reader);
-                    message = purchasedItem;
+                    ProtoReader.NoteObject(message = new Protos.PurchasedItem(), reader);
                 }
                 message.Id = reader.ReadString();
             }
@@ -575,9 +519,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PurchasedItem purchasedItem;
-                    ProtoReader.NoteObject(purchasedItem = new Protos.PurchasedItem(), reader);
-                    message = purchasedItem;
+                    ProtoReader.NoteObject(message = new Protos.PurchasedItem(), reader);
                 }
                 message.Quantity = reader.ReadInt32();
             }
@@ -585,18 +527,14 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PurchasedItem purchasedItem;
-                    ProtoReader.NoteObject(purchasedItem = new Protos.PurchasedItem(), reader);
-                    message = purchasedItem;
+                    ProtoReader.NoteObject(message = new Protos.PurchasedItem(), reader);
                 }
                 reader.AppendExtensionData(message);
             }
         }
         if(message == null)
         {
-            Protos.PurchasedItem purchasedItem;
-            ProtoReader.NoteObject(purchasedItem = new Protos.PurchasedItem(), reader);
-            message = purchasedItem;
+            ProtoReader.NoteObject(message = new Protos.PurchasedItem(), reader);
         }
         return message;
     }
@@ -621,17 +559,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PurchaseEvent purchaseEvent;
-                ProtoReader.NoteObject(purchaseEvent = new Protos.PurchaseEvent(), reader);
-                message = purchaseEvent;
+                ProtoReader.NoteObject(message = new Protos.PurchaseEvent(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PurchaseEvent purchaseEvent;
-            ProtoReader.NoteObject(purchaseEvent = new Protos.PurchaseEvent(), reader);
-            message = purchaseEvent;
+            ProtoReader.NoteObject(message = new Protos.PurchaseEvent(), reader);
         }
         return message;
     }
@@ -656,17 +590,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PurgeRosterRequest purgeRosterRequest;
-                ProtoReader.NoteObject(purgeRosterRequest = new Protos.PurgeRosterRequest(), reader);
-                message = purgeRosterRequest;
+                ProtoReader.NoteObject(message = new Protos.PurgeRosterRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PurgeRosterRequest purgeRosterRequest;
-            ProtoReader.NoteObject(purgeRosterRequest = new Protos.PurgeRosterRequest(), reader);
-            message = purgeRosterRequest;
+            ProtoReader.NoteObject(message = new Protos.PurgeRosterRequest(), reader);
         }
         return message;
     }
@@ -691,17 +621,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PurgeRosterResponse purgeRosterResponse;
-                ProtoReader.NoteObject(purgeRosterResponse = new Protos.PurgeRosterResponse(), reader);
-                message = purgeRosterResponse;
+                ProtoReader.NoteObject(message = new Protos.PurgeRosterResponse(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PurgeRosterResponse purgeRosterResponse;
-            ProtoReader.NoteObject(purgeRosterResponse = new Protos.PurgeRosterResponse(), reader);
-            message = purgeRosterResponse;
+            ProtoReader.NoteObject(message = new Protos.PurgeRosterResponse(), reader);
         }
         return message;
     }
@@ -726,17 +652,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PVEAward pVEAward;
-                ProtoReader.NoteObject(pVEAward = new Protos.PVEAward(), reader);
-                message = pVEAward;
+                ProtoReader.NoteObject(message = new Protos.PVEAward(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PVEAward pVEAward;
-            ProtoReader.NoteObject(pVEAward = new Protos.PVEAward(), reader);
-            message = pVEAward;
+            ProtoReader.NoteObject(message = new Protos.PVEAward(), reader);
         }
         return message;
     }
@@ -761,17 +683,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PveMap pveMap;
-                ProtoReader.NoteObject(pveMap = new Protos.PveMap(), reader);
-                message = pveMap;
+                ProtoReader.NoteObject(message = new Protos.PveMap(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PveMap pveMap;
-            ProtoReader.NoteObject(pveMap = new Protos.PveMap(), reader);
-            message = pveMap;
+            ProtoReader.NoteObject(message = new Protos.PveMap(), reader);
         }
         return message;
     }
@@ -796,17 +714,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PVESquadRequest pVESquadRequest;
-                ProtoReader.NoteObject(pVESquadRequest = new Protos.PVESquadRequest(), reader);
-                message = pVESquadRequest;
+                ProtoReader.NoteObject(message = new Protos.PVESquadRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PVESquadRequest pVESquadRequest;
-            ProtoReader.NoteObject(pVESquadRequest = new Protos.PVESquadRequest(), reader);
-            message = pVESquadRequest;
+            ProtoReader.NoteObject(message = new Protos.PVESquadRequest(), reader);
         }
         return message;
     }
@@ -894,13 +808,10 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVESquadResponse created;
                     // The new instance is registered with the reader before any nested item is
                     // read, so reference tracking sees the parent ahead of its children.
-                    ProtoReader.NoteObject(created = new Protos.PVESquadResponse(), reader);
-                    message = created;
+                    ProtoReader.NoteObject(message = new Protos.PVESquadResponse(), reader);
                 }
-                Protos.PVESquadResponse target = message;
                 // The current Squad is handed to the nested read so it fills that object rather
                 // than a fresh one, and a repeated field 2 builds on what came before.
                 Protos.Squad existing = message.Squad;
@@ -910,16 +821,14 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 // A null result leaves the current Squad in place instead of clearing it.
                 if (squad != null)
                 {
-                    target.Squad = squad;
+                    message.Squad = squad;
                 }
             }
             else if(field == 3)
             {
                 if(message == null)
                 {
-                    Protos.PVESquadResponse created;
-                    ProtoReader.NoteObject(created = new Protos.PVESquadResponse(), reader);
-                    message = created;
+                    ProtoReader.NoteObject(message = new Protos.PVESquadResponse(), reader);
                 }
                 List<global::Protos.Unit> units = message.Unit;
                 if (units == null)
@@ -945,9 +854,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVESquadResponse created;
-                    ProtoReader.NoteObject(created = new Protos.PVESquadResponse(), reader);
-                    message = created;
+                    ProtoReader.NoteObject(message = new Protos.PVESquadResponse(), reader);
                 }
                 List<global::Protos.Difficulty> difficulties = message.RelativeDifficulty;
                 if (difficulties == null)
@@ -1023,9 +930,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVESquadResponse created;
-                    ProtoReader.NoteObject(created = new Protos.PVESquadResponse(), reader);
-                    message = created;
+                    ProtoReader.NoteObject(message = new Protos.PVESquadResponse(), reader);
                 }
                 List<global::Protos.UnitBattleData> battleData = message.UnitBattleData;
                 if (battleData == null)
@@ -1046,9 +951,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVESquadResponse created;
-                    ProtoReader.NoteObject(created = new Protos.PVESquadResponse(), reader);
-                    message = created;
+                    ProtoReader.NoteObject(message = new Protos.PVESquadResponse(), reader);
                 }
                 // Unknown field numbers are stored on the message, so a later Write can emit them
                 // again and data from a newer schema survives a round trip.
@@ -1058,9 +961,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty payload still yields a new, registered instance, never null.
         if(message == null)
         {
-            Protos.PVESquadResponse created;
-            ProtoReader.NoteObject(created = new Protos.PVESquadResponse(), reader);
-            message = created;
+            ProtoReader.NoteObject(message = new Protos.PVESquadResponse(), reader);
         }
         return message;
     }
@@ -1116,9 +1017,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVEStatus pVEStatus;
-                    ProtoReader.NoteObject(pVEStatus = new Protos.PVEStatus(), reader);
-                    message = pVEStatus;
+                    ProtoReader.NoteObject(message = new Protos.PVEStatus(), reader);
                 }
                 List<global::Protos.MapStatus> mapStatusList = message.MapStatus;
                 if (mapStatusList == null)
@@ -1139,9 +1038,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVEStatus pVEStatus;
-                    ProtoReader.NoteObject(pVEStatus = new Protos.PVEStatus(), reader);
-                    message = pVEStatus;
+                    ProtoReader.NoteObject(message = new Protos.PVEStatus(), reader);
                 }
                 // When field 2 occurs more than once, the last value read wins.
                 message.CurrentMapStep = reader.ReadInt32();
@@ -1150,18 +1047,14 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVEStatus pVEStatus;
-                    ProtoReader.NoteObject(pVEStatus = new Protos.PVEStatus(), reader);
-                    message = pVEStatus;
+                    ProtoReader.NoteObject(message = new Protos.PVEStatus(), reader);
                 }
                 reader.AppendExtensionData(message);
             }
         }
         if(message == null)
         {
-            Protos.PVEStatus pVEStatus;
-            ProtoReader.NoteObject(pVEStatus = new Protos.PVEStatus(), reader);
-            message = pVEStatus;
+            ProtoReader.NoteObject(message = new Protos.PVEStatus(), reader);
         }
         return message;
     }
@@ -1187,17 +1080,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PVEStatusRequest pVEStatusRequest;
-                ProtoReader.NoteObject(pVEStatusRequest = new Protos.PVEStatusRequest(), reader);
-                message = pVEStatusRequest;
+                ProtoReader.NoteObject(message = new Protos.PVEStatusRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PVEStatusRequest pVEStatusRequest;
-            ProtoReader.NoteObject(pVEStatusRequest = new Protos.PVEStatusRequest(), reader);
-            message = pVEStatusRequest;
+            ProtoReader.NoteObject(message = new Protos.PVEStatusRequest(), reader);
         }
         return message;
     }
@@ -1244,9 +1133,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVEStatusResponse pVEStatusResponse;
-                    ProtoReader.NoteObject(pVEStatusResponse = new Protos.PVEStatusResponse(), reader);
-                    message = pVEStatusResponse;
+                    ProtoReader.NoteObject(message = new Protos.PVEStatusResponse(), reader);
                 }
                 List<global::Protos.MapStatus> mapStatusList = message.MapStatus;
                 if (mapStatusList == null)
@@ -1267,9 +1154,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVEStatusResponse pVEStatusResponse;
-                    ProtoReader.NoteObject(pVEStatusResponse = new Protos.PVEStatusResponse(), reader);
-                    message = pVEStatusResponse;
+                    ProtoReader.NoteObject(message = new Protos.PVEStatusResponse(), reader);
                 }
                 message.CurrentMapStep = reader.ReadInt32();
             }
@@ -1277,18 +1162,14 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVEStatusResponse pVEStatusResponse;
-                    ProtoReader.NoteObject(pVEStatusResponse = new Protos.PVEStatusResponse(), reader);
-                    message = pVEStatusResponse;
+                    ProtoReader.NoteObject(message = new Protos.PVEStatusResponse(), reader);
                 }
                 reader.AppendExtensionData(message);
             }
         }
         if(message == null)
         {
-            Protos.PVEStatusResponse pVEStatusResponse;
-            ProtoReader.NoteObject(pVEStatusResponse = new Protos.PVEStatusResponse(), reader);
-            message = pVEStatusResponse;
+            ProtoReader.NoteObject(message = new Protos.PVEStatusResponse(), reader);
         }
         return message;
     }
@@ -1554,9 +1435,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.Id = reader.ReadString();
             }
@@ -1564,9 +1443,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.TitleKey = reader.ReadString();
             }
@@ -1574,9 +1451,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.DescriptionKey = reader.ReadString();
             }
@@ -1584,9 +1459,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.TextureKey = reader.ReadString();
             }
@@ -1594,9 +1467,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.StartTime = reader.ReadInt64();
             }
@@ -1604,9 +1475,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.EndTime = reader.ReadInt64();
             }
@@ -1614,9 +1483,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 List<global::Protos.PVPEventAward> awards = message.EventAward;
                 if (awards == null)
@@ -1637,9 +1504,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 List<global::Protos.BattleEnvironment> battleEnvironments = message.BattleEnvironment;
                 if (battleEnvironments == null)
@@ -1660,9 +1525,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 List<global::Protos.LoadingScreen> loadingScreens = message.LoadingScreen;
                 if (loadingScreens == null)
@@ -1683,9 +1546,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.GameChangerType = reader.ReadInt32();
             }
@@ -1693,9 +1554,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.GameChangerValue = reader.ReadString();
             }
@@ -1703,9 +1562,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.Banners = reader.ReadInt32();
             }
@@ -1713,9 +1570,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.MaxBanners = reader.ReadInt32();
             }
@@ -1723,9 +1578,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.FinalRank = reader.ReadInt32();
             }
@@ -1733,9 +1586,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.FinalLeaderboardSize = reader.ReadInt32();
             }
@@ -1743,9 +1594,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.ClaimedReward = reader.ReadBoolean();
             }
@@ -1753,9 +1602,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 List<global::Protos.PVPEventAward> awards = message.RankedEventAward;
                 if (awards == null)
@@ -1776,9 +1623,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.EventInstructionsKey = reader.ReadString();
             }
@@ -1786,9 +1631,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 Protos.Rank existing = message.PlayerRank;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1803,9 +1646,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.Completed = reader.ReadBoolean();
             }
@@ -1813,9 +1654,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.RewardColumnsToDisplay = reader.ReadInt32();
             }
@@ -1823,9 +1662,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.EventType = reader.ReadString();
             }
@@ -1833,9 +1670,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.MultileaderboardEvent = reader.ReadBoolean();
             }
@@ -1843,9 +1678,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.LeaderboardName = reader.ReadString();
             }
@@ -1853,9 +1686,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.PlayersDisplayedAbove = reader.ReadInt32();
             }
@@ -1863,9 +1694,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 List<global::Protos.AttackRange> attackRanges = message.AttackRanges;
                 if (attackRanges == null)
@@ -1886,9 +1715,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 List<global::Protos.GameChanger> gameChangers = message.GameChanger;
                 if (gameChangers == null)
@@ -1909,9 +1736,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.GuildEvent = reader.ReadBoolean();
             }
@@ -1919,9 +1744,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 List<global::Protos.PVPEventAward> awards = message.GuildAward;
                 if (awards == null)
@@ -1942,9 +1765,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 Protos.Rank existing = message.GuildRank;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1959,9 +1780,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.ClaimedGuildReward = reader.ReadBoolean();
             }
@@ -1969,9 +1788,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 message.GuildEventMinimumBanners = reader.ReadInt32();
             }
@@ -1979,18 +1796,14 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 if(message == null)
                 {
-                    Protos.PVPEvent pVPEvent;
-                    ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-                    message = pVPEvent;
+                    ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
                 }
                 reader.AppendExtensionData(message);
             }
         }
         if(message == null)
         {
-            Protos.PVPEvent pVPEvent;
-            ProtoReader.NoteObject(pVPEvent = new Protos.PVPEvent(), reader);
-            message = pVPEvent;
+            ProtoReader.NoteObject(message = new Protos.PVPEvent(), reader);
         }
         return message;
     }
@@ -2015,17 +1828,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.PVPEventAward pVPEventAward;
-                ProtoReader.NoteObject(pVPEventAward = new Protos.PVPEventAward(), reader);
-                message = pVPEventAward;
+                ProtoReader.NoteObject(message = new Protos.PVPEventAward(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.PVPEventAward pVPEventAward;
-            ProtoReader.NoteObject(pVPEventAward = new Protos.PVPEventAward(), reader);
-            message = pVPEventAward;
+            ProtoReader.NoteObject(message = new Protos.PVPEventAward(), reader);
         }
         return message;
     }
@@ -2050,17 +1859,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.Rank rank;
-                ProtoReader.NoteObject(rank = new Protos.Rank(), reader);
-                message = rank;
+                ProtoReader.NoteObject(message = new Protos.Rank(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.Rank rank;
-            ProtoReader.NoteObject(rank = new Protos.Rank(), reader);
-            message = rank;
+            ProtoReader.NoteObject(message = new Protos.Rank(), reader);
         }
         return message;
     }
@@ -2085,17 +1890,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RankChangeRequest rankChangeRequest;
-                ProtoReader.NoteObject(rankChangeRequest = new Protos.RankChangeRequest(), reader);
-                message = rankChangeRequest;
+                ProtoReader.NoteObject(message = new Protos.RankChangeRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RankChangeRequest rankChangeRequest;
-            ProtoReader.NoteObject(rankChangeRequest = new Protos.RankChangeRequest(), reader);
-            message = rankChangeRequest;
+            ProtoReader.NoteObject(message = new Protos.RankChangeRequest(), reader);
         }
         return message;
     }
@@ -2120,17 +1921,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RankChangeResponse rankChangeResponse;
-                ProtoReader.NoteObject(rankChangeResponse = new Protos.RankChangeResponse(), reader);
-                message = rankChangeResponse;
+                ProtoReader.NoteObject(message = new Protos.RankChangeResponse(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RankChangeResponse rankChangeResponse;
-            ProtoReader.NoteObject(rankChangeResponse = new Protos.RankChangeResponse(), reader);
-            message = rankChangeResponse;
+            ProtoReader.NoteObject(message = new Protos.RankChangeResponse(), reader);
         }
         return message;
     }
@@ -2155,17 +1952,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RawAssetManifest rawAssetManifest;
-                ProtoReader.NoteObject(rawAssetManifest = new Protos.RawAssetManifest(), reader);
-                message = rawAssetManifest;
+                ProtoReader.NoteObject(message = new Protos.RawAssetManifest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RawAssetManifest rawAssetManifest;
-            ProtoReader.NoteObject(rawAssetManifest = new Protos.RawAssetManifest(), reader);
-            message = rawAssetManifest;
+            ProtoReader.NoteObject(message = new Protos.RawAssetManifest(), reader);
         }
         return message;
     }
@@ -2190,17 +1983,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RawAssetManifestRecord rawAssetManifestRecord;
-                ProtoReader.NoteObject(rawAssetManifestRecord = new Protos.RawAssetManifestRecord(), reader);
-                message = rawAssetManifestRecord;
+                ProtoReader.NoteObject(message = new Protos.RawAssetManifestRecord(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RawAssetManifestRecord rawAssetManifestRecord;
-            ProtoReader.NoteObject(rawAssetManifestRecord = new Protos.RawAssetManifestRecord(), reader);
-            message = rawAssetManifestRecord;
+            ProtoReader.NoteObject(message = new Protos.RawAssetManifestRecord(), reader);
         }
         return message;
     }
@@ -2225,17 +2014,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RefreshTransactionRequest refreshTransactionRequest;
-                ProtoReader.NoteObject(refreshTransactionRequest = new Protos.RefreshTransactionRequest(), reader);
-                message = refreshTransactionRequest;
+                ProtoReader.NoteObject(message = new Protos.RefreshTransactionRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RefreshTransactionRequest refreshTransactionRequest;
-            ProtoReader.NoteObject(refreshTransactionRequest = new Protos.RefreshTransactionRequest(), reader);
-            message = refreshTransactionRequest;
+            ProtoReader.NoteObject(message = new Protos.RefreshTransactionRequest(), reader);
         }
         return message;
     }
@@ -2260,17 +2045,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RefreshTransactionResponse refreshTransactionResponse;
-                ProtoReader.NoteObject(refreshTransactionResponse = new Protos.RefreshTransactionResponse(), reader);
-                message = refreshTransactionResponse;
+                ProtoReader.NoteObject(message = new Protos.RefreshTransactionResponse(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RefreshTransactionResponse refreshTransactionResponse;
-            ProtoReader.NoteObject(refreshTransactionResponse = new Protos.RefreshTransactionResponse(), reader);
-            message = refreshTransactionResponse;
+            ProtoReader.NoteObject(message = new Protos.RefreshTransactionResponse(), reader);
         }
         return message;
     }
@@ -2295,17 +2076,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RemoveFortifyRequest removeFortifyRequest;
-                ProtoReader.NoteObject(removeFortifyRequest = new Protos.RemoveFortifyRequest(), reader);
-                message = removeFortifyRequest;
+                ProtoReader.NoteObject(message = new Protos.RemoveFortifyRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RemoveFortifyRequest removeFortifyRequest;
-            ProtoReader.NoteObject(removeFortifyRequest = new Protos.RemoveFortifyRequest(), reader);
-            message = removeFortifyRequest;
+            ProtoReader.NoteObject(message = new Protos.RemoveFortifyRequest(), reader);
         }
         return message;
     }
@@ -2330,17 +2107,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RemoveFortifyResponse removeFortifyResponse;
-                ProtoReader.NoteObject(removeFortifyResponse = new Protos.RemoveFortifyResponse(), reader);
-                message = removeFortifyResponse;
+                ProtoReader.NoteObject(message = new Protos.RemoveFortifyResponse(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RemoveFortifyResponse removeFortifyResponse;
-            ProtoReader.NoteObject(removeFortifyResponse = new Protos.RemoveFortifyResponse(), reader);
-            message = removeFortifyResponse;
+            ProtoReader.NoteObject(message = new Protos.RemoveFortifyResponse(), reader);
         }
         return message;
     }
@@ -2365,17 +2138,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RemovePlayerRequest removePlayerRequest;
-                ProtoReader.NoteObject(removePlayerRequest = new Protos.RemovePlayerRequest(), reader);
-                message = removePlayerRequest;
+                ProtoReader.NoteObject(message = new Protos.RemovePlayerRequest(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RemovePlayerRequest removePlayerRequest;
-            ProtoReader.NoteObject(removePlayerRequest = new Protos.RemovePlayerRequest(), reader);
-            message = removePlayerRequest;
+            ProtoReader.NoteObject(message = new Protos.RemovePlayerRequest(), reader);
         }
         return message;
     }
@@ -2400,17 +2169,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         {
             if(message == null)
             {
-                Protos.RemovePlayerResponse removePlayerResponse;
-                ProtoReader.NoteObject(removePlayerResponse = new Protos.RemovePlayerResponse(), reader);
-                message = removePlayerResponse;
+                ProtoReader.NoteObject(message = new Protos.RemovePlayerResponse(), reader);
             }
             reader.AppendExtensionData(message);
         }
         if(message == null)
         {
-            Protos.RemovePlayerResponse removePlayerResponse;
-            ProtoReader.NoteObject(removePlayerResponse = new Protos.RemovePlayerResponse(), reader);
-            message = removePlayerResponse;
+            ProtoReader.NoteObject(message = new Protos.RemovePlayerResponse(), reader);
         }
         return message;
     }
