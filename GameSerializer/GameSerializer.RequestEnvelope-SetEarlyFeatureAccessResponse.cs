@@ -10,7 +10,7 @@ public sealed partial class GameSerializer : TypeModel
 {
     private static void Write(RequestEnvelope obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(RequestEnvelope))
+        if(obj.GetType() != typeof(RequestEnvelope))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(RequestEnvelope), obj.GetType());
         }
@@ -42,7 +42,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(ResetMapProgressRequest obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(ResetMapProgressRequest))
+        if(obj.GetType() != typeof(ResetMapProgressRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ResetMapProgressRequest), obj.GetType());
         }
@@ -74,7 +74,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(ResetMapProgressResponse obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(ResetMapProgressResponse))
+        if(obj.GetType() != typeof(ResetMapProgressResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ResetMapProgressResponse), obj.GetType());
         }
@@ -106,7 +106,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(ResetPurchaseCounterRequest obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(ResetPurchaseCounterRequest))
+        if(obj.GetType() != typeof(ResetPurchaseCounterRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ResetPurchaseCounterRequest), obj.GetType());
         }
@@ -138,7 +138,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(ResetPurchaseCounterResponse obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(ResetPurchaseCounterResponse))
+        if(obj.GetType() != typeof(ResetPurchaseCounterResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ResetPurchaseCounterResponse), obj.GetType());
         }
@@ -181,7 +181,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(ResponseEnvelope obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(ResponseEnvelope))
+        if(obj.GetType() != typeof(ResponseEnvelope))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ResponseEnvelope), obj.GetType());
         }
@@ -213,7 +213,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(RewardedItem obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(RewardedItem))
+        if(obj.GetType() != typeof(RewardedItem))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(RewardedItem), obj.GetType());
         }
@@ -299,7 +299,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(RewardTransactionEvent obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(RewardTransactionEvent))
+        if(obj.GetType() != typeof(RewardTransactionEvent))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(RewardTransactionEvent), obj.GetType());
         }
@@ -331,7 +331,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(Rune obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(Rune))
+        if(obj.GetType() != typeof(Rune))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Rune), obj.GetType());
         }
@@ -563,7 +563,7 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Only the exact RuneDef type is accepted. A subclass throws because the model defines no
         // subtype fields for it.
-        if((object)obj.GetType() != typeof(RuneDef))
+        if(obj.GetType() != typeof(RuneDef))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(RuneDef), obj.GetType());
         }
@@ -864,7 +864,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(SellGearRequest obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(SellGearRequest))
+        if(obj.GetType() != typeof(SellGearRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SellGearRequest), obj.GetType());
         }
@@ -918,7 +918,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(SellGearResponse obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(SellGearResponse))
+        if(obj.GetType() != typeof(SellGearResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SellGearResponse), obj.GetType());
         }
@@ -1075,7 +1075,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(SendAllyGiftRequest obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(SendAllyGiftRequest))
+        if(obj.GetType() != typeof(SendAllyGiftRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SendAllyGiftRequest), obj.GetType());
         }
@@ -1142,7 +1142,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(SendAllyGiftResponse obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(SendAllyGiftResponse))
+        if(obj.GetType() != typeof(SendAllyGiftResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SendAllyGiftResponse), obj.GetType());
         }
@@ -1190,7 +1190,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(SetAllowPushNotificationsRequest obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(SetAllowPushNotificationsRequest))
+        if(obj.GetType() != typeof(SetAllowPushNotificationsRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SetAllowPushNotificationsRequest), obj.GetType());
         }
@@ -1235,7 +1235,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(SetAllowPushNotificationsResponse obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(SetAllowPushNotificationsResponse))
+        if(obj.GetType() != typeof(SetAllowPushNotificationsResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SetAllowPushNotificationsResponse), obj.GetType());
         }
@@ -1269,7 +1269,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(SetEarlyFeatureAccessRequest obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(SetEarlyFeatureAccessRequest))
+        if(obj.GetType() != typeof(SetEarlyFeatureAccessRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SetEarlyFeatureAccessRequest), obj.GetType());
         }
@@ -1315,7 +1315,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(SetEarlyFeatureAccessResponse obj, ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(SetEarlyFeatureAccessResponse))
+        if(obj.GetType() != typeof(SetEarlyFeatureAccessResponse))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SetEarlyFeatureAccessResponse), obj.GetType());
         }
