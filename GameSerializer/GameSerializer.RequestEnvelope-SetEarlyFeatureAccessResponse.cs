@@ -396,11 +396,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new Rune(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.RuneDefId = text;
+                            obj.RuneDefId = text;
                         }
                         break;
                     }
@@ -417,11 +416,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new Rune(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.Id = text;
+                            obj.Id = text;
                         }
                         break;
                     }
@@ -711,12 +709,11 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new RuneDef(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         // A null string leaves the property's previous value in place.
                         if(text != null)
                         {
-                            target.Id = text;
+                            obj.Id = text;
                         }
                         break;
                     }
@@ -726,11 +723,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new RuneDef(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.BuffType = text;
+                            obj.BuffType = text;
                         }
                         break;
                     }
@@ -740,11 +736,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new RuneDef(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.DebuffType = text;
+                            obj.DebuffType = text;
                         }
                         break;
                     }
@@ -754,11 +749,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new RuneDef(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.ThumbImage = text;
+                            obj.ThumbImage = text;
                         }
                         break;
                     }
@@ -768,11 +762,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new RuneDef(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.Prefab = text;
+                            obj.Prefab = text;
                         }
                         break;
                     }
@@ -791,11 +784,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new RuneDef(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.Icon = text;
+                            obj.Icon = text;
                         }
                         break;
                     }
@@ -812,11 +804,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new RuneDef(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.BuffTypeIcon = text;
+                            obj.BuffTypeIcon = text;
                         }
                         break;
                     }
@@ -844,11 +835,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new RuneDef(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.CraftToId = text;
+                            obj.CraftToId = text;
                         }
                         break;
                     }
@@ -899,11 +889,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new SellGearRequest(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.GearId = text;
+                            obj.GearId = text;
                         }
                         break;
                     }
@@ -1003,7 +992,6 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new SellGearResponse(), reader);
                         }
-                        var target = obj;
                         // Wire numbers 0 to 8 map one-to-one with the writer's table above. The
                         // two tables have to change together.
                         var value = reader.ReadInt32();
@@ -1040,7 +1028,7 @@ public sealed partial class GameSerializer : TypeModel
                                 reader.ThrowEnumException(typeof(GearResponseCode), value);
                                 break;
                         }
-                        target.ResponseCode = responseCode;
+                        obj.ResponseCode = responseCode;
                         break;
                     }
                 case 2:
@@ -1049,11 +1037,10 @@ public sealed partial class GameSerializer : TypeModel
                         {
                             ProtoReader.NoteObject(obj = new SellGearResponse(), reader);
                         }
-                        var target = obj;
                         var text = reader.ReadString();
                         if(text != null)
                         {
-                            target.GearSold = text;
+                            obj.GearSold = text;
                         }
                         break;
                     }
