@@ -45,7 +45,6 @@ private static global::Protos.ShareIncentiveRequest Read(global::Protos.ShareInc
                 // reader through NoteObject before its members are filled.
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.ShareIncentiveRequest(), reader);
                 {
-                    global::Protos.ShareIncentiveRequest tmp = obj;
                     global::Protos.ShareType val = default(global::Protos.ShareType);
                     // Only wire numbers 1 to 4 are accepted. Anything else, including 0, throws
                     // rather than being kept as extension data.
@@ -58,16 +57,15 @@ private static global::Protos.ShareIncentiveRequest Read(global::Protos.ShareInc
                         case 4: val = global::Protos.ShareType.NULL; break;
                         default: reader.ThrowEnumException(typeof(global::Protos.ShareType), enumVal1); break;
                     }
-                    tmp.ShareType = val;
+                    obj.ShareType = val;
                 }
                 break;
             }
             case 2: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.ShareIncentiveRequest(), reader);
                 {
-                    global::Protos.ShareIncentiveRequest tmp = obj;
                     string str = reader.ReadString();
-                    if (str != null) tmp.ShareDestination = str;
+                    if (str != null) obj.ShareDestination = str;
                 }
                 break;
             }
@@ -119,7 +117,6 @@ private static global::Protos.ShareIncentiveResponse Read(global::Protos.ShareIn
             case 20: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.ShareIncentiveResponse(), reader);
                 {
-                    global::Protos.ShareIncentiveResponse tmp = obj;
                     // The current ShareIncentive is passed to Read, which creates an instance only
                     // when given null, so a second field 20 in the same message merges into the
                     // first delta instead of replacing it.
@@ -127,7 +124,7 @@ private static global::Protos.ShareIncentiveResponse Read(global::Protos.ShareIn
                     SubItemToken tok = ProtoReader.StartSubItem(reader);
                     obj1 = Read(obj1, reader);
                     ProtoReader.EndSubItem(tok, reader);
-                    if (obj1 != null) tmp.ShareIncentive = obj1;
+                    if (obj1 != null) obj.ShareIncentive = obj1;
                 }
                 break;
             }
@@ -208,9 +205,8 @@ private static global::Protos.ShowroomItem Read(global::Protos.ShowroomItem obj,
             case 1: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.ShowroomItem(), reader);
                 {
-                    global::Protos.ShowroomItem tmp = obj;
                     string str = reader.ReadString();
-                    if (str != null) tmp.Id = str;
+                    if (str != null) obj.Id = str;
                 }
                 break;
             }
@@ -283,17 +279,15 @@ private static global::Protos.Squad Read(global::Protos.Squad obj, ProtoReader r
             case 2: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.Squad(), reader);
                 {
-                    global::Protos.Squad tmp = obj;
                     string str = reader.ReadString();
-                    if (str != null) tmp.GiantUnitId = str;
+                    if (str != null) obj.GiantUnitId = str;
                 }
                 break;
             }
             case 3: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.Squad(), reader);
                 {
-                    global::Protos.Squad tmp = obj;
-                    tmp.SquadIndex = reader.ReadInt32();
+                    obj.SquadIndex = reader.ReadInt32();
                 }
                 break;
             }
@@ -310,8 +304,7 @@ private static global::Protos.Squad Read(global::Protos.Squad obj, ProtoReader r
             case 5: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.Squad(), reader);
                 {
-                    global::Protos.Squad tmp = obj;
-                    tmp.PrestigeRuneUnlocked = reader.ReadBoolean();
+                    obj.PrestigeRuneUnlocked = reader.ReadBoolean();
                 }
                 break;
             }
@@ -348,25 +341,22 @@ private static global::Protos.SquadCell Read(global::Protos.SquadCell obj, Proto
             case 1: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.SquadCell(), reader);
                 {
-                    global::Protos.SquadCell tmp = obj;
                     string str = reader.ReadString();
-                    if (str != null) tmp.UnitId = str;
+                    if (str != null) obj.UnitId = str;
                 }
                 break;
             }
             case 2: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.SquadCell(), reader);
                 {
-                    global::Protos.SquadCell tmp = obj;
-                    tmp.X = reader.ReadInt32();
+                    obj.X = reader.ReadInt32();
                 }
                 break;
             }
             case 3: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.SquadCell(), reader);
                 {
-                    global::Protos.SquadCell tmp = obj;
-                    tmp.Y = reader.ReadInt32();
+                    obj.Y = reader.ReadInt32();
                 }
                 break;
             }
@@ -397,8 +387,7 @@ private static global::Protos.SquadMaxLevelUpRequest Read(global::Protos.SquadMa
             case 1: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.SquadMaxLevelUpRequest(), reader);
                 {
-                    global::Protos.SquadMaxLevelUpRequest tmp = obj;
-                    tmp.SquadIndex = reader.ReadInt32();
+                    obj.SquadIndex = reader.ReadInt32();
                 }
                 break;
             }
@@ -432,14 +421,13 @@ private static global::Protos.SquadMaxLevelUpResponse Read(global::Protos.SquadM
             case 1: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.SquadMaxLevelUpResponse(), reader);
                 {
-                    global::Protos.SquadMaxLevelUpResponse tmp = obj;
                     // The existing Roster is passed in, so repeated field 1 records merge into one
                     // instance rather than replacing it.
                     global::Protos.GetRosterResponse obj1 = obj.Roster;
                     SubItemToken tok = ProtoReader.StartSubItem(reader);
                     obj1 = Read(obj1, reader);
                     ProtoReader.EndSubItem(tok, reader);
-                    if (obj1 != null) tmp.Roster = obj1;
+                    if (obj1 != null) obj.Roster = obj1;
                 }
                 break;
             }
@@ -531,9 +519,8 @@ private static global::Protos.Store Read(global::Protos.Store obj, ProtoReader r
             case 2: {
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Protos.Store(), reader);
                 {
-                    global::Protos.Store tmp = obj;
                     string str = reader.ReadString();
-                    if (str != null) tmp.StoreVersion = str;
+                    if (str != null) obj.StoreVersion = str;
                 }
                 break;
             }
