@@ -335,8 +335,7 @@ public sealed partial class GameSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Rune), obj.GetType());
         }
-        string runeDefId;
-        runeDefId = obj.RuneDefId;
+        string runeDefId = obj.RuneDefId;
         if(runeDefId != null)
         {
             if(runeDefId != "")
@@ -351,8 +350,7 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(expireTime, writer);
         }
-        string id;
-        id = obj.Id;
+        string id = obj.Id;
         if(id != null)
         {
             if(id != "")
@@ -565,8 +563,7 @@ public sealed partial class GameSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(RuneDef), obj.GetType());
         }
-        string id;
-        id = obj.Id;
+        string id = obj.Id;
         // Null and empty strings are both omitted, so after a round trip an empty value looks the
         // same as an unset one.
         if(id != null)
@@ -577,8 +574,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.WriteString(id, writer);
             }
         }
-        string buffType;
-        buffType = obj.BuffType;
+        string buffType = obj.BuffType;
         if(buffType != null)
         {
             if(buffType != "")
@@ -587,8 +583,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.WriteString(buffType, writer);
             }
         }
-        string debuffType;
-        debuffType = obj.DebuffType;
+        string debuffType = obj.DebuffType;
         if(debuffType != null)
         {
             if(debuffType != "")
@@ -597,8 +592,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.WriteString(debuffType, writer);
             }
         }
-        string thumbImage;
-        thumbImage = obj.ThumbImage;
+        string thumbImage = obj.ThumbImage;
         if(thumbImage != null)
         {
             if(thumbImage != "")
@@ -607,8 +601,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.WriteString(thumbImage, writer);
             }
         }
-        string prefab;
-        prefab = obj.Prefab;
+        string prefab = obj.Prefab;
         if(prefab != null)
         {
             if(prefab != "")
@@ -625,8 +618,7 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(duration, writer);
         }
-        string icon;
-        icon = obj.Icon;
+        string icon = obj.Icon;
         if(icon != null)
         {
             if(icon != "")
@@ -641,8 +633,7 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rarity, writer);
         }
-        string buffTypeIcon;
-        buffTypeIcon = obj.BuffTypeIcon;
+        string buffTypeIcon = obj.BuffTypeIcon;
         if(buffTypeIcon != null)
         {
             if(buffTypeIcon != "")
@@ -666,8 +657,7 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(13, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(debuffValue, writer);
         }
-        string craftToId;
-        craftToId = obj.CraftToId;
+        string craftToId = obj.CraftToId;
         if(craftToId != null)
         {
             if(craftToId != "")
@@ -858,8 +848,7 @@ public sealed partial class GameSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(SellGearRequest), obj.GetType());
         }
-        string gearId;
-        gearId = obj.GearId;
+        string gearId = obj.GearId;
         // Unlike RuneDef's strings, an empty GearId is still written. Only null is skipped.
         if(gearId != null)
         {
@@ -949,8 +938,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.ThrowEnumException(writer, responseCode);
                 break;
         }
-        string gearSold;
-        gearSold = obj.GearSold;
+        string gearSold = obj.GearSold;
         if(gearSold != null)
         {
             if(gearSold != "")
