@@ -1,8 +1,8 @@
 public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 	static void Write(global::Protos.StoreItem instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.StoreItem))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreItem),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.StoreItem))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreItem),instance.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.StoreItem Read(global::Protos.StoreItem singleton__, ProtoBuf.ProtoReader source__){
 		int num__;
@@ -15,7 +15,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
@@ -83,9 +83,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		return value__;
 	}
 	static void Write(global::Protos.StoreReceipt instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.StoreReceipt))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreReceipt),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.StoreReceipt))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreReceipt),instance.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.StoreReceipt Read(global::Protos.StoreReceipt singleton__, ProtoBuf.ProtoReader source__){
 		int num__;
@@ -98,7 +98,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
@@ -112,9 +112,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		return singleton__;
 	}
 	static void Write(global::Protos.StoreReceiptQueue instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.StoreReceiptQueue))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreReceiptQueue),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.StoreReceiptQueue))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreReceiptQueue),instance.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.StoreReceiptQueue Read(global::Protos.StoreReceiptQueue singleton__, ProtoBuf.ProtoReader source__){
 		int num__;
@@ -127,7 +127,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
@@ -141,9 +141,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		return singleton__;
 	}
 	static void Write(global::Protos.StoreRequest instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.StoreRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreRequest),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.StoreRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreRequest),instance.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.StoreRequest Read(global::Protos.StoreRequest singleton__, ProtoBuf.ProtoReader source__){
 		int num__;
@@ -156,7 +156,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
@@ -170,7 +170,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		return singleton__;
 	}
 	static void Write(global::Protos.StoreResponse instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.StoreResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreResponse),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.StoreResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreResponse),instance.GetType());
 		
 		global::System.Collections.Generic.List<global::Protos.StoreItem> subject_ = instance.StoreItem;
 		if(subject_!=null)
@@ -180,7 +180,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			{
 				while(enumerator_.MoveNext())
 				{
-					    global::Protos.StoreItem subsubject_ = (global::Protos.StoreItem)enumerator_.Current;
+					    global::Protos.StoreItem subsubject_ = enumerator_.Current;
 					    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest_);
 					    ProtoBuf.SubItemToken subtoken_ = ProtoBuf.ProtoWriter.StartSubItem(subsubject_, dest_);
 					    Write(subsubject_,dest_);
@@ -202,7 +202,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.StoreResponse Read(global::Protos.StoreResponse singleton__, ProtoBuf.ProtoReader source__){
 		int num__;
@@ -216,7 +216,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::System.Collections.Generic.List<global::Protos.StoreItem> local__ = singleton__.StoreItem;
-					if((object)local__==null)local__=new global::System.Collections.Generic.List<global::Protos.StoreItem>();
+					if(local__==null)local__=new global::System.Collections.Generic.List<global::Protos.StoreItem>();
 					int field__ = source__.FieldNumber;
 					do
 					{
@@ -236,7 +236,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.StoreResponse local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.StoreVersion = value__;
 					continue;
@@ -248,7 +248,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
@@ -262,7 +262,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		return singleton__;
 	}
 	static void Write(global::Protos.StoreTransactionRequest instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.StoreTransactionRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreTransactionRequest),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.StoreTransactionRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreTransactionRequest),instance.GetType());
 		
 		string subject_ = instance.ItemId;
 		if(subject_!=null)
@@ -336,7 +336,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.StoreTransactionRequest Read(global::Protos.StoreTransactionRequest singleton__, ProtoBuf.ProtoReader source__){
 		global::Protos.StorePlatform value1__ = default(global::Protos.StorePlatform);
@@ -351,7 +351,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.StoreTransactionRequest local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.ItemId = value__;
 					continue;
@@ -376,7 +376,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.StoreTransactionRequest local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.Receipt = value__;
 					continue;
@@ -389,7 +389,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.StoreTransactionRequest local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.Signature = value__;
 					continue;
@@ -438,7 +438,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.StoreTransactionRequest local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.StoreVersion = value__;
 					continue;
@@ -450,7 +450,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
@@ -464,7 +464,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		return singleton__;
 	}
 	static void Write(global::Protos.StoreTransactionResponse instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.StoreTransactionResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreTransactionResponse),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.StoreTransactionResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreTransactionResponse),instance.GetType());
 		
 		global::Protos.Inventory subject_ = instance.Inventory;
 		if(subject_!=null)
@@ -494,7 +494,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			{
 				while(enumerator_.MoveNext())
 				{
-					    global::Protos.Achievement subsubject__ = (global::Protos.Achievement)enumerator_.Current;
+					    global::Protos.Achievement subsubject__ = enumerator_.Current;
 					    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest_);
 					    ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoWriter.StartSubItem(subsubject__, dest_);
 					    Write(subsubject__,dest_);
@@ -515,7 +515,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			{
 				while(enumerator__.MoveNext())
 				{
-					    global::Protos.GalleryEntry subsubject___ = (global::Protos.GalleryEntry)enumerator__.Current;
+					    global::Protos.GalleryEntry subsubject___ = enumerator__.Current;
 					    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest_);
 					    ProtoBuf.SubItemToken subtoken___ = ProtoBuf.ProtoWriter.StartSubItem(subsubject___, dest_);
 					    Write(subsubject___,dest_);
@@ -566,7 +566,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteInt64(subject_________, dest_);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.StoreTransactionResponse Read(global::Protos.StoreTransactionResponse singleton__, ProtoBuf.ProtoReader source__){
 		int num__;
@@ -612,7 +612,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::System.Collections.Generic.List<global::Protos.Achievement> local__ = singleton__.Achievement;
-					if((object)local__==null)local__=new global::System.Collections.Generic.List<global::Protos.Achievement>();
+					if(local__==null)local__=new global::System.Collections.Generic.List<global::Protos.Achievement>();
 					int field__ = source__.FieldNumber;
 					do
 					{
@@ -632,7 +632,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::System.Collections.Generic.List<global::Protos.GalleryEntry> local__ = singleton__.GalleryEntry;
-					if((object)local__==null)local__=new global::System.Collections.Generic.List<global::Protos.GalleryEntry>();
+					if(local__==null)local__=new global::System.Collections.Generic.List<global::Protos.GalleryEntry>();
 					int field__ = source__.FieldNumber;
 					do
 					{
@@ -715,7 +715,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
@@ -729,7 +729,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		return singleton__;
 	}
 	static void Write(global::Protos.Target instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.Target))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.Target),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.Target))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.Target),instance.GetType());
 		
 		string subject_ = instance.TargetUnitId;
 		if(subject_!=null)
@@ -776,7 +776,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			{
 				while(enumerator_.MoveNext())
 				{
-					    global::Protos.Rune subsubject_ = (global::Protos.Rune)enumerator_.Current;
+					    global::Protos.Rune subsubject_ = enumerator_.Current;
 					    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest_);
 					    ProtoBuf.SubItemToken subtoken_ = ProtoBuf.ProtoWriter.StartSubItem(subsubject_, dest_);
 					    Write(subsubject_,dest_);
@@ -789,7 +789,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.Target Read(global::Protos.Target singleton__, ProtoBuf.ProtoReader source__){
 		int num__;
@@ -803,7 +803,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.Target local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.TargetUnitId = value__;
 					continue;
@@ -868,7 +868,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::System.Collections.Generic.List<global::Protos.Rune> local__ = singleton__.Rune;
-					if((object)local__==null)local__=new global::System.Collections.Generic.List<global::Protos.Rune>();
+					if(local__==null)local__=new global::System.Collections.Generic.List<global::Protos.Rune>();
 					int field__ = source__.FieldNumber;
 					do
 					{
@@ -887,7 +887,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
@@ -901,7 +901,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		return singleton__;
 	}
 	static void Write(global::Protos.TutorialMessage instance, ProtoBuf.ProtoWriter dest_){
-		if((object)instance.GetType()!=typeof(global::Protos.TutorialMessage))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.TutorialMessage),instance.GetType());
+		if(instance.GetType()!=typeof(global::Protos.TutorialMessage))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.TutorialMessage),instance.GetType());
 		
 		string subject_ = instance.Id;
 		if(subject_!=null)
@@ -948,7 +948,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
-			(ProtoBuf.IExtensible)instance, dest_);
+			instance, dest_);
 	}
 	static global::Protos.TutorialMessage Read(global::Protos.TutorialMessage singleton__, ProtoBuf.ProtoReader source__){
 		int num__;
@@ -962,7 +962,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.TutorialMessage local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.Id = value__;
 					continue;
@@ -975,7 +975,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.TutorialMessage local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.Title = value__;
 					continue;
@@ -988,7 +988,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.TutorialMessage local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.Message = value__;
 					continue;
@@ -1001,7 +1001,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.TutorialMessage local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.Submessage = value__;
 					continue;
@@ -1014,7 +1014,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						singleton__ = hypThis;
 					}
 					global::Protos.TutorialMessage local__ = singleton__;
-					string value__ = (global::System.String)source__.ReadString();
+					string value__ = source__.ReadString();
 					if(value__!=null)
 						local__.Icon = value__;
 					continue;
@@ -1026,7 +1026,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					source__.AppendExtensionData((ProtoBuf.IExtensible)singleton__);
+					source__.AppendExtensionData(singleton__);
 					
 					continue;
 				}
