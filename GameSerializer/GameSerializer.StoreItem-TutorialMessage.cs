@@ -235,10 +235,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreResponse local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.StoreVersion = value__;
+						singleton__.StoreVersion = value__;
 					continue;
 				}
 				default:
@@ -350,10 +349,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreTransactionRequest local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.ItemId = value__;
+						singleton__.ItemId = value__;
 					continue;
 				}
 				case 2:
@@ -375,10 +373,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreTransactionRequest local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.Receipt = value__;
+						singleton__.Receipt = value__;
 					continue;
 				}
 				case 5:
@@ -388,10 +385,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreTransactionRequest local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.Signature = value__;
+						singleton__.Signature = value__;
 					continue;
 				}
 				case 7:
@@ -401,7 +397,6 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreTransactionRequest local__ = singleton__;
 					int raw__ = source__.ReadInt32();
 					switch(raw__){
 						case 1:
@@ -426,7 +421,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 							source__.ThrowEnumException(typeof(global::Protos.StorePlatform), raw__);
 							break;
 					}
-					local__.StorePlatform = value1__;
+					singleton__.StorePlatform = value1__;
 					
 					continue;
 				}
@@ -437,10 +432,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreTransactionRequest local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.StoreVersion = value__;
+						singleton__.StoreVersion = value__;
 					continue;
 				}
 				default:
@@ -579,13 +573,12 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreTransactionResponse local__ = singleton__;
 					global::Protos.Inventory subVal____ = singleton__.Inventory;
 					ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoReader.StartSubItem(source__);
 					global::Protos.Inventory value__ = Read(subVal____,source__);
 					ProtoBuf.ProtoReader.EndSubItem(subtoken__, source__);
 					if(value__!=null)
-						local__.Inventory = value__;
+						singleton__.Inventory = value__;
 					continue;
 				}
 				case 2:
@@ -595,13 +588,12 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreTransactionResponse local__ = singleton__;
 					global::Protos.InventoryDelta subVal____ = singleton__.PurchasedResult;
 					ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoReader.StartSubItem(source__);
 					global::Protos.InventoryDelta value__ = Read(subVal____,source__);
 					ProtoBuf.ProtoReader.EndSubItem(subtoken__, source__);
 					if(value__!=null)
-						local__.PurchasedResult = value__;
+						singleton__.PurchasedResult = value__;
 					continue;
 				}
 				case 3:
@@ -663,13 +655,12 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.StoreTransactionResponse local__ = singleton__;
 					global::Protos.Store subVal____ = singleton__.Store;
 					ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoReader.StartSubItem(source__);
 					global::Protos.Store value__ = Read(subVal____,source__);
 					ProtoBuf.ProtoReader.EndSubItem(subtoken__, source__);
 					if(value__!=null)
-						local__.Store = value__;
+						singleton__.Store = value__;
 					continue;
 				}
 				case 7:
@@ -802,10 +793,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.Target local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.TargetUnitId = value__;
+						singleton__.TargetUnitId = value__;
 					continue;
 				}
 				case 2:
@@ -961,10 +951,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.TutorialMessage local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.Id = value__;
+						singleton__.Id = value__;
 					continue;
 				}
 				case 2:
@@ -974,10 +963,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.TutorialMessage local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.Title = value__;
+						singleton__.Title = value__;
 					continue;
 				}
 				case 3:
@@ -987,10 +975,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.TutorialMessage local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.Message = value__;
+						singleton__.Message = value__;
 					continue;
 				}
 				case 4:
@@ -1000,10 +987,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.TutorialMessage local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.Submessage = value__;
+						singleton__.Submessage = value__;
 					continue;
 				}
 				case 5:
@@ -1013,10 +999,9 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(hypThis, source__);
 						singleton__ = hypThis;
 					}
-					global::Protos.TutorialMessage local__ = singleton__;
 					string value__ = source__.ReadString();
 					if(value__!=null)
-						local__.Icon = value__;
+						singleton__.Icon = value__;
 					continue;
 				}
 				default:
