@@ -464,8 +464,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		if(subject_!=null)
 		{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest_);
-			    ProtoBuf.SubItemToken subtoken_;
-			    subtoken_ = ProtoBuf.ProtoWriter.StartSubItem(subject_, dest_);
+			    ProtoBuf.SubItemToken subtoken_ = ProtoBuf.ProtoWriter.StartSubItem(subject_, dest_);
 			    Write(subject_,dest_);
 			    ProtoBuf.ProtoWriter.EndSubItem( subtoken_, dest_);
 		}
@@ -474,8 +473,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		if(subject__!=null)
 		{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest_);
-			    ProtoBuf.SubItemToken subtoken__;
-			    subtoken__ = ProtoBuf.ProtoWriter.StartSubItem(subject__, dest_);
+			    ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoWriter.StartSubItem(subject__, dest_);
 			    Write(subject__,dest_);
 			    ProtoBuf.ProtoWriter.EndSubItem( subtoken__, dest_);
 		}
@@ -533,8 +531,7 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		if(subject______!=null)
 		{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest_);
-			    ProtoBuf.SubItemToken subtoken_____;
-			    subtoken_____ = ProtoBuf.ProtoWriter.StartSubItem(subject______, dest_);
+			    ProtoBuf.SubItemToken subtoken_____ = ProtoBuf.ProtoWriter.StartSubItem(subject______, dest_);
 			    Write(subject______,dest_);
 			    ProtoBuf.ProtoWriter.EndSubItem( subtoken_____, dest_);
 		}
