@@ -32,22 +32,22 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest_);
 		switch(instance){
 			case global::Protos.StorePlatform.APPLENA:
-				ProtoBuf.ProtoWriter.WriteInt32(1, dest_);
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.APPLENA, dest_);
 				break;
 			case global::Protos.StorePlatform.APPLEROW:
-				ProtoBuf.ProtoWriter.WriteInt32(2, dest_);
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.APPLEROW, dest_);
 				break;
 			case global::Protos.StorePlatform.GOOGLENA:
-				ProtoBuf.ProtoWriter.WriteInt32(3, dest_);
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.GOOGLENA, dest_);
 				break;
 			case global::Protos.StorePlatform.GOOGLEROW:
-				ProtoBuf.ProtoWriter.WriteInt32(4, dest_);
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.GOOGLEROW, dest_);
 				break;
 			case global::Protos.StorePlatform.DEV:
-				ProtoBuf.ProtoWriter.WriteInt32(5, dest_);
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.DEV, dest_);
 				break;
 			case global::Protos.StorePlatform.FB:
-				ProtoBuf.ProtoWriter.WriteInt32(6, dest_);
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.FB, dest_);
 				break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest_, instance);
@@ -303,22 +303,22 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest_);
 			switch(subject_____){
 				case global::Protos.StorePlatform.APPLENA:
-					ProtoBuf.ProtoWriter.WriteInt32(1, dest_);
+					ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.APPLENA, dest_);
 					break;
 				case global::Protos.StorePlatform.APPLEROW:
-					ProtoBuf.ProtoWriter.WriteInt32(2, dest_);
+					ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.APPLEROW, dest_);
 					break;
 				case global::Protos.StorePlatform.GOOGLENA:
-					ProtoBuf.ProtoWriter.WriteInt32(3, dest_);
+					ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.GOOGLENA, dest_);
 					break;
 				case global::Protos.StorePlatform.GOOGLEROW:
-					ProtoBuf.ProtoWriter.WriteInt32(4, dest_);
+					ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.GOOGLEROW, dest_);
 					break;
 				case global::Protos.StorePlatform.DEV:
-					ProtoBuf.ProtoWriter.WriteInt32(5, dest_);
+					ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.DEV, dest_);
 					break;
 				case global::Protos.StorePlatform.FB:
-					ProtoBuf.ProtoWriter.WriteInt32(6, dest_);
+					ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.FB, dest_);
 					break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest_, subject_____);
