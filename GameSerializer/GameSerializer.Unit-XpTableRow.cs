@@ -214,11 +214,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.Unit target = obj;
         string valTmp;
         valTmp = reader.ReadString();
         // A null string leaves the current Id unchanged.
-        if(valTmp != null) target.Id = valTmp;
+        if(valTmp != null) obj.Id = valTmp;
         break;
       }
       case 2: {
@@ -602,11 +601,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitBattleData target = obj;
         string valTmp;
         valTmp = reader.ReadString();
         // A null string leaves the current Id unchanged.
-        if(valTmp != null) target.Id = valTmp;
+        if(valTmp != null) obj.Id = valTmp;
         break;
       }
       case 2: {
@@ -1008,10 +1006,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.Name = valTmp;
+        if(valTmp != null) obj.Name = valTmp;
         break;
       }
       case 3: {
@@ -1031,10 +1028,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.ThumbImage = valTmp;
+        if(valTmp != null) obj.ThumbImage = valTmp;
         break;
       }
       case 5: {
@@ -1043,10 +1039,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.UnitPrefab = valTmp;
+        if(valTmp != null) obj.UnitPrefab = valTmp;
         break;
       }
       case 6: {
@@ -1154,10 +1149,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.AbilityDescription = valTmp;
+        if(valTmp != null) obj.AbilityDescription = valTmp;
         break;
       }
       case 16: {
@@ -1235,10 +1229,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.BasePrefab = valTmp;
+        if(valTmp != null) obj.BasePrefab = valTmp;
         break;
       }
       case 22: {
@@ -1247,10 +1240,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.FactionPrefab = valTmp;
+        if(valTmp != null) obj.FactionPrefab = valTmp;
         break;
       }
       case 23: {
@@ -1317,10 +1309,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.LoreKey = valTmp;
+        if(valTmp != null) obj.LoreKey = valTmp;
         break;
       }
       case 29: {
@@ -1329,10 +1320,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.TargetWeightDescriptionKey = valTmp;
+        if(valTmp != null) obj.TargetWeightDescriptionKey = valTmp;
         break;
       }
       case 30: {
@@ -1341,10 +1331,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.EquippedRuneDescriptionKey = valTmp;
+        if(valTmp != null) obj.EquippedRuneDescriptionKey = valTmp;
         break;
       }
       case 31: {
@@ -1364,10 +1353,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.ConsumeLevelTableRef = valTmp;
+        if(valTmp != null) obj.ConsumeLevelTableRef = valTmp;
         break;
       }
       case 33: {
@@ -1387,10 +1375,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.ConsumeProgressionTableRef = valTmp;
+        if(valTmp != null) obj.ConsumeProgressionTableRef = valTmp;
         break;
       }
       case 35: {
@@ -1399,10 +1386,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.Archetype = valTmp;
+        if(valTmp != null) obj.Archetype = valTmp;
         break;
       }
       case 36: {
@@ -1411,10 +1397,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.LevelTableRef = valTmp;
+        if(valTmp != null) obj.LevelTableRef = valTmp;
         break;
       }
       case 37: {
@@ -1445,10 +1430,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.StatCardHeader = valTmp;
+        if(valTmp != null) obj.StatCardHeader = valTmp;
         break;
       }
       case 40: {
@@ -1457,10 +1441,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.ConsumeGroup = valTmp;
+        if(valTmp != null) obj.ConsumeGroup = valTmp;
         break;
       }
       case 41: {
@@ -1502,10 +1485,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.UnitDef target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.EvoUpgradeId = valTmp;
+        if(valTmp != null) obj.EvoUpgradeId = valTmp;
         break;
       }
       case 45: {
@@ -1861,10 +1843,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.Voucher target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.LargeIcon = valTmp;
+        if(valTmp != null) obj.LargeIcon = valTmp;
         break;
       }
       case 3: {
@@ -1873,10 +1854,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.Voucher target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.SmallIcon = valTmp;
+        if(valTmp != null) obj.SmallIcon = valTmp;
         break;
       }
       case 4: {
@@ -1885,10 +1865,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.Voucher target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.Name = valTmp;
+        if(valTmp != null) obj.Name = valTmp;
         break;
       }
       case 5: {
@@ -1897,10 +1876,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.Voucher target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.UnaffordableTitleKey = valTmp;
+        if(valTmp != null) obj.UnaffordableTitleKey = valTmp;
         break;
       }
       case 6: {
@@ -1909,10 +1887,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.Voucher target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.UnaffordableMessageKey = valTmp;
+        if(valTmp != null) obj.UnaffordableMessageKey = valTmp;
         break;
       }
       default: {
@@ -1964,10 +1941,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        global::Protos.XpTable target = obj;
         string valTmp;
         valTmp = reader.ReadString();
-        if(valTmp != null) target.Name = valTmp;
+        if(valTmp != null) obj.Name = valTmp;
         break;
       }
       case 2: {
