@@ -214,8 +214,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         // A null string leaves the current Id unchanged.
         if(valTmp != null) obj.Id = valTmp;
         break;
@@ -601,8 +600,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         // A null string leaves the current Id unchanged.
         if(valTmp != null) obj.Id = valTmp;
         break;
@@ -1006,8 +1004,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.Name = valTmp;
         break;
       }
@@ -1028,8 +1025,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.ThumbImage = valTmp;
         break;
       }
@@ -1039,8 +1035,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.UnitPrefab = valTmp;
         break;
       }
@@ -1149,8 +1144,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.AbilityDescription = valTmp;
         break;
       }
@@ -1229,8 +1223,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.BasePrefab = valTmp;
         break;
       }
@@ -1240,8 +1233,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.FactionPrefab = valTmp;
         break;
       }
@@ -1309,8 +1301,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.LoreKey = valTmp;
         break;
       }
@@ -1320,8 +1311,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.TargetWeightDescriptionKey = valTmp;
         break;
       }
@@ -1331,8 +1321,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.EquippedRuneDescriptionKey = valTmp;
         break;
       }
@@ -1353,8 +1342,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.ConsumeLevelTableRef = valTmp;
         break;
       }
@@ -1375,8 +1363,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.ConsumeProgressionTableRef = valTmp;
         break;
       }
@@ -1386,8 +1373,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.Archetype = valTmp;
         break;
       }
@@ -1397,8 +1383,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.LevelTableRef = valTmp;
         break;
       }
@@ -1430,8 +1415,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.StatCardHeader = valTmp;
         break;
       }
@@ -1441,8 +1425,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.ConsumeGroup = valTmp;
         break;
       }
@@ -1485,8 +1468,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.EvoUpgradeId = valTmp;
         break;
       }
@@ -1843,8 +1825,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.LargeIcon = valTmp;
         break;
       }
@@ -1854,8 +1835,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.SmallIcon = valTmp;
         break;
       }
@@ -1865,8 +1845,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.Name = valTmp;
         break;
       }
@@ -1876,8 +1855,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.UnaffordableTitleKey = valTmp;
         break;
       }
@@ -1887,8 +1865,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.UnaffordableMessageKey = valTmp;
         break;
       }
@@ -1941,8 +1918,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoReader.NoteObject(objTmp, reader);
           obj = objTmp;
         }
-        string valTmp;
-        valTmp = reader.ReadString();
+        string valTmp = reader.ReadString();
         if(valTmp != null) obj.Name = valTmp;
         break;
       }
