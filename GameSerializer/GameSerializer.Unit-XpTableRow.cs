@@ -791,13 +791,13 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
       switch(initiative) {
         case global::Protos.Initiative.Undefined:
-          ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+          ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.Initiative.Undefined, writer);
           break;
         case global::Protos.Initiative.Civilian:
-          ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+          ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.Initiative.Civilian, writer);
           break;
         case global::Protos.Initiative.Military:
-          ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+          ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.Initiative.Military, writer);
           break;
         default:
           ProtoBuf.ProtoWriter.ThrowEnumException(writer, initiative);
