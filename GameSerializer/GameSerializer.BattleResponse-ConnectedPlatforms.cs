@@ -14,9 +14,9 @@ public sealed partial class GameSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // The nested message is length-prefixed. The token from StartSubItem must go to the
             // matching EndSubItem after the nested Write, which is when the length is settled.
-            var tmp__6 = ProtoWriter.StartSubItem(obj.Result, writer);
+            var token = ProtoWriter.StartSubItem(obj.Result, writer);
             Write(obj.Result, writer);
-            ProtoWriter.EndSubItem(tmp__6, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known fields, so
         // data this code does not model survives a round trip.
@@ -39,11 +39,11 @@ public sealed partial class GameSerializer : TypeModel
                     }
                     // The existing Result is passed in so a repeated field 1 merges into it rather
                     // than replacing it.
-                    var cloneValue__10 = obj.Result;
-                    var tmp__5 = ProtoReader.StartSubItem(reader);
-                    var tmp__7 = Read(cloneValue__10, reader);
-                    ProtoReader.EndSubItem(tmp__5, reader);
-                    if (tmp__7 != null) { obj.Result = tmp__7; }
+                    var existing = obj.Result;
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (value != null) { obj.Result = value; }
                 }
                 break;
                 default: {
@@ -70,53 +70,53 @@ public sealed partial class GameSerializer : TypeModel
     private static void Write(Protos.BattleResult obj, ProtoWriter writer)
     {
         if (!ReferenceEquals(obj.GetType(), typeof(Protos.BattleResult))) ThrowUnexpectedSubtype(typeof(Protos.BattleResult), obj.GetType());
-        System.String tmpValue__1 = obj.Id;
-        if (tmpValue__1 != null && !tmpValue__1.Equals("")) {
+        System.String id = obj.Id;
+        if (id != null && !id.Equals("")) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(tmpValue__1, writer);
+            ProtoWriter.WriteString(id, writer);
         }
-        System.Int64 tmpValue__3 = obj.UnixTime;
-        if (!tmpValue__3.Equals(0L)) {
+        System.Int64 unixTime = obj.UnixTime;
+        if (!unixTime.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(tmpValue__3, writer);
+            ProtoWriter.WriteInt64(unixTime, writer);
         }
         if (obj.EnemySquad != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            var tmp__4 = ProtoWriter.StartSubItem(obj.EnemySquad, writer);
+            var token = ProtoWriter.StartSubItem(obj.EnemySquad, writer);
             Write(obj.EnemySquad, writer);
-            ProtoWriter.EndSubItem(tmp__4, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         if (obj.EnemyUnit != null) {
             // Each element gets its own header and length prefix. An empty collection writes
             // nothing, the same as null.
             foreach (var item in obj.EnemyUnit) {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                var tmp__5 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__5, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.Action != null) {
             foreach (var item in obj.Action) {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                var tmp__6 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__6, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.String tmpValue__7 = obj.DebugLog;
-        if (tmpValue__7 != null && !tmpValue__7.Equals("")) {
+        System.String debugLog = obj.DebugLog;
+        if (debugLog != null && !debugLog.Equals("")) {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString(tmpValue__7, writer);
+            ProtoWriter.WriteString(debugLog, writer);
         }
-        Protos.Outcome tmpValue__2 = obj.Outcome;
+        Protos.Outcome outcome = obj.Outcome;
         // The skipped default here is LOSS, not the first member. WIN is written explicitly
         // as 0, and LOSS is never emitted by this writer.
-        if (!tmpValue__2.Equals(Protos.Outcome.LOSS)) {
+        if (!outcome.Equals(Protos.Outcome.LOSS)) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             // The value written is this fixed number per case, not the enum's own numeric value,
             // so the wire numbers stay put if the enum is reordered.
-            switch (tmpValue__2)
+            switch (outcome)
             {
                 case Protos.Outcome.WIN:
                     ProtoWriter.WriteInt32(0, writer);
@@ -127,15 +127,15 @@ public sealed partial class GameSerializer : TypeModel
                 // Any value outside the listed cases throws instead of writing an undefined
                 // number.
                 default:
-                    ProtoWriter.ThrowEnumException(writer, tmpValue__2);
+                    ProtoWriter.ThrowEnumException(writer, outcome);
                     break;
             }
         }
-        Protos.OutcomeReason tmpValue__4 = obj.OutcomeReason;
+        Protos.OutcomeReason outcomeReason = obj.OutcomeReason;
         // TARGET_FINISHED is the skipped default here, so only INITIATOR_RETREAT is sent, as 1.
-        if (!tmpValue__4.Equals(Protos.OutcomeReason.TARGET_FINISHED)) {
+        if (!outcomeReason.Equals(Protos.OutcomeReason.TARGET_FINISHED)) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            switch (tmpValue__4)
+            switch (outcomeReason)
             {
                 case Protos.OutcomeReason.TARGET_FINISHED:
                     ProtoWriter.WriteInt32(0, writer);
@@ -144,220 +144,220 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, tmpValue__4);
+                    ProtoWriter.ThrowEnumException(writer, outcomeReason);
                     break;
             }
         }
         if (obj.PlayerInventory != null) {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            var tmp__8 = ProtoWriter.StartSubItem(obj.PlayerInventory, writer);
+            var token = ProtoWriter.StartSubItem(obj.PlayerInventory, writer);
             Write(obj.PlayerInventory, writer);
-            ProtoWriter.EndSubItem(tmp__8, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         if (obj.BattleAward != null) {
             foreach (var item in obj.BattleAward) {
                 ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-                var tmp__9 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__9, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.Unit != null) {
             foreach (var item in obj.Unit) {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-                var tmp__10 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__10, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Int32 tmpValue__5 = obj.PlayerLevel;
-        if (!tmpValue__5.Equals(0)) {
+        System.Int32 playerLevel = obj.PlayerLevel;
+        if (!playerLevel.Equals(0)) {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__5, writer);
+            ProtoWriter.WriteInt32(playerLevel, writer);
         }
-        System.Int32 tmpValue__6 = obj.PlayerXp;
-        if (!tmpValue__6.Equals(0)) {
+        System.Int32 playerXp = obj.PlayerXp;
+        if (!playerXp.Equals(0)) {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__6, writer);
+            ProtoWriter.WriteInt32(playerXp, writer);
         }
-        System.Int32 tmpValue__19 = obj.PlayerCurrentLevelXp;
-        if (!tmpValue__19.Equals(0)) {
+        System.Int32 playerCurrentLevelXp = obj.PlayerCurrentLevelXp;
+        if (!playerCurrentLevelXp.Equals(0)) {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__19, writer);
+            ProtoWriter.WriteInt32(playerCurrentLevelXp, writer);
         }
-        System.Int32 tmpValue__8 = obj.PlayerNextLevelXp;
-        if (!tmpValue__8.Equals(0)) {
+        System.Int32 playerNextLevelXp = obj.PlayerNextLevelXp;
+        if (!playerNextLevelXp.Equals(0)) {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__8, writer);
+            ProtoWriter.WriteInt32(playerNextLevelXp, writer);
         }
-        System.Int32 tmpValue__9 = obj.PlayerTrophies;
-        if (!tmpValue__9.Equals(0)) {
+        System.Int32 playerTrophies = obj.PlayerTrophies;
+        if (!playerTrophies.Equals(0)) {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__9, writer);
+            ProtoWriter.WriteInt32(playerTrophies, writer);
         }
-        System.Int32 tmpValue__10 = obj.TrophiesDelta;
-        if (!tmpValue__10.Equals(0)) {
+        System.Int32 trophiesDelta = obj.TrophiesDelta;
+        if (!trophiesDelta.Equals(0)) {
             // This is the only int field sent zig-zag encoded, since a delta can be negative. For
             // example, -1 becomes one byte (value 1), where a plain variant would take ten bytes.
             // The reader must use the same wire type for field 17.
             ProtoWriter.WriteFieldHeader(17, WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt32(tmpValue__10, writer);
+            ProtoWriter.WriteInt32(trophiesDelta, writer);
         }
-        System.Int64 tmpValue__11 = obj.CurrentServerTime;
-        if (!tmpValue__11.Equals(0L)) {
+        System.Int64 currentServerTime = obj.CurrentServerTime;
+        if (!currentServerTime.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             // Times are 64-bit. A zero time is indistinguishable from an unset one and is omitted.
-            ProtoWriter.WriteInt64(tmpValue__11, writer);
+            ProtoWriter.WriteInt64(currentServerTime, writer);
         }
-        System.Int64 tmpValue__12 = obj.StaminaFullTime;
-        if (!tmpValue__12.Equals(0L)) {
+        System.Int64 staminaFullTime = obj.StaminaFullTime;
+        if (!staminaFullTime.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(tmpValue__12, writer);
+            ProtoWriter.WriteInt64(staminaFullTime, writer);
         }
-        System.Int64 tmpValue__13 = obj.EnergyFullTime;
-        if (!tmpValue__13.Equals(0L)) {
+        System.Int64 energyFullTime = obj.EnergyFullTime;
+        if (!energyFullTime.Equals(0L)) {
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(tmpValue__13, writer);
+            ProtoWriter.WriteInt64(energyFullTime, writer);
         }
         if (obj.ReplayAward != null) {
             ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-            var tmp__14 = ProtoWriter.StartSubItem(obj.ReplayAward, writer);
+            var token = ProtoWriter.StartSubItem(obj.ReplayAward, writer);
             Write(obj.ReplayAward, writer);
-            ProtoWriter.EndSubItem(tmp__14, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        System.Int32 tmpValue__14 = obj.ReplayTrophiesGain;
-        if (!tmpValue__14.Equals(0)) {
+        System.Int32 replayTrophiesGain = obj.ReplayTrophiesGain;
+        if (!replayTrophiesGain.Equals(0)) {
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__14, writer);
+            ProtoWriter.WriteInt32(replayTrophiesGain, writer);
         }
-        System.Int32 tmpValue__15 = obj.ReplayTrophiesLoss;
-        if (!tmpValue__15.Equals(0)) {
+        System.Int32 replayTrophiesLoss = obj.ReplayTrophiesLoss;
+        if (!replayTrophiesLoss.Equals(0)) {
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__15, writer);
+            ProtoWriter.WriteInt32(replayTrophiesLoss, writer);
         }
-        System.Boolean tmpValue__16 = obj.RateThisApp;
-        if (tmpValue__16) {
+        System.Boolean rateThisApp = obj.RateThisApp;
+        if (rateThisApp) {
             // Only true is written. A reader sees false whenever the field is absent.
             ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(tmpValue__16, writer);
+            ProtoWriter.WriteBoolean(rateThisApp, writer);
         }
         if (obj.BattleTip != null) {
             foreach (var item in obj.BattleTip) {
                 ProtoWriter.WriteFieldHeader(27, WireType.String, writer);
-                var tmp__17 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__17, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.Rune != null) {
             foreach (var item in obj.Rune) {
                 ProtoWriter.WriteFieldHeader(28, WireType.String, writer);
-                var tmp__18 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__18, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.EnemyRune != null) {
             foreach (var item in obj.EnemyRune) {
                 ProtoWriter.WriteFieldHeader(29, WireType.String, writer);
-                var tmp__19 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__19, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Int32 tmpValue__17 = obj.WinStreak;
-        if (!tmpValue__17.Equals(0)) {
+        System.Int32 winStreak = obj.WinStreak;
+        if (!winStreak.Equals(0)) {
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__17, writer);
+            ProtoWriter.WriteInt32(winStreak, writer);
         }
-        System.Boolean tmpValue__18 = obj.CanRequestAlly;
-        if (tmpValue__18) {
+        System.Boolean canRequestAlly = obj.CanRequestAlly;
+        if (canRequestAlly) {
             ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(tmpValue__18, writer);
+            ProtoWriter.WriteBoolean(canRequestAlly, writer);
         }
-        System.Int32 tmpValue__20 = obj.XpRuneBonus;
-        if (!tmpValue__20.Equals(0)) {
+        System.Int32 xpRuneBonus = obj.XpRuneBonus;
+        if (!xpRuneBonus.Equals(0)) {
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__20, writer);
+            ProtoWriter.WriteInt32(xpRuneBonus, writer);
         }
         if (obj.Achievement != null) {
             foreach (var item in obj.Achievement) {
                 ProtoWriter.WriteFieldHeader(35, WireType.String, writer);
-                var tmp__21 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__21, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.GalleryEntry != null) {
             foreach (var item in obj.GalleryEntry) {
                 ProtoWriter.WriteFieldHeader(36, WireType.String, writer);
-                var tmp__22 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__22, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Int32 tmpValue__21 = obj.PlayerMaxBanners;
-        if (!tmpValue__21.Equals(0)) {
+        System.Int32 playerMaxBanners = obj.PlayerMaxBanners;
+        if (!playerMaxBanners.Equals(0)) {
             ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__21, writer);
+            ProtoWriter.WriteInt32(playerMaxBanners, writer);
         }
         if (obj.GameChangerEffect != null) {
             foreach (var item in obj.GameChangerEffect) {
                 ProtoWriter.WriteFieldHeader(38, WireType.String, writer);
-                var tmp__23 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__23, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Int32 tmpValue__22 = obj.XpBannerAwardBonus;
-        if (!tmpValue__22.Equals(0)) {
+        System.Int32 xpBannerAwardBonus = obj.XpBannerAwardBonus;
+        if (!xpBannerAwardBonus.Equals(0)) {
             ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__22, writer);
+            ProtoWriter.WriteInt32(xpBannerAwardBonus, writer);
         }
-        System.Int32 tmpValue__24 = obj.TrophyBannerAwardBonus;
-        if (!tmpValue__24.Equals(0)) {
+        System.Int32 trophyBannerAwardBonus = obj.TrophyBannerAwardBonus;
+        if (!trophyBannerAwardBonus.Equals(0)) {
             ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__24, writer);
+            ProtoWriter.WriteInt32(trophyBannerAwardBonus, writer);
         }
         if (obj.UnitEquippedRune != null) {
             foreach (var item in obj.UnitEquippedRune) {
                 ProtoWriter.WriteFieldHeader(41, WireType.String, writer);
-                var tmp__25 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__25, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.EnemyUnitEquippedRune != null) {
             foreach (var item in obj.EnemyUnitEquippedRune) {
                 ProtoWriter.WriteFieldHeader(42, WireType.String, writer);
-                var tmp__26 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__26, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (obj.PlayerRank != null) {
             ProtoWriter.WriteFieldHeader(43, WireType.String, writer);
-            var tmp__27 = ProtoWriter.StartSubItem(obj.PlayerRank, writer);
+            var token = ProtoWriter.StartSubItem(obj.PlayerRank, writer);
             Write(obj.PlayerRank, writer);
-            ProtoWriter.EndSubItem(tmp__27, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         if (obj.LossOffer != null) {
             ProtoWriter.WriteFieldHeader(44, WireType.String, writer);
-            var tmp__28 = ProtoWriter.StartSubItem(obj.LossOffer, writer);
+            var token = ProtoWriter.StartSubItem(obj.LossOffer, writer);
             Write(obj.LossOffer, writer);
-            ProtoWriter.EndSubItem(tmp__28, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        System.Boolean tmpValue__25 = obj.AwardDelayedLoot;
-        if (tmpValue__25) {
+        System.Boolean awardDelayedLoot = obj.AwardDelayedLoot;
+        if (awardDelayedLoot) {
             ProtoWriter.WriteFieldHeader(45, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(tmpValue__25, writer);
+            ProtoWriter.WriteBoolean(awardDelayedLoot, writer);
         }
         if (obj.UnitBattleData != null) {
             foreach (var item in obj.UnitBattleData) {
                 ProtoWriter.WriteFieldHeader(46, WireType.String, writer);
-                var tmp__29 = ProtoWriter.StartSubItem(item, writer);
+                var token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(tmp__29, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unknown fields always come last, after every known field including the repeated ones.
@@ -394,11 +394,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var cloneValue__2 = obj.EnemySquad;
-                    var tmp__3 = ProtoReader.StartSubItem(reader);
-                    var tmp__4 = Read(cloneValue__2, reader);
-                    ProtoReader.EndSubItem(tmp__3, reader);
-                    if (tmp__4 != null) { obj.EnemySquad = tmp__4; }
+                    var existing = obj.EnemySquad;
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (value != null) { obj.EnemySquad = value; }
                 }
                 break;
                 case 4: {
@@ -406,10 +406,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__5 = ProtoReader.StartSubItem(reader);
-                    var tmp__6 = Read((Protos.Unit)null, reader);
-                    ProtoReader.EndSubItem(tmp__5, reader);
-                    obj.EnemyUnit.Add(tmp__6);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.Unit)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.EnemyUnit.Add(value);
                 }
                 break;
                 case 5: {
@@ -417,10 +417,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__7 = ProtoReader.StartSubItem(reader);
-                    var tmp__8 = Read((Protos.BattleAction)null, reader);
-                    ProtoReader.EndSubItem(tmp__7, reader);
-                    obj.Action.Add(tmp__8);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.BattleAction)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.Action.Add(value);
                 }
                 break;
                 case 6: {
@@ -436,8 +436,8 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__9 = reader.ReadInt32();
-                    switch (tmp__9)
+                    var value = reader.ReadInt32();
+                    switch (value)
                     {
                         case 0:
                             obj.Outcome = Protos.Outcome.WIN;
@@ -446,7 +446,7 @@ public sealed partial class GameSerializer : TypeModel
                             obj.Outcome = Protos.Outcome.LOSS;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(Protos.Outcome), tmp__9);
+                            reader.ThrowEnumException(typeof(Protos.Outcome), value);
                             break;
                     }
                 }
@@ -456,8 +456,8 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__10 = reader.ReadInt32();
-                    switch (tmp__10)
+                    var value = reader.ReadInt32();
+                    switch (value)
                     {
                         case 0:
                             obj.OutcomeReason = Protos.OutcomeReason.TARGET_FINISHED;
@@ -466,7 +466,7 @@ public sealed partial class GameSerializer : TypeModel
                             obj.OutcomeReason = Protos.OutcomeReason.INITIATOR_RETREAT;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(Protos.OutcomeReason), tmp__10);
+                            reader.ThrowEnumException(typeof(Protos.OutcomeReason), value);
                             break;
                     }
                 }
@@ -476,11 +476,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var cloneValue__12 = obj.PlayerInventory;
-                    var tmp__13 = ProtoReader.StartSubItem(reader);
-                    var tmp__14 = Read(cloneValue__12, reader);
-                    ProtoReader.EndSubItem(tmp__13, reader);
-                    if (tmp__14 != null) { obj.PlayerInventory = tmp__14; }
+                    var existing = obj.PlayerInventory;
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (value != null) { obj.PlayerInventory = value; }
                 }
                 break;
                 case 10: {
@@ -488,10 +488,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__15 = ProtoReader.StartSubItem(reader);
-                    var tmp__16 = Read((Protos.InventoryDelta)null, reader);
-                    ProtoReader.EndSubItem(tmp__15, reader);
-                    obj.BattleAward.Add(tmp__16);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.InventoryDelta)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.BattleAward.Add(value);
                 }
                 break;
                 case 11: {
@@ -499,10 +499,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__17 = ProtoReader.StartSubItem(reader);
-                    var tmp__18 = Read((Protos.Unit)null, reader);
-                    ProtoReader.EndSubItem(tmp__17, reader);
-                    obj.Unit.Add(tmp__18);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.Unit)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.Unit.Add(value);
                 }
                 break;
                 case 12: {
@@ -584,11 +584,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var cloneValue__20 = obj.ReplayAward;
-                    var tmp__21 = ProtoReader.StartSubItem(reader);
-                    var tmp__22 = Read(cloneValue__20, reader);
-                    ProtoReader.EndSubItem(tmp__21, reader);
-                    if (tmp__22 != null) { obj.ReplayAward = tmp__22; }
+                    var existing = obj.ReplayAward;
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (value != null) { obj.ReplayAward = value; }
                 }
                 break;
                 case 22: {
@@ -620,10 +620,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__23 = ProtoReader.StartSubItem(reader);
-                    var tmp__24 = Read((Protos.BattleTip)null, reader);
-                    ProtoReader.EndSubItem(tmp__23, reader);
-                    obj.BattleTip.Add(tmp__24);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.BattleTip)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.BattleTip.Add(value);
                 }
                 break;
                 case 28: {
@@ -631,10 +631,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__25 = ProtoReader.StartSubItem(reader);
-                    var tmp__26 = Read((Protos.Rune)null, reader);
-                    ProtoReader.EndSubItem(tmp__25, reader);
-                    obj.Rune.Add(tmp__26);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.Rune)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.Rune.Add(value);
                 }
                 break;
                 case 29: {
@@ -642,10 +642,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__27 = ProtoReader.StartSubItem(reader);
-                    var tmp__28 = Read((Protos.Rune)null, reader);
-                    ProtoReader.EndSubItem(tmp__27, reader);
-                    obj.EnemyRune.Add(tmp__28);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.Rune)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.EnemyRune.Add(value);
                 }
                 break;
                 case 30: {
@@ -677,10 +677,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__29 = ProtoReader.StartSubItem(reader);
-                    var tmp__30 = Read((Protos.Achievement)null, reader);
-                    ProtoReader.EndSubItem(tmp__29, reader);
-                    obj.Achievement.Add(tmp__30);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.Achievement)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.Achievement.Add(value);
                 }
                 break;
                 case 36: {
@@ -688,10 +688,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__31 = ProtoReader.StartSubItem(reader);
-                    var tmp__32 = Read((Protos.GalleryEntry)null, reader);
-                    ProtoReader.EndSubItem(tmp__31, reader);
-                    obj.GalleryEntry.Add(tmp__32);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.GalleryEntry)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.GalleryEntry.Add(value);
                 }
                 break;
                 case 37: {
@@ -707,10 +707,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__33 = ProtoReader.StartSubItem(reader);
-                    var tmp__34 = Read((Protos.GameChangerEffect)null, reader);
-                    ProtoReader.EndSubItem(tmp__33, reader);
-                    obj.GameChangerEffect.Add(tmp__34);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.GameChangerEffect)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.GameChangerEffect.Add(value);
                 }
                 break;
                 case 39: {
@@ -734,10 +734,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__35 = ProtoReader.StartSubItem(reader);
-                    var tmp__36 = Read((Protos.UnitEquippedRune)null, reader);
-                    ProtoReader.EndSubItem(tmp__35, reader);
-                    obj.UnitEquippedRune.Add(tmp__36);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.UnitEquippedRune)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.UnitEquippedRune.Add(value);
                 }
                 break;
                 case 42: {
@@ -745,10 +745,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__37 = ProtoReader.StartSubItem(reader);
-                    var tmp__38 = Read((Protos.UnitEquippedRune)null, reader);
-                    ProtoReader.EndSubItem(tmp__37, reader);
-                    obj.EnemyUnitEquippedRune.Add(tmp__38);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.UnitEquippedRune)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.EnemyUnitEquippedRune.Add(value);
                 }
                 break;
                 case 43: {
@@ -756,11 +756,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var cloneValue__40 = obj.PlayerRank;
-                    var tmp__41 = ProtoReader.StartSubItem(reader);
-                    var tmp__42 = Read(cloneValue__40, reader);
-                    ProtoReader.EndSubItem(tmp__41, reader);
-                    if (tmp__42 != null) { obj.PlayerRank = tmp__42; }
+                    var existing = obj.PlayerRank;
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (value != null) { obj.PlayerRank = value; }
                 }
                 break;
                 case 44: {
@@ -768,11 +768,11 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var cloneValue__44 = obj.LossOffer;
-                    var tmp__45 = ProtoReader.StartSubItem(reader);
-                    var tmp__46 = Read(cloneValue__44, reader);
-                    ProtoReader.EndSubItem(tmp__45, reader);
-                    if (tmp__46 != null) { obj.LossOffer = tmp__46; }
+                    var existing = obj.LossOffer;
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read(existing, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (value != null) { obj.LossOffer = value; }
                 }
                 break;
                 case 45: {
@@ -788,10 +788,10 @@ public sealed partial class GameSerializer : TypeModel
                         obj = new Protos.BattleResult();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    var tmp__47 = ProtoReader.StartSubItem(reader);
-                    var tmp__48 = Read((Protos.UnitBattleData)null, reader);
-                    ProtoReader.EndSubItem(tmp__47, reader);
-                    obj.UnitBattleData.Add(tmp__48);
+                    var token = ProtoReader.StartSubItem(reader);
+                    var value = Read((Protos.UnitBattleData)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    obj.UnitBattleData.Add(value);
                 }
                 break;
                 default: {
@@ -867,8 +867,8 @@ public sealed partial class GameSerializer : TypeModel
     }
     private static Protos.BindOption Read(Protos.BindOption obj, ProtoReader reader)
     {
-        var tmp__1 = reader.ReadInt32();
-        switch (tmp__1)
+        var value = reader.ReadInt32();
+        switch (value)
         {
             case 0:
                 return Protos.BindOption.BIND_OFF;
@@ -877,7 +877,7 @@ public sealed partial class GameSerializer : TypeModel
             case 2:
                 return Protos.BindOption.LINK;
             default:
-                reader.ThrowEnumException(typeof(Protos.BindOption), tmp__1);
+                reader.ThrowEnumException(typeof(Protos.BindOption), value);
                 return default(Protos.BindOption);
         }
     }
@@ -1073,15 +1073,15 @@ public sealed partial class GameSerializer : TypeModel
     private static void Write(Protos.CategoryFilter obj, ProtoWriter writer)
     {
         if (!ReferenceEquals(obj.GetType(), typeof(Protos.CategoryFilter))) ThrowUnexpectedSubtype(typeof(Protos.CategoryFilter), obj.GetType());
-        System.String tmpValue__1 = obj.Type;
-        if (tmpValue__1 != null) {
+        System.String type = obj.Type;
+        if (type != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(tmpValue__1, writer);
+            ProtoWriter.WriteString(type, writer);
         }
-        System.String tmpValue__2 = obj.Value;
-        if (tmpValue__2 != null) {
+        System.String value = obj.Value;
+        if (value != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(tmpValue__2, writer);
+            ProtoWriter.WriteString(value, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -1180,25 +1180,25 @@ public sealed partial class GameSerializer : TypeModel
     private static void Write(Protos.Claim obj, ProtoWriter writer)
     {
         if (!ReferenceEquals(obj.GetType(), typeof(Protos.Claim))) ThrowUnexpectedSubtype(typeof(Protos.Claim), obj.GetType());
-        System.Int32 tmpValue__1 = obj.Type;
-        if (!tmpValue__1.Equals(0)) {
+        System.Int32 type = obj.Type;
+        if (!type.Equals(0)) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__1, writer);
+            ProtoWriter.WriteInt32(type, writer);
         }
-        System.String tmpValue__2 = obj.Param;
-        if (tmpValue__2 != null && !tmpValue__2.Equals("")) {
+        System.String param = obj.Param;
+        if (param != null && !param.Equals("")) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(tmpValue__2, writer);
+            ProtoWriter.WriteString(param, writer);
         }
-        System.Int32 tmpValue__3 = obj.Quantity;
-        if (!tmpValue__3.Equals(1)) {
+        System.Int32 quantity = obj.Quantity;
+        if (!quantity.Equals(1)) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmpValue__3, writer);
+            ProtoWriter.WriteInt32(quantity, writer);
         }
-        System.Boolean tmpValue__4 = obj.Claimed;
-        if (tmpValue__4) {
+        System.Boolean claimed = obj.Claimed;
+        if (claimed) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(tmpValue__4, writer);
+            ProtoWriter.WriteBoolean(claimed, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
