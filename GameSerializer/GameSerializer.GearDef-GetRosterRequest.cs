@@ -5,34 +5,34 @@ using ProtoBuf;
       // Only the exact type is accepted. An instance of a derived class throws here, because this
       // method knows only the fields of GearDef and would silently drop a subclass's own fields.
       if(obj.GetType() != typeof(global::Protos.GearDef)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GearDef), obj.GetType()); }
-      string s__Id = obj.Id;
+      string id = obj.Id;
       // Id is checked only for null, so an empty string is still written as field 1. Title and the
       // later strings skip both null and "". An empty Id is therefore present on the wire while an
       // empty Title is absent.
-      if(s__Id != null) {
+      if(id != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(s__Id, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(id, writer);
         
       }
-      string s__Title = obj.Title;
+      string title = obj.Title;
       // An empty or null Title is omitted. On read, an absent field leaves the property at
       // whatever the target object already holds.
-      if(s__Title != null && s__Title != "") {
+      if(title != null && title != "") {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(s__Title, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(title, writer);
         
       }
-      string s__Description = obj.Description;
-      if(s__Description != null && s__Description != "") {
+      string description = obj.Description;
+      if(description != null && description != "") {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(s__Description, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(description, writer);
         
       }
-      var l__RuneLocKeys = obj.RuneLocKeys;
-      if (l__RuneLocKeys != null) {
+      var runeLocKeys = obj.RuneLocKeys;
+      if (runeLocKeys != null) {
         // The list is walked with its struct enumerator, and Dispose runs in finally. Changing
         // RuneLocKeys while it is being written makes MoveNext throw InvalidOperationException.
-        global::System.Collections.Generic.List<string>.Enumerator en = l__RuneLocKeys.GetEnumerator();
+        global::System.Collections.Generic.List<string>.Enumerator en = runeLocKeys.GetEnumerator();
         try {
           while(en.MoveNext()) { string item = en.Current;
             // Each string gets its own field-4 header. Length-delimited values cannot be packed,
@@ -44,23 +44,23 @@ using ProtoBuf;
           en.Dispose();
         }
       }
-      string s__RuneLocOverride = obj.RuneLocOverride;
-      if(s__RuneLocOverride != null && s__RuneLocOverride != "") {
+      string runeLocOverride = obj.RuneLocOverride;
+      if(runeLocOverride != null && runeLocOverride != "") {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(s__RuneLocOverride, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(runeLocOverride, writer);
         
       }
-      bool b__CatgeoriesSemanticAnd = obj.CatgeoriesSemanticAnd;
+      bool catgeoriesSemanticAnd = obj.CatgeoriesSemanticAnd;
       // False is the default and is not written. A reader that gets no field 6 keeps its existing
       // value, which for a new object is false.
-      if(b__CatgeoriesSemanticAnd) {
+      if(catgeoriesSemanticAnd) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(b__CatgeoriesSemanticAnd, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(catgeoriesSemanticAnd, writer);
         
       }
-      var l__Categories = obj.Categories;
-      if (l__Categories != null) {
-        global::System.Collections.Generic.List<global::Protos.CategoryFilter>.Enumerator en5 = l__Categories.GetEnumerator();
+      var categories = obj.Categories;
+      if (categories != null) {
+        global::System.Collections.Generic.List<global::Protos.CategoryFilter>.Enumerator en5 = categories.GetEnumerator();
         try {
           while(en5.MoveNext()) { global::Protos.CategoryFilter item = en5.Current;
             // Each CategoryFilter is a length-delimited sub-message under field 7. StartSubItem
@@ -75,24 +75,24 @@ using ProtoBuf;
           en5.Dispose();
         }
       }
-      string s__CategoryLocOverride = obj.CategoryLocOverride;
-      if(s__CategoryLocOverride != null && s__CategoryLocOverride != "") {
+      string categoryLocOverride = obj.CategoryLocOverride;
+      if(categoryLocOverride != null && categoryLocOverride != "") {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(s__CategoryLocOverride, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(categoryLocOverride, writer);
         
       }
-      int i__Rarity = obj.Rarity;
+      int rarity = obj.Rarity;
       // Zero is omitted. A negative Rarity is written as a sign-extended varint and takes 10
       // bytes: -1 costs 10 bytes, while 5 costs 1.
-      if(i__Rarity != default(int)) {
+      if(rarity != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(i__Rarity, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(rarity, writer);
         
       }
-      string s__GearIcon = obj.GearIcon;
-      if(s__GearIcon != null && s__GearIcon != "") {
+      string gearIcon = obj.GearIcon;
+      if(gearIcon != null && gearIcon != "") {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(s__GearIcon, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(gearIcon, writer);
         
       }
       // Unknown fields captured during Read are appended after all known fields. The output order
@@ -125,9 +125,9 @@ using ProtoBuf;
                 obj = (global::Protos.GearDef)tmp_;
               }
               global::Protos.GearDef obj2 = obj;
-              string s__Id = reader.ReadString();
-              if(s__Id != null) {
-                obj2.Id = s__Id;
+              string id = reader.ReadString();
+              if(id != null) {
+                obj2.Id = id;
               }
               break;
           case 2:
@@ -137,9 +137,9 @@ using ProtoBuf;
                 obj = (global::Protos.GearDef)tmp_2;
               }
               global::Protos.GearDef obj3 = obj;
-              string s__Title = reader.ReadString();
-              if(s__Title != null) {
-                obj3.Title = s__Title;
+              string title = reader.ReadString();
+              if(title != null) {
+                obj3.Title = title;
               }
               break;
           case 3:
@@ -149,9 +149,9 @@ using ProtoBuf;
                 obj = (global::Protos.GearDef)tmp_3;
               }
               global::Protos.GearDef obj4 = obj;
-              string s__Description = reader.ReadString();
-              if(s__Description != null) {
-                obj4.Description = s__Description;
+              string description = reader.ReadString();
+              if(description != null) {
+                obj4.Description = description;
               }
               break;
           case 4:
@@ -175,9 +175,9 @@ using ProtoBuf;
                 obj = (global::Protos.GearDef)tmp_5;
               }
               global::Protos.GearDef obj5 = obj;
-              string s__RuneLocOverride = reader.ReadString();
-              if(s__RuneLocOverride != null) {
-                obj5.RuneLocOverride = s__RuneLocOverride;
+              string runeLocOverride = reader.ReadString();
+              if(runeLocOverride != null) {
+                obj5.RuneLocOverride = runeLocOverride;
               }
               break;
           case 6:
@@ -216,9 +216,9 @@ using ProtoBuf;
                 obj = (global::Protos.GearDef)tmp_8;
               }
               global::Protos.GearDef obj6 = obj;
-              string s__CategoryLocOverride = reader.ReadString();
-              if(s__CategoryLocOverride != null) {
-                obj6.CategoryLocOverride = s__CategoryLocOverride;
+              string categoryLocOverride = reader.ReadString();
+              if(categoryLocOverride != null) {
+                obj6.CategoryLocOverride = categoryLocOverride;
               }
               break;
           case 9:
@@ -236,9 +236,9 @@ using ProtoBuf;
                 obj = (global::Protos.GearDef)tmp_10;
               }
               global::Protos.GearDef obj7 = obj;
-              string s__GearIcon = reader.ReadString();
-              if(s__GearIcon != null) {
-                obj7.GearIcon = s__GearIcon;
+              string gearIcon = reader.ReadString();
+              if(gearIcon != null) {
+                obj7.GearIcon = gearIcon;
               }
               break;
         }
@@ -278,11 +278,11 @@ using ProtoBuf;
       // Same exact-type rule as GearDef: a subclass instance throws rather than being written with
       // missing fields.
       if(obj.GetType() != typeof(global::Protos.GetGuildByNameRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetGuildByNameRequest), obj.GetType()); }
-      string s__GuildName = obj.GuildName;
+      string guildName = obj.GuildName;
       // Only null is skipped. An empty GuildName is still sent as field 1 with length 0.
-      if(s__GuildName != null) {
+      if(guildName != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(s__GuildName, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(guildName, writer);
         
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -303,9 +303,9 @@ using ProtoBuf;
                 obj = (global::Protos.GetGuildByNameRequest)tmp_;
               }
               global::Protos.GetGuildByNameRequest obj2 = obj;
-              string s__GuildName = reader.ReadString();
-              if(s__GuildName != null) {
-                obj2.GuildName = s__GuildName;
+              string guildName = reader.ReadString();
+              if(guildName != null) {
+                obj2.GuildName = guildName;
               }
               break;
         }
@@ -326,15 +326,15 @@ using ProtoBuf;
 
     private static void Write(global::Protos.GetGuildSearchResponse obj, global::ProtoBuf.ProtoWriter writer) {
       if(obj.GetType() != typeof(global::Protos.GetGuildSearchResponse)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetGuildSearchResponse), obj.GetType()); }
-      var l__ResponseCode = obj.ResponseCode;
+      var responseCode = obj.ResponseCode;
       // ResponseCode is written unconditionally, even when it is ACCEPTED (0), unlike the int and
       // string fields that omit defaults. Values map to 0 to 20, and any other member throws.
-      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); if(l__ResponseCode == global::Protos.GuildResponseCode.ACCEPTED) { global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.REJECTED) { global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.INVALID_ID) { global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_FULL) { global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.PERM_DENIED) { global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.CODE_EXISTS) { global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GOLD_TOO_LOW) { global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.LEVEL_TOO_LOW) { global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_NOT_FOUND) { global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.LEADER_NO_LOGOUT) { global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.BAD_TEXT_CONTENT) { global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE) { global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM) { global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_ALREADY_MEMBER) { global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT) { global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_CANT_KICK_SELF) { global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS) { global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF) { global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER) { global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH) { global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); } else if(l__ResponseCode == global::Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW) { global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); } else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, l__ResponseCode);
-      var l__GuildData = obj.GuildData;
-      if (l__GuildData != null) {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); if(responseCode == global::Protos.GuildResponseCode.ACCEPTED) { global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); } else if(responseCode == global::Protos.GuildResponseCode.REJECTED) { global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); } else if(responseCode == global::Protos.GuildResponseCode.INVALID_ID) { global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_FULL) { global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); } else if(responseCode == global::Protos.GuildResponseCode.PERM_DENIED) { global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); } else if(responseCode == global::Protos.GuildResponseCode.CODE_EXISTS) { global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); } else if(responseCode == global::Protos.GuildResponseCode.GOLD_TOO_LOW) { global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); } else if(responseCode == global::Protos.GuildResponseCode.LEVEL_TOO_LOW) { global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_NOT_FOUND) { global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); } else if(responseCode == global::Protos.GuildResponseCode.LEADER_NO_LOGOUT) { global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); } else if(responseCode == global::Protos.GuildResponseCode.BAD_TEXT_CONTENT) { global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); } else if(responseCode == global::Protos.GuildResponseCode.LAST_MEMBER_CANT_LEAVE) { global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_RENAME_NOT_PERM) { global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_ALREADY_MEMBER) { global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_ALREADY_APPLICANT) { global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_CANT_KICK_SELF) { global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_TOO_MANY_APPLICANTS) { global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_CANT_REJECT_SELF) { global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); } else if(responseCode == global::Protos.GuildResponseCode.GUILD_CANT_REJECT_MEMBER) { global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); } else if(responseCode == global::Protos.GuildResponseCode.MIN_LEVEL_TOO_HIGH) { global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); } else if(responseCode == global::Protos.GuildResponseCode.MAX_LEVEL_TOO_LOW) { global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); } else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, responseCode);
+      var guildData = obj.GuildData;
+      if (guildData != null) {
         // Each GuildData becomes its own field-2 sub-message. An empty list writes nothing, the
         // same as a null list.
-        global::System.Collections.Generic.List<global::Protos.GuildData>.Enumerator en = l__GuildData.GetEnumerator();
+        global::System.Collections.Generic.List<global::Protos.GuildData>.Enumerator en = guildData.GetEnumerator();
         try {
           while(en.MoveNext()) { global::Protos.GuildData item = en.Current;
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -411,18 +411,18 @@ using ProtoBuf;
 
     private static void Write(global::Protos.GetKeysCheatRequest obj, global::ProtoBuf.ProtoWriter writer) {
       if(obj.GetType() != typeof(global::Protos.GetKeysCheatRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetKeysCheatRequest), obj.GetType()); }
-      int i__KeyId = obj.KeyId;
+      int keyId = obj.KeyId;
       // Zero is omitted for both fields. For example, KeyId 0 with NumKeys 3 encodes as the two
       // bytes 0x10 0x03, which is the field 2 varint tag followed by 3.
-      if(i__KeyId != default(int)) {
+      if(keyId != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(i__KeyId, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(keyId, writer);
         
       }
-      int i__NumKeys = obj.NumKeys;
-      if(i__NumKeys != default(int)) {
+      int numKeys = obj.NumKeys;
+      if(numKeys != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(i__NumKeys, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(numKeys, writer);
         
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -476,16 +476,16 @@ using ProtoBuf;
       // Same layout and default-skipping as the request: field 1 KeyId and field 2 NumKeys, each
       // omitted when 0.
       if(obj.GetType() != typeof(global::Protos.GetKeysCheatResponse)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetKeysCheatResponse), obj.GetType()); }
-      int i__KeyId = obj.KeyId;
-      if(i__KeyId != default(int)) {
+      int keyId = obj.KeyId;
+      if(keyId != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(i__KeyId, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(keyId, writer);
         
       }
-      int i__NumKeys = obj.NumKeys;
-      if(i__NumKeys != default(int)) {
+      int numKeys = obj.NumKeys;
+      if(numKeys != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(i__NumKeys, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(numKeys, writer);
         
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -565,11 +565,11 @@ using ProtoBuf;
 
     private static void Write(global::Protos.GetRosterRequest obj, global::ProtoBuf.ProtoWriter writer) {
       if(obj.GetType() != typeof(global::Protos.GetRosterRequest)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.GetRosterRequest), obj.GetType()); }
-      string s__UnitDefList = obj.UnitDefList;
+      string unitDefList = obj.UnitDefList;
       // Unlike GuildName, UnitDefList skips the empty string as well as null.
-      if(s__UnitDefList != null && s__UnitDefList != "") {
+      if(unitDefList != null && unitDefList != "") {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(s__UnitDefList, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(unitDefList, writer);
         
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -594,9 +594,9 @@ using ProtoBuf;
                 obj = (global::Protos.GetRosterRequest)tmp_;
               }
               global::Protos.GetRosterRequest obj2 = obj;
-              string s__UnitDefList = reader.ReadString();
-              if(s__UnitDefList != null) {
-                obj2.UnitDefList = s__UnitDefList;
+              string unitDefList = reader.ReadString();
+              if(unitDefList != null) {
+                obj2.UnitDefList = unitDefList;
               }
               break;
         }
