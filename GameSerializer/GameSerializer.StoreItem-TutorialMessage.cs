@@ -172,10 +172,10 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 	static void Write(global::Protos.StoreResponse instance, ProtoBuf.ProtoWriter dest_){
 		if(instance.GetType()!=typeof(global::Protos.StoreResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreResponse),instance.GetType());
 		
-		global::System.Collections.Generic.List<global::Protos.StoreItem> subject_ = instance.StoreItem;
-		if(subject_!=null)
+		global::System.Collections.Generic.List<global::Protos.StoreItem> storeItem = instance.StoreItem;
+		if(storeItem!=null)
 		{
-				global::System.Collections.Generic.List<global::Protos.StoreItem>.Enumerator enumerator_ = subject_.GetEnumerator();
+				global::System.Collections.Generic.List<global::Protos.StoreItem>.Enumerator enumerator_ = storeItem.GetEnumerator();
 			try
 			{
 				while(enumerator_.MoveNext())
@@ -193,12 +193,12 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			}
 		}
 		
-		string subject__ = instance.StoreVersion;
-		if(subject__!=null)
+		string storeVersion = instance.StoreVersion;
+		if(storeVersion!=null)
 		{
-			if(subject__!=""){
+			if(storeVersion!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject__, dest_);
+				ProtoBuf.ProtoWriter.WriteString(storeVersion, dest_);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
@@ -263,45 +263,45 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 	static void Write(global::Protos.StoreTransactionRequest instance, ProtoBuf.ProtoWriter dest_){
 		if(instance.GetType()!=typeof(global::Protos.StoreTransactionRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreTransactionRequest),instance.GetType());
 		
-		string subject_ = instance.ItemId;
-		if(subject_!=null)
+		string itemId = instance.ItemId;
+		if(itemId!=null)
 		{
-			if(subject_!=""){
+			if(itemId!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject_, dest_);
+				ProtoBuf.ProtoWriter.WriteString(itemId, dest_);
 			}
 		}
 		
-		int subject__ = instance.PaymentCurrency;
-		if(subject__!=0)
+		int paymentCurrency = instance.PaymentCurrency;
+		if(paymentCurrency!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(subject__, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(paymentCurrency, dest_);
 		}
 		
-		string subject___ = instance.Receipt;
-		if(subject___!=null)
+		string receipt = instance.Receipt;
+		if(receipt!=null)
 		{
-			if(subject___!=""){
+			if(receipt!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject___, dest_);
+				ProtoBuf.ProtoWriter.WriteString(receipt, dest_);
 			}
 		}
 		
-		string subject____ = instance.Signature;
-		if(subject____!=null)
+		string signature = instance.Signature;
+		if(signature!=null)
 		{
-			if(subject____!=""){
+			if(signature!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject____, dest_);
+				ProtoBuf.ProtoWriter.WriteString(signature, dest_);
 			}
 		}
 		
-		global::Protos.StorePlatform subject_____ = instance.StorePlatform;
-		if(subject_____!=global::Protos.StorePlatform.DEV)
+		global::Protos.StorePlatform storePlatform = instance.StorePlatform;
+		if(storePlatform!=global::Protos.StorePlatform.DEV)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest_);
-			switch(subject_____){
+			switch(storePlatform){
 				case global::Protos.StorePlatform.APPLENA:
 					ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.APPLENA, dest_);
 					break;
@@ -321,17 +321,17 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoWriter.WriteInt32((int)global::Protos.StorePlatform.FB, dest_);
 					break;
 				default:
-					ProtoBuf.ProtoWriter.ThrowEnumException(dest_, subject_____);
+					ProtoBuf.ProtoWriter.ThrowEnumException(dest_, storePlatform);
 					break;
 			}
 		}
 		
-		string subject______ = instance.StoreVersion;
-		if(subject______!=null)
+		string storeVersion = instance.StoreVersion;
+		if(storeVersion!=null)
 		{
-			if(subject______!=""){
+			if(storeVersion!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject______, dest_);
+				ProtoBuf.ProtoWriter.WriteString(storeVersion, dest_);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
@@ -460,28 +460,28 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 	static void Write(global::Protos.StoreTransactionResponse instance, ProtoBuf.ProtoWriter dest_){
 		if(instance.GetType()!=typeof(global::Protos.StoreTransactionResponse))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.StoreTransactionResponse),instance.GetType());
 		
-		global::Protos.Inventory subject_ = instance.Inventory;
-		if(subject_!=null)
+		global::Protos.Inventory inventory = instance.Inventory;
+		if(inventory!=null)
 		{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest_);
-			    ProtoBuf.SubItemToken subtoken_ = ProtoBuf.ProtoWriter.StartSubItem(subject_, dest_);
-			    Write(subject_,dest_);
+			    ProtoBuf.SubItemToken subtoken_ = ProtoBuf.ProtoWriter.StartSubItem(inventory, dest_);
+			    Write(inventory,dest_);
 			    ProtoBuf.ProtoWriter.EndSubItem( subtoken_, dest_);
 		}
 		
-		global::Protos.InventoryDelta subject__ = instance.PurchasedResult;
-		if(subject__!=null)
+		global::Protos.InventoryDelta purchasedResult = instance.PurchasedResult;
+		if(purchasedResult!=null)
 		{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest_);
-			    ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoWriter.StartSubItem(subject__, dest_);
-			    Write(subject__,dest_);
+			    ProtoBuf.SubItemToken subtoken__ = ProtoBuf.ProtoWriter.StartSubItem(purchasedResult, dest_);
+			    Write(purchasedResult,dest_);
 			    ProtoBuf.ProtoWriter.EndSubItem( subtoken__, dest_);
 		}
 		
-		global::System.Collections.Generic.List<global::Protos.Achievement> subject___ = instance.Achievement;
-		if(subject___!=null)
+		global::System.Collections.Generic.List<global::Protos.Achievement> achievement = instance.Achievement;
+		if(achievement!=null)
 		{
-				global::System.Collections.Generic.List<global::Protos.Achievement>.Enumerator enumerator_ = subject___.GetEnumerator();
+				global::System.Collections.Generic.List<global::Protos.Achievement>.Enumerator enumerator_ = achievement.GetEnumerator();
 			try
 			{
 				while(enumerator_.MoveNext())
@@ -499,10 +499,10 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			}
 		}
 		
-		global::System.Collections.Generic.List<global::Protos.GalleryEntry> subject____ = instance.GalleryEntry;
-		if(subject____!=null)
+		global::System.Collections.Generic.List<global::Protos.GalleryEntry> galleryEntry = instance.GalleryEntry;
+		if(galleryEntry!=null)
 		{
-				global::System.Collections.Generic.List<global::Protos.GalleryEntry>.Enumerator enumerator__ = subject____.GetEnumerator();
+				global::System.Collections.Generic.List<global::Protos.GalleryEntry>.Enumerator enumerator__ = galleryEntry.GetEnumerator();
 			try
 			{
 				while(enumerator__.MoveNext())
@@ -520,41 +520,41 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 			}
 		}
 		
-		int subject_____ = instance.AmountSpent;
-		if(subject_____!=0)
+		int amountSpent = instance.AmountSpent;
+		if(amountSpent!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(subject_____, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(amountSpent, dest_);
 		}
 		
-		global::Protos.Store subject______ = instance.Store;
-		if(subject______!=null)
+		global::Protos.Store store = instance.Store;
+		if(store!=null)
 		{
 			    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest_);
-			    ProtoBuf.SubItemToken subtoken_____ = ProtoBuf.ProtoWriter.StartSubItem(subject______, dest_);
-			    Write(subject______,dest_);
+			    ProtoBuf.SubItemToken subtoken_____ = ProtoBuf.ProtoWriter.StartSubItem(store, dest_);
+			    Write(store,dest_);
 			    ProtoBuf.ProtoWriter.EndSubItem( subtoken_____, dest_);
 		}
 		
-		long subject_______ = instance.CurrentServerTime;
-		if(subject_______!=0L)
+		long currentServerTime = instance.CurrentServerTime;
+		if(currentServerTime!=0L)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt64(subject_______, dest_);
+			ProtoBuf.ProtoWriter.WriteInt64(currentServerTime, dest_);
 		}
 		
-		long subject________ = instance.StaminaFullTime;
-		if(subject________!=0L)
+		long staminaFullTime = instance.StaminaFullTime;
+		if(staminaFullTime!=0L)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt64(subject________, dest_);
+			ProtoBuf.ProtoWriter.WriteInt64(staminaFullTime, dest_);
 		}
 		
-		long subject_________ = instance.EnergyFullTime;
-		if(subject_________!=0L)
+		long energyFullTime = instance.EnergyFullTime;
+		if(energyFullTime!=0L)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt64(subject_________, dest_);
+			ProtoBuf.ProtoWriter.WriteInt64(energyFullTime, dest_);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
 			instance, dest_);
@@ -719,47 +719,47 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 	static void Write(global::Protos.Target instance, ProtoBuf.ProtoWriter dest_){
 		if(instance.GetType()!=typeof(global::Protos.Target))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.Target),instance.GetType());
 		
-		string subject_ = instance.TargetUnitId;
-		if(subject_!=null)
+		string targetUnitId = instance.TargetUnitId;
+		if(targetUnitId!=null)
 		{
-			if(subject_!=""){
+			if(targetUnitId!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject_, dest_);
+				ProtoBuf.ProtoWriter.WriteString(targetUnitId, dest_);
 			}
 		}
 		
-		int subject__ = instance.HealthDelta;
-		if(subject__!=0)
+		int healthDelta = instance.HealthDelta;
+		if(healthDelta!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(subject__, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(healthDelta, dest_);
 		}
 		
-		int subject___ = instance.PowerDelta;
-		if(subject___!=0)
+		int powerDelta = instance.PowerDelta;
+		if(powerDelta!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(subject___, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(powerDelta, dest_);
 		}
 		
-		int subject____ = instance.InitiativeDelta;
-		if(subject____!=0)
+		int initiativeDelta = instance.InitiativeDelta;
+		if(initiativeDelta!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(subject____, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(initiativeDelta, dest_);
 		}
 		
-		int subject_____ = instance.HealthFactionDelta;
-		if(subject_____!=0)
+		int healthFactionDelta = instance.HealthFactionDelta;
+		if(healthFactionDelta!=0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, dest_);
-			ProtoBuf.ProtoWriter.WriteInt32(subject_____, dest_);
+			ProtoBuf.ProtoWriter.WriteInt32(healthFactionDelta, dest_);
 		}
 		
-		global::System.Collections.Generic.List<global::Protos.Rune> subject______ = instance.Rune;
-		if(subject______!=null)
+		global::System.Collections.Generic.List<global::Protos.Rune> rune = instance.Rune;
+		if(rune!=null)
 		{
-				global::System.Collections.Generic.List<global::Protos.Rune>.Enumerator enumerator_ = subject______.GetEnumerator();
+				global::System.Collections.Generic.List<global::Protos.Rune>.Enumerator enumerator_ = rune.GetEnumerator();
 			try
 			{
 				while(enumerator_.MoveNext())
@@ -890,48 +890,48 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel {
 	static void Write(global::Protos.TutorialMessage instance, ProtoBuf.ProtoWriter dest_){
 		if(instance.GetType()!=typeof(global::Protos.TutorialMessage))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protos.TutorialMessage),instance.GetType());
 		
-		string subject_ = instance.Id;
-		if(subject_!=null)
+		string id = instance.Id;
+		if(id!=null)
 		{
-			if(subject_!=""){
+			if(id!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject_, dest_);
+				ProtoBuf.ProtoWriter.WriteString(id, dest_);
 			}
 		}
 		
-		string subject__ = instance.Title;
-		if(subject__!=null)
+		string title = instance.Title;
+		if(title!=null)
 		{
-			if(subject__!=""){
+			if(title!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject__, dest_);
+				ProtoBuf.ProtoWriter.WriteString(title, dest_);
 			}
 		}
 		
-		string subject___ = instance.Message;
-		if(subject___!=null)
+		string message = instance.Message;
+		if(message!=null)
 		{
-			if(subject___!=""){
+			if(message!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject___, dest_);
+				ProtoBuf.ProtoWriter.WriteString(message, dest_);
 			}
 		}
 		
-		string subject____ = instance.Submessage;
-		if(subject____!=null)
+		string submessage = instance.Submessage;
+		if(submessage!=null)
 		{
-			if(subject____!=""){
+			if(submessage!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject____, dest_);
+				ProtoBuf.ProtoWriter.WriteString(submessage, dest_);
 			}
 		}
 		
-		string subject_____ = instance.Icon;
-		if(subject_____!=null)
+		string icon = instance.Icon;
+		if(icon!=null)
 		{
-			if(subject_____!=""){
+			if(icon!=""){
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest_);
-				ProtoBuf.ProtoWriter.WriteString(subject_____, dest_);
+				ProtoBuf.ProtoWriter.WriteString(icon, dest_);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(
